@@ -212,7 +212,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
       DateTime lastLast = InstanceInfo.Infrastructure.LastOrdersDownloadDate;
       // Refetches after a successful download. It also refetches after a failed one while no date
       // is known yet.
-      if (info.FinishState == EnumFinishState.Success || lastLast == DateTime.MinValue)
+      if (info.FinishState == EnumFinishState.finSuccess || lastLast == DateTime.MinValue)
       {
         BeginGetLastOrdersDownloadDate();
       }

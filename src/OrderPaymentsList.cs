@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.Linq;
 
 using Quaretix.InShop.BusinessLayer;
+using Quaretix.InShop.DataExchange;
 using Quaretix.InShop.Designer.Modules.Orders.webadmin;
 using Quaretix.InShop.Designer.GUI.Dialogs;
 using Quaretix.InShop.Designer.GUI.Components;

@@ -6,6 +6,7 @@ using System.IO;
 using System.Reflection;
 using System.Globalization;
 using System.Net;
+using static Quaretix.InShop.Designer.Modules.Orders.Orders;
 
 namespace Quaretix.InShop.Designer.Modules.Orders
 {

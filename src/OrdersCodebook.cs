@@ -12,6 +12,7 @@ using Quaretix.InShop.Designer.GUI.Components.FilteringControls;
 using Quaretix.InShop.Designer.WaitForm;
 using Quaretix.InShop.Designer.GUI.Dialogs;
 using Quaretix.InShop.BusinessLayer;
+using Quaretix.InShop.DataExchange;
 using Quaretix.InShop.Designer.Modules.Orders.FilteringControls;
 using Quaretix.InShop.Designer.Modules.Orders.Properties;
 using Quaretix.InShop.Designer.Codebooks.Forms;
@@ -162,7 +163,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 
             DataSyncEventArgs args = new DataSyncEventArgs();
             args.All = false;
-            args.ExchangeMethod = Quaretix.InShop.DataExchange.ExchangeMethodEnum.DownloadSelectedOrders;
+            args.ExchangeMethod = Quaretix.InShop.DataExchange.EnumExchangeMethod.DownloadSelectedOrders;
             args.SyncType = String.Empty;
             // The sync type is set twice; only the second assignment takes effect.
             args.SyncType = syncStructure.SyncType;
@@ -444,7 +445,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                         "Exchange", "RunExchangeFromAgendEx", new object[] {
                         syncStructure.SyncType, 
                         false,
-                        Quaretix.InShop.DataExchange.ExchangeMethodEnum.DownloadSelectedOrders,
+                        Quaretix.InShop.DataExchange.EnumExchangeMethod.DownloadSelectedOrders,
                         true});
                 }
                 catch (Exception ex)

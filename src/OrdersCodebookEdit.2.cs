@@ -2,7 +2,6 @@ using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.CacheManager;
 using Quaretix.InShop.Designer.GUI.Components;
 using Quaretix.InShop.Designer.Modules.Frames;
-using Quaretix.InShop.Designer.Modules.Orders.Codebooks;
 using Quaretix.InShop.Designer.Modules.Owners.Codebooks;
 using Quaretix.InShop.Designer.Modules.Orders.Properties;
 using Quaretix.InShop.Infrastructure;

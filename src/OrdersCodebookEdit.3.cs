@@ -12,6 +12,7 @@ using Quaretix.InShop.Misc.Exceptions;
 using EmailAddress = Quaretix.InShop.BusinessLayer.EmailAddress;
 using Condition = Quaretix.InShop.BusinessLayer.Condition;
 using Quaretix.InShop.Designer.Codebooks;
+using Quaretix.InShop.DataExchange;
 
 namespace Quaretix.InShop.Designer.Modules.Orders
 {

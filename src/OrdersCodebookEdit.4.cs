@@ -17,6 +17,7 @@ using Quaretix.InShop.SharedUtils.Protocol;
 using System.Collections;
 using Quaretix.InShop.Designer.Codebooks;
 using Quaretix.InShop.ServiceCommon.Messages.Orders;
+using static Quaretix.InShop.Designer.Modules.Orders.Orders;
 
 namespace Quaretix.InShop.Designer.Modules.Orders
 {

@@ -13,7 +13,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
     using Quaretix.InShop.Designer.Lang;
     using Quaretix.InShop.Designer.Modules.Orders.Delivering;
     using Quaretix.InShop.Designer.Modules.Orders.OrderChanges;
-    using Quaretix.InShop.Designer.OptionalFields;
+    using Quaretix.InShop.DataExchange;
     using Quaretix.InShop.Designer.ParcelInterfaces;
     using Quaretix.InShop.Designer.ParcelInterfaces.Articles;
     using Quaretix.InShop.Designer.ParcelInterfaces.Parcels;

@@ -7,6 +7,7 @@ using System.Net;
 using System.Web;
 using Quaretix.InShop.Designer.Modules.Orders.webadmin;
 using Quaretix.InShop.BusinessLayer;
+using Quaretix.InShop.DataExchange;
 using Quaretix.InShop.Modules;
 using Quaretix.InShop.Designer.GUI.Components;
 namespace Quaretix.InShop.Designer.Modules.Orders

@@ -16,7 +16,6 @@ using Quaretix.InShop.Designer.Modules.Orders.InvoicesPrinting;
 using Quaretix.InShop.Designer.Modules.Orders.webadmin;
 using Quaretix.InShop.Designer.ParcelHandling;
 using Quaretix.InShop.Interfaces;
-using Quaretix.InShop.OptionalFields;
 using Quaretix.InShop.ParcelInterfaces;
 using Quaretix.InShop.SharedUtils;
 using Quaretix.InShop.Designer.Codebooks.CustomFlags;

@@ -292,15 +292,15 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            EventHandler<Quaretix.InShop.Designer.Modules.Orders.TransferEventArgs> exchangeFinished;
+            EventHandler<Quaretix.InShop.DataExchange.TransferEventArgs> exchangeFinished;
             
-            exchangeFinished = new EventHandler<Quaretix.InShop.Designer.Modules.Orders.TransferEventArgs>(linkLabel1_ExchangeFinished);
+            exchangeFinished = new EventHandler<Quaretix.InShop.DataExchange.TransferEventArgs>(linkLabel1_ExchangeFinished);
             InstanceInfo.Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("Orders", true, "SynchronizeAndShow", exchangeFinished, true, false);
         }
 
         
 
-        void linkLabel1_ExchangeFinished(object sender, Quaretix.InShop.Designer.Modules.Orders.TransferEventArgs args)
+        void linkLabel1_ExchangeFinished(object sender, Quaretix.InShop.DataExchange.TransferEventArgs args)
         {
             InstanceInfo.Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("ContentPanel", "ShowFirstTreeItem",  InstanceInfo.ModuleInstance.ModuleUniqueID, "starttempfilters:date;settempdatefilter:thisweek");
         }

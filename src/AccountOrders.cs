@@ -3,7 +3,6 @@ using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
 using Quaretix.Lng.I18N;
 using Quaretix.LUtilities.WinAPI;
-using Quaretix.InShop.Designer.Modules.Codebooks;
 
 namespace Quaretix.InShop.Designer.Modules.Orders
 {

@@ -223,7 +223,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
       {
         string sql = @"select count(*) from [Order] INNER JOIN ISObject ON ISObject.intIDISObject = [Order].intIDISObject and ISObject.bitIsDeleted=0 WHERE [Order].datCreatedOn > @datCreatedOn";
 
-        using (SqlDataReader reader = InstanceInfo.Infrastructure.DbEngine.ExecuteReader(CommandType.Text, sql,
+        using (IDataReader reader = InstanceInfo.Infrastructure.DbEngine.ExecuteReader(CommandType.Text, sql,
           new SqlParameter("@datCreatedOn", InstanceInfo.Infrastructure.PrevOrdersDownloadDate)))
         {
           if (reader.Read())
@@ -241,7 +241,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
           SqlParameter param1 = new SqlParameter("@datFrom", InstanceInfo.LastOrdersDownloadStart);
           SqlParameter param2 = new SqlParameter("@datTo", InstanceInfo.LastOrdersDownloadFinished);
 
-          using (SqlDataReader reader = InstanceInfo.Infrastructure.DbEngine.ExecuteReader(CommandType.Text, sql,
+          using (IDataReader reader = InstanceInfo.Infrastructure.DbEngine.ExecuteReader(CommandType.Text, sql,
             param1, param2))
           {
             if (reader.Read())

@@ -116,19 +116,19 @@ namespace Quaretix.InShop.Designer.Modules.Orders
     {
       switch ( state )
       {
-        case EnumDeliveryState.None:
+        case EnumDeliveryState.DelayedDelivery:
           return infrastructure.LanguageManager.GetString( 1412 );
 
-        case EnumDeliveryState.OrderReceived:
+        case EnumDeliveryState.PartlySended:
           return infrastructure.LanguageManager.GetString( 1406 );
 
-        case EnumDeliveryState.OrderIssued:
+        case EnumDeliveryState.FullSended:
           return infrastructure.LanguageManager.GetString( 1407 );
 
-        case EnumDeliveryState.OrderInTransport:
+        case EnumDeliveryState.DeliveryForProducing:
           return infrastructure.LanguageManager.GetString( 1408 );
 
-        case Quaretix.InShop.BusinessLayer.EnumDeliveryState.OrderDelivered:
+        case Quaretix.InShop.BusinessLayer.EnumDeliveryState.Produced:
           return infrastructure.LanguageManager.GetString( 1409 );
       }
 
@@ -510,37 +510,37 @@ namespace Quaretix.InShop.Designer.Modules.Orders
     {
       switch ( state )
       {
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.ReadyForProcess:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.PROCESSING:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1317 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.WaitingOnPayment:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.WAITING:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1318 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.WaitingOnPaymentAccept:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.NEW:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1319 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.Preorder:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.ISSUED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1320 ); //Predobjednavka
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.Accepted:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.ACCEPTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1321 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.Executed:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.FINISHED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1322 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.ReadyForInvoicing:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.PARTIALLY_EXECUTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1323 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.Accounted:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.REJECTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1324 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.Cancelled:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.CANCELLED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1958 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.Imported:
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.Mailed:
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.Downloaded:
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.Confirmed:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.COLLECTED:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.INVOICED:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.SENDED:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.SENDED_TO_BRANCH:
           // For these states the language key is built from the enum member name, so renaming a
           // member changes the key.
           return InstanceInfo.Infrastructure.LanguageManager.GetString( "OrdersCodebook.OrderState." + state.ToString() );

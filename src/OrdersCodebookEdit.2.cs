@@ -150,7 +150,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                 // out-of-range value while hidden.
                 dtpPaymentIssued.Value = ActualItemObject.CreatedOn;
                 dtpPaymentAccepted.Value = ActualItemObject.CreatedOn;
-                if (ActualItemObject.SelectedPaymentMethod == null || ActualItemObject.SelectedPaymentMethod.PaymentState == (int)EnumPaymentState.EmptyState)
+                if (ActualItemObject.SelectedPaymentMethod == null || ActualItemObject.SelectedPaymentMethod.PaymentState == (int)EnumPaymentState.NotAtAll)
                 {
                     dtpPaymentIssued.Visible = false;
                     dtpPaymentAccepted.Visible = false;
@@ -182,7 +182,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 
                     // The accepted date is only shown for the accepted state, and is stamped with
                     // now on the payment if it was never set.
-                    if (ActualItemObject.SelectedPaymentMethod.PaymentState == (int)EnumPaymentState.AcceptedState)
+                    if (ActualItemObject.SelectedPaymentMethod.PaymentState == (int)EnumPaymentState.PaymentAccepted)
                     {
                         if (ActualItemObject.SelectedPaymentMethod.PaymentAcceptedOn == DateTime.MinValue)
                             ActualItemObject.SelectedPaymentMethod.PaymentAcceptedOn = DateTime.Now;
@@ -467,7 +467,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                         if (originalDm.IDDeliveryMethod != ActualItemObject.SelectedDeliveryMethod.IDDeliveryMethod)
                         {
                             leDeliveryMethod.LabelFont = new Font(leDeliveryMethod.LabelFont, FontStyle.Bold);
-                            leDeliveryMethod.LabelPosition = LabelPosition.Above;
+                            leDeliveryMethod.LabelPosition = LabelPosition.Top;
                             leDeliveryMethod.LabelSpacing = 2;
                             leDeliveryMethod.BackColor = changedColor;
                             string toolTip = getText("originalDeliveryChangedByMerchant");

@@ -10,7 +10,6 @@ using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.BusinessLayer.Authentication;
 using Quaretix.InShop.Misc.Exceptions;
 using EmailAddress = Quaretix.InShop.BusinessLayer.EmailAddress;
-using Condition = Quaretix.InShop.BusinessLayer.Condition;
 using Quaretix.InShop.Designer.Codebooks;
 using Quaretix.InShop.DataExchange;
 
@@ -324,7 +323,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
     {
       get
       {
-        string result = (editorMode == EditorModes.Create) ? _infrastructure.LanguageManager.GetString(482) :
+        string result = (editorMode == EditorModes.Insert) ? _infrastructure.LanguageManager.GetString(482) :
           _infrastructure.LanguageManager.GetString(1410);
 
         if (leOrderNumber.Text.Trim() != string.Empty)
@@ -514,7 +513,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
     public string GetOrderStatusText(CustomOrderState state)
     {
       if (state == null)
-        return GetOrderStatusText(EnumOrderState.WaitingForState);
+        return GetOrderStatusText(EnumOrderState.WAITING);
 
       if (!string.IsNullOrEmpty(state.CustomName))
         return state.CustomName;
@@ -526,28 +525,28 @@ namespace Quaretix.InShop.Designer.Modules.Orders
     {
       switch (state)
       {
-        case EnumOrderState.Created:
+        case EnumOrderState.NEW:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1317);
-        case EnumOrderState.Accepted:
+        case EnumOrderState.ACCEPTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1318);
-        case EnumOrderState.PreparedForDelivery:
+        case EnumOrderState.PROCESSING:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1319);
-        case EnumOrderState.InDelivery:
+        case EnumOrderState.PARTIALLY_EXECUTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1320);
-        case EnumOrderState.DeliveredToClient:
+        case EnumOrderState.FINISHED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1321);
-        case EnumOrderState.Rejected:
+        case EnumOrderState.REJECTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1322);
-        case EnumOrderState.Cancelled:
+        case EnumOrderState.CANCELLED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1323);
-        case EnumOrderState.Dispatched:
+        case EnumOrderState.ISSUED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1324);
-        case EnumOrderState.VerifyingUrgently:
+        case EnumOrderState.WAITING:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1958);
-        case EnumOrderState.Returned:
-        case EnumOrderState.ReturnedPartlyMoneyRefunded:
-        case EnumOrderState.MoneyRefunded:
-        case EnumOrderState.ReturnedOnlyPartly:
+        case EnumOrderState.COLLECTED:
+        case EnumOrderState.INVOICED:
+        case EnumOrderState.SENDED:
+        case EnumOrderState.SENDED_TO_BRANCH:
           // The returned-state texts are looked up by key built from the enum name, for example
           // "OrdersCodebook.OrderState.MoneyRefunded". Renaming these enum members breaks the
           // lookup.

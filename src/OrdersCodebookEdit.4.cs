@@ -571,13 +571,13 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 				// The check uses InnerOrderState, not the OrderState that was just assigned.
 				switch ((EnumOrderState)ActualItemObject.InnerOrderState)
 				{
-					case EnumOrderState.Finished:
+					case EnumOrderState.FINISHED:
 						ActualItemObject.ExecutedOn = DateTime.Now;
 						break;
-					case EnumOrderState.Committed:
+					case EnumOrderState.PARTIALLY_EXECUTED:
 						ActualItemObject.ExecutedOn = DateTime.Now;
 						break;
-					case EnumOrderState.Cancelled:
+					case EnumOrderState.CANCELLED:
 						ActualItemObject.ExecutedOn = DateTime.Now;
 						break;
 				}
@@ -598,7 +598,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 		/// </summary>
 		private void btnResetOrderState_Click(object sender, System.EventArgs e)
 		{
-			ActualItemObject.OrderState = (short)EnumOrderState.New;
+			ActualItemObject.OrderState = (short)EnumOrderState.NEW;
 
 			DataChanged();
 
@@ -618,7 +618,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 
 			EnumPaymentState state = (EnumPaymentState)cbPaymentState.SelectedItem;
 
-			if (state != EnumPaymentState.UnDefined)
+			if (state != EnumPaymentState.NotAtAll)
 			{
 				// The issue time is recorded on the first switch to any defined payment state. An
 				// existing value is never overwritten.
@@ -632,7 +632,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 			// Going back to another state keeps it.
 			if (ActualItemObject.SelectedPaymentMethod.PaymentAcceptedOn == DBEngine.DATETIME_NULL_VALUE)
 			{
-				if (state == EnumPaymentState.PartPaid || state == EnumPaymentState.Paid || state == EnumPaymentState.SettledToNextCycle)
+				if (state == EnumPaymentState.IssuedInPart || state == EnumPaymentState.PaymentAccepted || state == EnumPaymentState.Done)
 					ActualItemObject.SelectedPaymentMethod.PaymentAcceptedOn = DateTime.Now;
 			}
 
@@ -645,7 +645,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 		private void btnResetPayment_Click(object sender, System.EventArgs e)
 		{
 			// Resetting payment leaves the issue and acceptance times in place.
-			ActualItemObject.SelectedPaymentMethod.PaymentState = (short)Quaretix.InShop.BusinessLayer.EnumPaymentState.UnDefined;
+			ActualItemObject.SelectedPaymentMethod.PaymentState = (short)Quaretix.InShop.BusinessLayer.EnumPaymentState.NotAtAll;
 
 			DataChanged();
 
@@ -661,7 +661,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 			// Only this reset handler checks for a missing order.
 			if (ActualItemObject == null) return;
 
-			ActualItemObject.SelectedDeliveryMethod.DeliveryState = (short)EnumDeliveryState.UnDefined;
+			ActualItemObject.SelectedDeliveryMethod.DeliveryState = (short)EnumDeliveryState.DelayedDelivery;
 
 			DataChanged();
 

@@ -312,15 +312,15 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
                     // shown only for a successful standard request; otherwise a missing-FIK label
                     // takes its place.
                     bool showStandardData = order.LastEETTransferRecord.State ==
-                                            Quaretix.InShop.BusinessLayer.EetTransferRecordState.StandardRequestOk
+                                            Quaretix.InShop.BusinessLayer.EetTransferRecordState.ResultReceived
                                             ||
                                             ((!string.IsNullOrEmpty(order.LastEETTransferRecord.BKP)) &&
                                              order.LastEETTransferRecord.State !=
                                              Quaretix.InShop.BusinessLayer.EetTransferRecordState
-                                                 .SimpleNotReceivedSendingError &&
+                                                 .TransferFailed &&
                                              order.LastEETTransferRecord.State !=
                                              Quaretix.InShop.BusinessLayer.EetTransferRecordState
-                                                 .SimpleNotReceivedNotSended);
+                                                 .NotTransfered);
                     if (showStandardData) {
                         pnlEETMessages.Visible = false;
                         pnlEETDoc.Visible = true;
@@ -328,7 +328,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
                         leEETFIK.Text = order.LastEETTransferRecord.FIK;
                         leEETBKP.Text = order.LastEETTransferRecord.BKP;
                         bool showFik = order.LastEETTransferRecord.State ==
-                                       Quaretix.InShop.BusinessLayer.EetTransferRecordState.StandardRequestOk;
+                                       Quaretix.InShop.BusinessLayer.EetTransferRecordState.ResultReceived;
                         leEETFIK.Visible = showFik;
                         lblEETFIKMissing.Visible = !showFik;
 

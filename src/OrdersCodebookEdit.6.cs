@@ -128,7 +128,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                     {
                         FinishSaving(true, updatedOrder);
                     }
-                    catch (Misc.Exceptions.EObjectOldVersion)
+                    catch (Quaretix.InShop.Misc.Exceptions.EObjectOldVersion)
                     {
                         RefreshAndUpdateByLastData(updatedOrder, preserveLocalPaymentState);
                         FinishSaving(true, updatedOrder);
@@ -179,13 +179,13 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                     // CloneItem is called on the source with the target as argument, so the local
                     // address is written into the order's address. A missing target address is
                     // created first so it can receive the copy.
-                    _LastOrderData.InvoiceAddress.CloneItem(updatedOrder.InvoiceAddress);
+                    _LastOrderData.InvoiceAddress.CopyTo(updatedOrder.InvoiceAddress);
                 }
                 if (_LastOrderData.DeliveryAddress != null)
                 {
                     if (updatedOrder.DeliveryAddress == null)
                         updatedOrder.DeliveryAddress = new Address(_infrastructure.BusinessCore);
-                    _LastOrderData.DeliveryAddress.CloneItem(updatedOrder.DeliveryAddress);
+                    _LastOrderData.DeliveryAddress.CopyTo(updatedOrder.DeliveryAddress);
                 }
                 // Shipping code and delivery state are copied only if the selected delivery method
                 // is still the one recorded locally. SelectedDeliveryMethod must be non-null here.
@@ -557,10 +557,10 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             bool result = false;
             if (ActualItemObject != null && ActualItemObject.GetTotalSaveState() == EnumSaveState.Saved)
             { 
-                if (ActualItemObject.InnerOrderState == (short)EnumOrderState.RepeatedPaymentWaiting ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.NewPaymentWaiting ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.NewPaymentAccepted ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.RepeatedPaymentAccepted)
+                if (ActualItemObject.InnerOrderState == (short)EnumOrderState.WAITING ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.NEW ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.ISSUED ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.ACCEPTED)
                 {
                     bool paymentAccepted = ActualItemObject.SelectedPaymentMethod.IsPaymentAcceptedButNotFinished;
                     if (paymentAccepted)
@@ -598,17 +598,17 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             bool result = false;
             if (ActualItemObject != null && ActualItemObject.GetTotalSaveState() == EnumSaveState.Saved)
             { 
-                if (ActualItemObject.InnerOrderState == (short)EnumOrderState.WaitingToMailingNotSent ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.WaitingToMailingSent ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.RepeatedPaymentAccepted ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.RepeatedPaymentWaiting ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.InDelivery ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.PartRevocation ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.NewPaymentAccepted ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.NewPaymentWaiting ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.Completed ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.Processing ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.NewCancel)
+                if (ActualItemObject.InnerOrderState == (short)EnumOrderState.PROCESSING ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.SENDED ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.ACCEPTED ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.WAITING ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.PARTIALLY_EXECUTED ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.REJECTED ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.ISSUED ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.NEW ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.FINISHED ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.PROCESSING ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.CANCELLED)
                 {
                     if (ActualItemObject.SelectedPaymentMethod.IsAccepted && !ActualItemObject.SelectedPaymentMethod.IsPaymentAcceptedButNotFinished)
                     {
@@ -630,10 +630,10 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             bool result = false;
             if (ActualItemObject != null && ActualItemObject.GetTotalSaveState() == EnumSaveState.Saved)
             { 
-                if (ActualItemObject.InnerOrderState == (short)EnumOrderState.WaitingToMailingNotSent ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.WaitingToMailingSent ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.InDelivery ||
-                    ActualItemObject.InnerOrderState == (short)EnumOrderState.Completed)
+                if (ActualItemObject.InnerOrderState == (short)EnumOrderState.PROCESSING ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.SENDED ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.PARTIALLY_EXECUTED ||
+                    ActualItemObject.InnerOrderState == (short)EnumOrderState.FINISHED)
                 {
                     if (ActualItemObject.IsPaymentAccepted)
                     {

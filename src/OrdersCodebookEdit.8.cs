@@ -405,7 +405,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         {
             int shift = 70;
 
-            ctrl.LabelPosition = LabelPosition.LeftOf;
+            ctrl.LabelPosition = LabelPosition.Left;
             ctrl.LabelSpacing = 8;
             ctrl.Width -= shift;
             ctrl.Left += shift;
@@ -438,7 +438,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         {
             int shift = 70;
 
-            ctrl.LabelPosition = LabelPosition.LeftOf;
+            ctrl.LabelPosition = LabelPosition.Left;
             ctrl.LabelSpacing = 8;
             ctrl.Width -= shift;
             ctrl.Left += shift;

@@ -15,7 +15,6 @@ using Quaretix.InShop.ParcelTransporterCommon.High;
 using Quaretix.InShop.Designer.GUI.Components;
 using Quaretix.InShop.Designer.Modules.Orders.Parcels;
 using Quaretix.InShop.BusinessLayer.PaymentTypes;
-using Quaretix.InShop.Designer.Misc;
 using Quaretix.InShop.BusinessLayer.EET;
 using Quaretix.InShop.BusinessLayer.GDPR;
 using Quaretix.InShop.Designer.Codebooks.GDPR;

@@ -312,7 +312,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
           dgwExtraPay[1, 5].Value = ActualItemObject.Currency.FormatPrice(ActualItemObject.UserExtraPay3);
           dgwExtraPay[2, 5].Value = ActualItemObject.Currency.FormatPrice(ActualItemObject.UserExtraPayWithVat3);
         }
-      } else if(ActualItemObject.Currency == null && this.editorMode == EditorModes.Add) {
+      } else if(ActualItemObject.Currency == null && this.editorMode == EditorModes.Insert) {
         ActualItemObject.Currency = _infrastructure.BusinessCore.PriceModule.DefaultCurrency;
       }
     }

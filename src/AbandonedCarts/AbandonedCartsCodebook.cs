@@ -1336,7 +1336,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts
                     ShowCartDetail();
             }
             else
-                cart.SpSalesIncentive = e.Error.ToString();
+                cart.APIError = e.Error.ToString();
             ReportActivity();
 
         }

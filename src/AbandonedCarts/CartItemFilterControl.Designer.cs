@@ -72,7 +72,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts {
             this.leLevel.ClearOnBack = true;
             this.leLevel.EmptyText = "Všechno zboží";
             this.leLevel.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.leLevel.LabelPosition = Quaretix.InShop.Designer.GUI.Components.LabelPosition.RIGHT;
+            this.leLevel.LabelPosition = Quaretix.InShop.Designer.GUI.Components.LabelPosition.Right;
             this.leLevel.LabelSpacing = 3;
             this.leLevel.LabelText = "";
             this.leLevel.Location = new System.Drawing.Point(188, 24);
@@ -103,7 +103,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts {
             this.leSearchFor.EmptyText = "";
             this.leSearchFor.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             this.leSearchFor.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.leSearchFor.LabelPosition = Quaretix.InShop.Designer.GUI.Components.LabelPosition.LEFT;
+            this.leSearchFor.LabelPosition = Quaretix.InShop.Designer.GUI.Components.LabelPosition.Left;
             this.leSearchFor.LabelSpacing = 8;
             this.leSearchFor.LabelText = "Název/kat.číslo obsahuje:";
             this.leSearchFor.Location = new System.Drawing.Point(188, 59);
@@ -120,7 +120,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts {
             this.leMinPrice.CurrencyFormat = "{0} Kč";
             this.leMinPrice.ForeColor = System.Drawing.SystemColors.GrayText; this.leMinPrice.IgnoreDecimalSeparator = false;
             this.leMinPrice.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.leMinPrice.LabelPosition = Quaretix.InShop.Designer.GUI.Components.LabelPosition.LEFT;
+            this.leMinPrice.LabelPosition = Quaretix.InShop.Designer.GUI.Components.LabelPosition.Left;
             this.leMinPrice.LabelSpacing = 4;
             this.leMinPrice.LabelText = "od:";
             this.leMinPrice.Location = new System.Drawing.Point(188, 95);
@@ -142,7 +142,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts {
             this.leMaxPrice.CurrencyFormat = "{0} Kč";
             this.leMaxPrice.ForeColor = System.Drawing.SystemColors.GrayText; this.leMaxPrice.IgnoreDecimalSeparator = false;
             this.leMaxPrice.LabelFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
-            this.leMaxPrice.LabelPosition = Quaretix.InShop.Designer.GUI.Components.LabelPosition.LEFT;
+            this.leMaxPrice.LabelPosition = Quaretix.InShop.Designer.GUI.Components.LabelPosition.Left;
             this.leMaxPrice.LabelSpacing = 4;
             this.leMaxPrice.LabelText = "do:";
             this.leMaxPrice.Location = new System.Drawing.Point(293, 95);

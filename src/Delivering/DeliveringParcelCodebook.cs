@@ -207,7 +207,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
         #region Metody
         public override MasterEditForm GetMasterEditFormForEdit(EditorModes editorMode, int index)
         {
-            if (editorMode == EditorModes.Edit)
+            if (editorMode == EditorModes.Update)
             {
                 // In Edit mode an already opened form for the same primary key is restored and
                 // focused, and null is returned so no second editor is opened for that parcel.
@@ -226,7 +226,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
             f.DataCollection = DataCollection;
             // A New form keeps its default index because there is no existing row for it to point
             // at.
-            if (editorMode != EditorModes.New)
+            if (editorMode != EditorModes.Insert)
                 f.Index = index;
 
             f.ClientUserControl = (UserControl)Activator.CreateInstance(CLIENT_USER_CONTROL_TYPE);
@@ -268,7 +268,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
             {
                 if ((e.Message.Contains("ECURRENCYINORDER")))
                 {
-                    StandardHTMLDialog.Show(Infrastructure.LanguageManager.GetString(2403), String.Format(Infrastructure.LanguageManager.GetString(2404), (bo as Delivering.DeliveringParcel).Name), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    StandardHTMLDialog.Show(Infrastructure.LanguageManager.GetString(2403), String.Format(Infrastructure.LanguageManager.GetString(2404), (bo as DeliveringParcel).Name), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     return true;
                 }
             }
@@ -1088,7 +1088,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
                             res = "ErrorSending";
 
                         }
-                        else if (parcel.Status == EnumDeliveringParcelState.WaitingForPreparation)
+                        else if (parcel.Status == EnumDeliveringParcelState.UploadWaiting)
                         {
                             res = "Unprepared";
                         }

@@ -179,7 +179,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
             {
                 // TaskBarTextFormat receives the parcel name as {0} and the add/edit caption as
                 // {1}. If the name is blank, the caption alone is used.
-                string windowText = editorMode == EditorModes.AddMode ? getText("WindowText.Add") : getText("WindowText.Edit");
+                string windowText = editorMode == EditorModes.Insert ? getText("WindowText.Add") : getText("WindowText.Edit");
                 if (leParcelName.Text.Trim() != string.Empty)
                     windowText = string.Format(masterEditForm.TaskBarTextFormat, leParcelName.Text, windowText);
                 return windowText;

@@ -177,7 +177,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
         /// </summary>
         public override MasterEditForm GetMasterEditFormForEdit(EditorModes editorMode, int index)
         {
-            if (editorMode == EditorModes.emEditItem)
+            if (editorMode == EditorModes.Update)
             {
                 MasterEditForm existingForm = GetOpenedMasterForm(DataCollection[index].PrimaryKey);
                 if (existingForm != null)
@@ -192,7 +192,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
 
             retVal.Codebook = this;
             retVal.DataCollection = this.DataCollection;
-            if (editorMode != EditorModes.emNewItem) retVal.Index = index;
+            if (editorMode != EditorModes.Insert) retVal.Index = index;
 
             // The edit control gets the same connector instance, so its parcel events reach the
             // handlers attached in ParcelsConnector.

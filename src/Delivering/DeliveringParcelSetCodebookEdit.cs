@@ -152,7 +152,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
         {
             get
             {
-                string currentWindowText = EditorMode == EditorModes.Add ? getText("WindowText.Add") : getText("WindowText.Edit");
+                string currentWindowText = EditorMode == EditorModes.Insert ? getText("WindowText.Add") : getText("WindowText.Edit");
                 // The set name is added to the window text only when it is not blank, using the
                 // master form's taskbar format.
                 if (leParcelSetName.Text.Trim() != string.Empty) currentWindowText = string.Format(masterEditForm.TaskBarTextFormat, leParcelSetName.Text, currentWindowText);

@@ -96,3 +96,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
         }
     }
 }
+
+// Namespace of the module's dialogs, imported by DeliveringParcelCodebook.cs.
+namespace Quaretix.InShop.Designer.Modules.Orders.Dialogs
+{
+}

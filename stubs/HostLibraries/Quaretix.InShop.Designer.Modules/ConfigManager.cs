@@ -17,10 +17,5 @@ namespace Quaretix.InShop.Designer.Modules
     {
       return Read(section, key);
     }
-
-    public void WriteValue(string section, string key, string value)
-    {
-      Write(section, key, value);
-    }
   }
 }

@@ -27,6 +27,11 @@ namespace Quaretix.InShop.Designer.Modules
       return bool.Parse(Read(section, key));
     }
 
+    public System.Collections.Generic.List<string> ReadKeys(string section)
+    {
+      return Keys(section);
+    }
+
     /// <summary>Each write is stored at once, so there is nothing left to apply.</summary>
     public void ApplyChanges()
     {

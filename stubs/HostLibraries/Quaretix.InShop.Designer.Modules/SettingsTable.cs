@@ -1,5 +1,6 @@
 // Stand-in for the host's settings storage: one key/value table (section, key, value) in the designer's SQLite database.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
@@ -31,6 +32,16 @@ namespace Quaretix.InShop.Designer.Modules
       db.ExecuteNonQuery("insert or replace into " + table + " (strSection, strKey, strValue) values (@section, @key, @value)",
         new SqlParameter("@section", section), new SqlParameter("@key", key),
         new SqlParameter("@value", value == null ? (object)DBNull.Value : Convert.ToString(value, CultureInfo.InvariantCulture)));
+    }
+
+    protected List<string> Keys(string section)
+    {
+      List<string> keys = new List<string>();
+      using (IDataReader reader = db.ExecuteReader(CommandType.Text, "select strKey from " + table + " where strSection=@section order by strKey",
+        new SqlParameter("@section", section)))
+        while (reader.Read())
+          keys.Add(reader.GetString(0));
+      return keys;
     }
 
     protected bool Exists(string section, string key)

@@ -1,0 +1,8 @@
+// Stand-in marker for the host library namespace Quaretix.InShop.Designer.Codebooks.Forms, which the module imports; nothing in it is used.
+namespace Quaretix.InShop.Designer.Codebooks.Forms
+{
+  /// <summary>Gives the namespace a type, so that it exists in the compiled assembly.</summary>
+  public static class CodebooksFormsNamespace
+  {
+  }
+}

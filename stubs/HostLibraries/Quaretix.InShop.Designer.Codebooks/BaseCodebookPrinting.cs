@@ -1,0 +1,113 @@
+// Stand-in for the host's codebook printing and export: selected rows written as an HTML list or as XML files in the designer's temp folder.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using Quaretix.InShop.BusinessLayer;
+
+namespace Quaretix.InShop.Designer.Codebooks
+{
+    public partial class BaseCodebook
+    {
+        private readonly ToolStripDropDownButton printButton = new ToolStripDropDownButton("Print");
+        private readonly ToolStripButton exportButton = new ToolStripButton("Export");
+        private readonly ToolStripButton importButton = new ToolStripButton("Import");
+
+        /// <summary>Adds Print (when the codebook is an IPrint) and Export/Import (when file names are set) to the toolbar.</summary>
+        private void PreparePrintAndExport()
+        {
+            IPrint print = this as IPrint;
+            if (print != null && print.SupportPrinting && !toolStrip.Items.Contains(printButton))
+            {
+                foreach (PrinterTemplate t in print.GetPrintTemplates())
+                {
+                    PrinterTemplate template = t;
+                    printButton.DropDownItems.Add(t.Name, null, (s, e) => Print(template));
+                }
+                toolStrip.Items.Add(printButton);
+            }
+            if (!string.IsNullOrEmpty(ExportFileName) && !toolStrip.Items.Contains(exportButton))
+            {
+                exportButton.Click += (s, e) => Export();
+                toolStrip.Items.Add(exportButton);
+            }
+            if (!string.IsNullOrEmpty(ImportFileName) && !ReadOnly && !toolStrip.Items.Contains(importButton))
+            {
+                importButton.Click += (s, e) => Import();
+                toolStrip.Items.Add(importButton);
+            }
+        }
+
+        private List<BaseBusinessObject> SelectedItems()
+        {
+            List<BaseBusinessObject> items = new List<BaseBusinessObject>();
+            List<int> rows = new List<int>();
+            foreach (DataGridViewRow r in grid.SelectedRows) rows.Add(r.Index);
+            rows.Sort();
+            foreach (int row in rows) items.Add(GetItemFromCollection(row));
+            return items;
+        }
+
+        private string OutputPath(string fileName)
+        {
+            return Path.Combine(Infrastructure.DesignerPaths.Temp, fileName);
+        }
+
+        /// <summary>Writes the template's objects (after PrepareObjectForPrint) as an HTML list of their grid columns; returns the file.</summary>
+        public string Print(PrinterTemplate template)
+        {
+            StringBuilder html = new StringBuilder();
+            html.Append("<html><head><meta charset=\"utf-8\"><title>").Append(WebUtility.HtmlEncode(template.Name)).Append("</title></head><body>\n");
+            html.Append("<h1>").Append(WebUtility.HtmlEncode(template.Name)).Append("</h1>\n<ul>\n");
+            foreach (BaseBusinessObject item in SelectedItems())
+            {
+                BaseBusinessObject o = PrepareObjectForPrint(item);
+                List<string> values = new List<string>();
+                foreach (GridColumnDefinition c in grid.GridDefinition.Columns)
+                {
+                    object v = c.GetValue(o);
+                    if (v != null && v.ToString().Length > 0) values.Add(WebUtility.HtmlEncode(c.Column.HeaderText + ": " + v));
+                }
+                html.Append("<li>").Append(string.Join(", ", values.ToArray())).Append("</li>\n");
+            }
+            html.Append("</ul>\n</body></html>\n");
+            string path = OutputPath(template.Key + ".html");
+            File.WriteAllText(path, html.ToString(), Encoding.UTF8);
+            return path;
+        }
+
+        /// <summary>Writes the selected objects (all rows when the codebook does not export a selection) to ExportFileName.xml.</summary>
+        public string Export()
+        {
+            List<BaseBusinessObject> items = getSupportExportSelected() ? SelectedItems() : AllItems();
+            string path = OutputPath(ExportFileName + ".xml");
+            if (items.Count == 0) return path;
+            XmlSerializer xs = new XmlSerializer(items[0].GetType().MakeArrayType());
+            Array array = Array.CreateInstance(items[0].GetType(), items.Count);
+            for (int i = 0; i < items.Count; i++) array.SetValue(items[i], i);
+            using (StreamWriter w = new StreamWriter(path, false, Encoding.UTF8)) xs.Serialize(w, array);
+            return path;
+        }
+
+        /// <summary>Reads ImportFileName.xml (objects of the type the rows have) and saves each object.</summary>
+        public void Import()
+        {
+            string path = OutputPath(ImportFileName + ".xml");
+            if (!File.Exists(path) || dataCollection == null || dataCollection.Count == 0) return;
+            XmlSerializer xs = new XmlSerializer(dataCollection[0].GetType().MakeArrayType());
+            using (StreamReader r = new StreamReader(path, Encoding.UTF8))
+                foreach (BaseBusinessObject o in (Array)xs.Deserialize(r)) o.Save();
+            RefreshGrid();
+        }
+
+        private List<BaseBusinessObject> AllItems()
+        {
+            List<BaseBusinessObject> items = new List<BaseBusinessObject>();
+            for (int i = 0; dataCollection != null && i < dataCollection.Count; i++) items.Add(dataCollection[i]);
+            return items;
+        }
+    }
+}

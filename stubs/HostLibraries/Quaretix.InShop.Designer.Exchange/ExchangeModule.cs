@@ -1,0 +1,89 @@
+// Stand-in for the host's Exchange module: copies orders between the shop's and the designer's databases and runs the carriers' parcel actions.
+using System;
+using System.Collections.Generic;
+using Quaretix.InShop.DataExchange;
+using Quaretix.InShop.Designer.Modules.Exchange;
+using Quaretix.InShop.ParcelTransporterCommon.High;
+
+namespace Quaretix.InShop.Designer.Exchange
+{
+    public class ExchangeModule : Modules.Actions.ModuleMethodInvoker
+    {
+        public static ExchangeModule Instance { get; private set; }
+
+        public Modules.DesignerInfrastructure Infrastructure { get; }
+        public string ShopDbPath { get; }
+        public bool IsRunning { get; set; }
+
+        /// <summary>Registers itself with the infrastructure's invoker under the Exchange module's name.</summary>
+        public ExchangeModule(Modules.DesignerInfrastructure infrastructure, string shopDbPath)
+        {
+            Infrastructure = infrastructure;
+            ShopDbPath = shopDbPath;
+            Instance = this;
+            infrastructure.InterModuleMethodInvoker.Register(ExchangeModuleInfo.Name, ExchangeModuleInfo.ID, InvokeMethod);
+        }
+
+        /// <summary>method is an EnumExchangeMethod as a number (0 = Download).</summary>
+        public void RunExchangeFromAgend(string agenda, bool all, int method, EventHandler<TransferEventArgs> handler, bool immediately, bool silently)
+        {
+            Run(agenda, (EnumExchangeMethod)method, all, null, handler);
+        }
+
+        public void RunExchangeFromAgendEx(string agenda, bool all, EnumExchangeMethod method, bool immediately)
+        {
+            Run(agenda, method, all, null, null);
+        }
+
+        public void DownloadSelectedOrders(string[] uids, EventHandler<TransferEventArgs> handler)
+        {
+            Run("ORDERS", EnumExchangeMethod.DownloadSelectedOrders, false, uids, handler);
+        }
+
+        public void DownloadSelectedOrdersSilent(string[] uids, EventHandler<TransferEventArgs> handler)
+        {
+            Run("ORDERS", EnumExchangeMethod.DownloadSelectedOrders, false, uids, handler);
+        }
+
+        /// <summary>Only the ORDERS agenda has rows to copy; the other agendas' data stays on the shop.</summary>
+        private void Run(string agenda, EnumExchangeMethod method, bool all, string[] uids, EventHandler<TransferEventArgs> handler)
+        {
+            ExchangeInfo info = new ExchangeInfo { Agenda = agenda, Method = method, FinishState = EnumFinishState.finSuccess };
+            Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("Orders", "ExchangeStarted", info);
+            TransferStatus status = TransferStatus.Completed;
+            try
+            {
+                OrdersTransfer transfer = new OrdersTransfer(Infrastructure.BusinessCore, ShopDbPath);
+                if (info.ForAgend("ORDERS") && method == EnumExchangeMethod.Upload)
+                    transfer.Upload(all);
+                else if (info.ForAgend("ORDERS"))
+                {
+                    info.MissingUIDs = transfer.Download(uids, all || method == EnumExchangeMethod.DownloadAll);
+                    if (info.MissingUIDs.Count > 0)
+                        status = TransferStatus.CompletedWithWarning;
+                }
+            }
+            catch (Exception)
+            {
+                info.FinishState = EnumFinishState.finGenericException;
+                status = TransferStatus.Failed;
+            }
+            Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("Orders", "ExchangeFinished", info);
+            Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("Orders", "AgendsStatusUpdated");
+            if (handler != null)
+            {
+                handler(this, new TransferEventArgs(status));
+                handler(this, new TransferEventArgs(TransferStatus.Finished));
+            }
+        }
+
+        /// <summary>Runs an action of an exchange type ("DELIVERING": the carriers) on the designer's database.</summary>
+        public EnumFinishState RunAction(string exchangeType, EnumExchangeMethod method, Dictionary<string, object> actionParams)
+        {
+            if (exchangeType != "DELIVERING")
+                throw new NotSupportedException(exchangeType);
+            CarrierService carrier = new CarrierService(Infrastructure.ShopInfo.getWebServiceUrl);
+            return new ParcelHandling.DeliveringActions(Infrastructure.BusinessCore, carrier).Run(method, actionParams);
+        }
+    }
+}

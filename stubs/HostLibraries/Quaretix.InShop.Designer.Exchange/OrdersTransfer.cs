@@ -1,0 +1,120 @@
+// Stand-in for the host's order exchange: copies the order rows (orders and the rows linked to them by OrderUID) between the shop's and the designer's SQLite databases.
+using System;
+using System.Collections.Generic;
+using Mono.Data.Sqlite;
+using Quaretix.InShop.BusinessLayer;
+
+namespace Quaretix.InShop.Designer.Exchange
+{
+    public class OrdersTransfer
+    {
+        private class Row
+        {
+            public string UniqueID, Type, Xml, OrderUID;
+            public DateTime ChangedOn;
+            public bool IsDeleted;
+        }
+
+        private readonly BusinessCore _designer;
+        private readonly BusinessCore _shop;
+
+        public OrdersTransfer(BusinessCore designer, string shopDbPath)
+        {
+            _designer = designer;
+            _shop = new BusinessCore(shopDbPath);
+        }
+
+        /// <summary>
+        /// Copies the shop's new and changed order rows (all rows when all; the whole orders of the given UIDs,
+        /// which may be UIDs of an order's rows, when uids) into the designer's database. Returns the UIDs the shop does not have.
+        /// </summary>
+        public List<string> Download(string[] uids, bool all)
+        {
+            List<Row> rows = Read(_shop);
+            List<string> missing = new List<string>();
+            HashSet<string> orders = null;
+            if (uids != null)
+            {
+                orders = new HashSet<string>();
+                foreach (string uid in uids)
+                {
+                    Row row = rows.Find(r => r.UniqueID == uid);
+                    if (row == null) missing.Add(uid);
+                    else orders.Add(row.OrderUID);
+                }
+            }
+            Copy(rows.FindAll(r => orders == null || orders.Contains(r.OrderUID)), _designer, all || uids != null);
+            using (SqliteConnection c = _shop.OpenConnection())
+            {
+                _shop.Command(c, "create table if not exists svr_garbage (strValue text, strKey text primary key)").ExecuteNonQuery();
+                _shop.Command(c, "insert or replace into svr_garbage (strValue, strKey) values (@v, 'LastOrdersDownloadDate')", "@v", DateTime.Now.ToString("s")).ExecuteNonQuery();
+            }
+            return missing;
+        }
+
+        /// <summary>Copies the designer's changed order rows (all when all) back into the shop's database.</summary>
+        public void Upload(bool all)
+        {
+            Copy(Read(_designer), _shop, all);
+        }
+
+        /// <summary>Orders and the rows linked to one by OrderUID; parcels belong to the carriers, not to the shop's orders.</summary>
+        private static List<Row> Read(BusinessCore core)
+        {
+            List<Row> rows = new List<Row>();
+            using (SqliteConnection c = core.OpenConnection())
+            using (SqliteDataReader r = core.Command(c, "select strUniqueID, strType, datChangedOn, bitIsDeleted, xmlData from ISObject " +
+                "where strType = 'Order' or (xmlData like '%<OrderUID>%' and strType <> 'DeliveringParcel')").ExecuteReader())
+                while (r.Read())
+                {
+                    Row row = new Row { UniqueID = r.GetString(0), Type = r.GetString(1), ChangedOn = r.GetDateTime(2), IsDeleted = r.GetInt32(3) != 0, Xml = r.GetString(4) };
+                    row.OrderUID = row.Type == "Order" ? row.UniqueID : Between(row.Xml, "<OrderUID>", "</OrderUID>");
+                    rows.Add(row);
+                }
+            return rows;
+        }
+
+        private static string Between(string text, string start, string end)
+        {
+            int i = text.IndexOf(start) + start.Length;
+            return text.Substring(i, text.IndexOf(end, i) - i);
+        }
+
+        /// <summary>New rows are created now; a copied row keeps the source's change time, so it counts as changed on neither side.</summary>
+        private static void Copy(List<Row> rows, BusinessCore target, bool all)
+        {
+            Dictionary<string, Row> existing = new Dictionary<string, Row>();
+            foreach (Row row in Read(target))
+                existing[row.UniqueID] = row;
+            List<string> copiedOrders = new List<string>();
+            DateTime now = DateTime.Now;
+            using (SqliteConnection c = target.OpenConnection())
+            {
+                using (SqliteTransaction tx = c.BeginTransaction())
+                {
+                    foreach (Row row in rows)
+                    {
+                        Row old;
+                        if (!existing.TryGetValue(row.UniqueID, out old))
+                            target.Command(c, "insert into ISObject (strUniqueID, strType, datCreatedOn, datChangedOn, intVersion, bitIsDeleted, xmlData) values (@u, @t, @n, @c, 1, @d, @x)",
+                                "@u", row.UniqueID, "@t", row.Type, "@n", now, "@c", row.ChangedOn, "@d", row.IsDeleted ? 1 : 0, "@x", row.Xml).ExecuteNonQuery();
+                        else if (all || row.ChangedOn > old.ChangedOn)
+                            target.Command(c, "update ISObject set xmlData=@x, datChangedOn=@c, bitIsDeleted=@d, intVersion=intVersion+1 where strUniqueID=@u and strType=@t",
+                                "@u", row.UniqueID, "@t", row.Type, "@c", row.ChangedOn, "@d", row.IsDeleted ? 1 : 0, "@x", row.Xml).ExecuteNonQuery();
+                        else
+                            continue;
+                        if (row.Type == "Order")
+                            copiedOrders.Add(row.UniqueID);
+                    }
+                    tx.Commit();
+                }
+                foreach (string uid in copiedOrders)
+                {
+                    Order order = target.Get<Order>(uid);
+                    if (order != null)
+                        order.OnSaved(c);
+                }
+            }
+        }
+    }
+}

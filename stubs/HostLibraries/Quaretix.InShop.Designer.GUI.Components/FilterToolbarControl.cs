@@ -1,0 +1,242 @@
+// Stand-in for the host's filter toolbar: date period, fast search box and the filter controls a codebook adds.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using Quaretix.InShop.Designer.GUI.Components.FilteringControls;
+
+namespace Quaretix.InShop.Designer.GUI.Components
+{
+    using Quaretix.InShop.Designer.Modules;
+
+    public class FilterToolbarControl : UserControl
+    {
+        private readonly ToolStrip toolBar = new ToolStrip();
+        private readonly ToolStripComboBox fastFilterCombo = new ToolStripComboBox();
+        private readonly ToolStripTextBox fastFilterBox = new ToolStripTextBox();
+        private readonly ToolStripButton viewSortedButton = new ToolStripButton("Sorted");
+        private readonly ToolStripSeparator dateSeparator = new ToolStripSeparator();
+        private readonly Dictionary<string, ToolStripControlHost> filterControls = new Dictionary<string, ToolStripControlHost>();
+
+        public FilterToolbarControl()
+        {
+            Height = 27;
+            ActiveFilterColor = Color.Red;
+            FastFilters = new List<FastFilter>();
+            FilterControls = new List<FilterControl>();
+            DateToolbar = new DateToolbar(this);
+            toolBar.Dock = DockStyle.Fill;
+            toolBar.GripStyle = ToolStripGripStyle.Hidden;
+            fastFilterCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+            fastFilterCombo.Items.Add("*");
+            fastFilterCombo.SelectedIndex = 0;
+            fastFilterBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.SuppressKeyPress = true; OnFilterChanged(); } };
+            fastFilterBox.TextChanged += (s, e) => { if (fastFilterBox.Focused && fastFilterBox.Text.Length == 0) OnFilterChanged(); };
+            fastFilterCombo.SelectedIndexChanged += (s, e) => { if (fastFilterCombo.Focused && FastFilterValue.Length > 0) OnFilterChanged(); };
+            toolBar.Items.Add(DateToolbar.PeriodCombo);
+            toolBar.Items.Add(dateSeparator);
+            toolBar.Items.Add(fastFilterCombo);
+            toolBar.Items.Add(fastFilterBox);
+            toolBar.Items.Add(viewSortedButton);
+            Controls.Add(toolBar);
+            // Mono's ToolStripControlHost finalizer lays out its disposed parent and throws at process exit;
+            // the hosts are disposed with the toolbar instead.
+            GC.SuppressFinalize(fastFilterCombo);
+            GC.SuppressFinalize(fastFilterBox);
+            GC.SuppressFinalize(DateToolbar.PeriodCombo);
+        }
+
+        /// <summary>Raised when the user changes a filter; the codebook reloads its data.</summary>
+        public event EventHandler FilterChanged;
+
+        public ToolStrip ToolBar { get { return toolBar; } }
+        public DateToolbar DateToolbar { get; private set; }
+        public Color ActiveFilterColor { get; set; }
+        public List<FastFilter> FastFilters { get; private set; }
+        public List<FilterControl> FilterControls { get; private set; }
+        public string SelectedCharFilter { get; set; }
+        public bool TempFilterActive { get; set; }
+
+        public bool DateToolbarVisible
+        {
+            get { return DateToolbar.PeriodCombo.Available; }
+            set { DateToolbar.PeriodCombo.Available = value; dateSeparator.Available = value; }
+        }
+
+        public bool ViewSortedButtonVisible
+        {
+            get { return viewSortedButton.Available; }
+            set { viewSortedButton.Available = value; }
+        }
+
+        public FastFilter ActiveFastFilter
+        {
+            get { return fastFilterCombo.SelectedIndex > 0 ? FastFilters[fastFilterCombo.SelectedIndex - 1] : null; }
+            set { fastFilterCombo.SelectedIndex = value == null ? 0 : FastFilters.IndexOf(value) + 1; }
+        }
+
+        public string FastFilterValue
+        {
+            get { return fastFilterBox.Text; }
+            set { fastFilterBox.Text = value; }
+        }
+
+        public void SetFastFilters(IEnumerable<FastFilter> filters)
+        {
+            FastFilters.Clear();
+            FastFilters.AddRange(filters);
+            while (fastFilterCombo.Items.Count > 1) fastFilterCombo.Items.RemoveAt(1);
+            foreach (FastFilter f in FastFilters) fastFilterCombo.Items.Add(f.Caption);
+        }
+
+        public void AddFilterControl(string name, Control control, AddFilterOptions options)
+        {
+            ToolStripControlHost host = new ToolStripControlHost(control);
+            host.Name = name;
+            host.Visible = options.DefaultVisible;
+            GC.SuppressFinalize(host);
+            filterControls[name] = host;
+            FilterControl fc = control as FilterControl;
+            if (fc != null)
+            {
+                FilterControls.Add(fc);
+                fc.FilterChanged += (s, e) => OnFilterChanged();
+            }
+            toolBar.Items.Add(host);
+        }
+
+        internal void OnFilterChanged()
+        {
+            if (FilterChanged != null) FilterChanged(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>What the Categories module returns to choose a catalogue level.</summary>
+    public interface ICategorySelector
+    {
+        Quaretix.InShop.BusinessLayer.Level ShowDialog(IWin32Window owner, Quaretix.InShop.BusinessLayer.Level current, object filter);
+    }
+
+    public enum ShorthandPeriodEnum { All, Today, Yesterday, ThisWeek, LastWeek, ThisMonth, LastMonth, Last3Months, ThisYear, LastYear }
+
+    /// <summary>The date part of the filter toolbar: a period limiting rows by their creation time.</summary>
+    public class DateToolbar
+    {
+        private const string SECTION = "DateToolbar.";
+        private readonly FilterToolbarControl owner;
+        private bool setting;
+
+        internal DateToolbar(FilterToolbarControl owner)
+        {
+            this.owner = owner;
+            PeriodCombo = new ToolStripComboBox();
+            PeriodCombo.DropDownStyle = ComboBoxStyle.DropDownList;
+            foreach (string n in Enum.GetNames(typeof(ShorthandPeriodEnum))) PeriodCombo.Items.Add(n);
+            PeriodCombo.SelectedIndex = 0;
+            PeriodCombo.SelectedIndexChanged += (s, e) =>
+            {
+                if (setting) return;
+                WasUserChange = true;
+                owner.OnFilterChanged();
+            };
+        }
+
+        internal ToolStripComboBox PeriodCombo { get; private set; }
+        public bool WasUserChange { get; set; }
+        public Color ActiveFilterColor { get { return owner.ActiveFilterColor; } }
+
+        public ShorthandPeriodEnum ShorthandPeriod
+        {
+            get { return (ShorthandPeriodEnum)PeriodCombo.SelectedIndex; }
+            set { Select((int)value); }
+        }
+
+        public bool IsFilterActive
+        {
+            get { return ShorthandPeriod != ShorthandPeriodEnum.All; }
+            set { if (!value) Select(0); }
+        }
+
+        public void SetPeriod(string period)
+        {
+            ShorthandPeriodEnum p;
+            ShorthandPeriod = Enum.TryParse(period, true, out p) ? p : ShorthandPeriodEnum.All;
+        }
+
+        private void Select(int index)
+        {
+            setting = true;
+            PeriodCombo.SelectedIndex = index;
+            PeriodCombo.ForeColor = index == 0 ? owner.ForeColor : owner.ActiveFilterColor;
+            setting = false;
+        }
+
+        /// <summary>The time range of the period; false when no period is chosen.</summary>
+        public bool GetRange(out DateTime from, out DateTime to)
+        {
+            DateTime today = DateTime.Today;
+            DateTime month = new DateTime(today.Year, today.Month, 1);
+            DateTime week = today.AddDays(-(((int)today.DayOfWeek + 6) % 7));
+            DateTime year = new DateTime(today.Year, 1, 1);
+            from = DateTime.MinValue;
+            to = DateTime.MaxValue;
+            switch (ShorthandPeriod)
+            {
+                case ShorthandPeriodEnum.Today: from = today; to = today.AddDays(1); break;
+                case ShorthandPeriodEnum.Yesterday: from = today.AddDays(-1); to = today; break;
+                case ShorthandPeriodEnum.ThisWeek: from = week; to = week.AddDays(7); break;
+                case ShorthandPeriodEnum.LastWeek: from = week.AddDays(-7); to = week; break;
+                case ShorthandPeriodEnum.ThisMonth: from = month; to = month.AddMonths(1); break;
+                case ShorthandPeriodEnum.LastMonth: from = month.AddMonths(-1); to = month; break;
+                case ShorthandPeriodEnum.Last3Months: from = month.AddMonths(-2); to = month.AddMonths(1); break;
+                case ShorthandPeriodEnum.ThisYear: from = year; to = year.AddYears(1); break;
+                case ShorthandPeriodEnum.LastYear: from = year.AddYears(-1); to = year; break;
+                default: return false;
+            }
+            return true;
+        }
+
+        public void LoadSettings(DesignerInfrastructure infrastructure, Control codebook)
+        {
+            object period = infrastructure.FormPlacementManager.loadProperty(codebook, SECTION + codebook.GetType().Name, "ShorthandPeriod");
+            object user = infrastructure.FormPlacementManager.loadProperty(codebook, SECTION + codebook.GetType().Name, "WasUserChange");
+            if (period != null) SetPeriod(period.ToString());
+            if (user != null) WasUserChange = Convert.ToBoolean(user);
+        }
+
+        public void SaveSettings(DesignerInfrastructure infrastructure, Control codebook)
+        {
+            infrastructure.FormPlacementManager.saveProperty(codebook, SECTION + codebook.GetType().Name, "ShorthandPeriod", ShorthandPeriod.ToString());
+            infrastructure.FormPlacementManager.saveProperty(codebook, SECTION + codebook.GetType().Name, "WasUserChange", WasUserChange);
+        }
+    }
+
+    public class FastFilter
+    {
+        public FastFilter(string name, string caption, params string[] constraints)
+        {
+            Name = name;
+            Caption = caption;
+            Filter = new FilterDefinition(constraints);
+        }
+
+        public string Name { get; private set; }
+        public string Caption { get; private set; }
+        public FilterDefinition Filter { get; private set; }
+    }
+
+    public class FilterDefinition
+    {
+        private readonly string[] constraints;
+
+        public FilterDefinition(string[] constraints)
+        {
+            this.constraints = constraints;
+        }
+
+        public bool ContainsConstraint(string name)
+        {
+            return Array.Exists(constraints, c => string.Equals(c, name, StringComparison.OrdinalIgnoreCase));
+        }
+    }
+}

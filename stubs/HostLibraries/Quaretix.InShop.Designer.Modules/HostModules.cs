@@ -1,0 +1,27 @@
+// Stand-in for the host's module loading: registers the stand-ins of the host's other modules with the InterModuleMethodInvoker.
+using Quaretix.InShop.Designer.Modules.Menu;
+using Quaretix.InShop.Designer.Modules.Owners.Codebooks;
+using Quaretix.InShop.Modules;
+
+namespace Quaretix.InShop.Designer.Modules
+{
+  public static class HostModules
+  {
+    /// <summary>
+    /// Call once BusinessCore and ShopInfo are set. treeItems is the list the modules' CreateTreeItems fill (the host's tree);
+    /// the returned ContentPanel raises TreeItemShown when another module asks to show one of them.
+    /// </summary>
+    public static ContentPanelModule Register(DesignerInfrastructure infrastructure, TreeItems treeItems, string shopDbPath)
+    {
+      InterModuleMethodInvoker invoker = infrastructure.InterModuleMethodInvoker;
+      ContentPanelModule contentPanel = new ContentPanelModule(invoker, treeItems);
+      invoker.Register(ContentPanelModule.Name, ContentPanelModule.ID, contentPanel.InvokeMethod);
+      invoker.Register(AccountsModule.Name, AccountsModule.ID, new AccountsModule(infrastructure).InvokeMethod);
+      invoker.Register(ProductsModule.Name, ModuleManager.ProductsModuleGuid, new ProductsModule(infrastructure).InvokeMethod);
+      invoker.Register(CategoriesModule.Name, CategoriesModule.ID, new CategoriesModule(infrastructure.BusinessCore).InvokeMethod);
+      invoker.Register(TagSettingsModule.Name, TagSettingsModule.ID, new TagSettingsModule(infrastructure.SQLConfig).InvokeMethod);
+      new global::Quaretix.InShop.Designer.Exchange.ExchangeModule(infrastructure, shopDbPath);
+      return contentPanel;
+    }
+  }
+}

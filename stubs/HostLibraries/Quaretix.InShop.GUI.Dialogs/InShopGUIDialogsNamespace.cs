@@ -1,0 +1,8 @@
+// Stand-in marker for the host library namespace Quaretix.InShop.GUI.Dialogs, which the module imports; nothing in it is used.
+namespace Quaretix.InShop.GUI.Dialogs
+{
+  /// <summary>Gives the namespace a type, so that it exists in the compiled assembly.</summary>
+  public static class InShopGUIDialogsNamespace
+  {
+  }
+}

@@ -1,0 +1,19 @@
+// Stand-in of the e-shop's database: created from the sample shop at the first start.
+using System;
+using System.IO;
+using Quaretix.InShop.BusinessLayer;
+
+namespace ShopServer
+{
+    public static class ShopDatabase
+    {
+        public static string Ensure(string path)
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            path = Path.Combine(dir, path);
+            if (!File.Exists(path))
+                BusinessCore.CreateDatabase(path, Path.Combine(dir, "data", "shop.xml"));
+            return path;
+        }
+    }
+}

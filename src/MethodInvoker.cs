@@ -253,8 +253,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
           if (logged)
           {
             System.ServiceModel.Channels.HttpResponseMessageProperty respProperty =
-    System.ServiceModel.OperationContext.Current.IncomingMessageProperties[System.ServiceModel.Channels.HttpResponseMessageProperty.Name] as System.ServiceModel.Channels.HttpResponseMessageProperty;
-            string set_cookie = respProperty.Headers["Set-Cookie"];
+    System.ServiceModel.OperationContext.Current.IncomingMessageProperties?[System.ServiceModel.Channels.HttpResponseMessageProperty.Name] as System.ServiceModel.Channels.HttpResponseMessageProperty;
+            string set_cookie = respProperty?.Headers["Set-Cookie"];
 
             exchangeClient.BeginGetLastOrdersDownloadDate(new AsyncCallback(exchangeClient_Finished), exchangeClient);
           }

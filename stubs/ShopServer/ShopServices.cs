@@ -2,19 +2,22 @@
 using System;
 using System.Collections.Generic;
 using Mono.Data.Sqlite;
+using Quaretix.InShop.BusinessLayer;
 
 namespace ShopServer
 {
     public partial class ShopServices
     {
         readonly string dbPath;
+        readonly BusinessCore core;
         readonly string exchangeUser, exchangePassword, nestID;
         readonly HashSet<string> sessions = new HashSet<string>();
-        public string Session, NewSession;
+        public string Session, NewSession, BaseUrl;
 
         public ShopServices(string dbPath, string exchangeUser, string exchangePassword, string nestID)
         {
             this.dbPath = dbPath;
+            core = new BusinessCore(dbPath);
             this.exchangeUser = exchangeUser;
             this.exchangePassword = exchangePassword;
             this.nestID = nestID;
@@ -43,6 +46,7 @@ namespace ShopServer
         }
 
         [Service("exchange.asmx")]
+        [Service("dashboardservices.asmx")]
         public RequestResult SimpleLogin(string UserID, string Password, string NestID)
         {
             bool ok = LogIn(UserID, Password, NestID);
@@ -53,6 +57,13 @@ namespace ShopServer
         public LastDownloadRequest GetLastOrdersDownloadDate()
         {
             CheckSession();
+            DateTime date = LastOrdersDownload();
+            return new LastDownloadRequest { Result = date != DateTime.MinValue, LastDownload = date };
+        }
+
+        /// <summary>Time of the last orders download recorded by the Exchange stand-in; MinValue when there was none.</summary>
+        DateTime LastOrdersDownload()
+        {
             using (SqliteConnection c = Open())
             using (SqliteCommand cmd = new SqliteCommand("select strValue from svr_garbage where strKey = @key", c))
             {
@@ -60,8 +71,7 @@ namespace ShopServer
                 object value = null;
                 try { value = cmd.ExecuteScalar(); } catch (SqliteException) { }
                 DateTime date = DateTime.MinValue;
-                bool found = value != null && DateTime.TryParse(value.ToString(), out date);
-                return new LastDownloadRequest { Result = found, LastDownload = date };
+                return value != null && DateTime.TryParse(value.ToString(), out date) ? date : DateTime.MinValue;
             }
         }
     }

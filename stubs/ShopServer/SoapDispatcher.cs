@@ -37,7 +37,7 @@ namespace ShopServer
             string file = ctx.Request.Url.AbsolutePath.Substring("/webservices/".Length).ToLowerInvariant();
             if (ctx.Request.HttpMethod == "GET" && file.StartsWith("labels/"))
             {
-                Write(ctx, 200, "application/pdf", services.GetLabelPdf(Path.GetFileNameWithoutExtension(file)));
+                Write(ctx, 200, "application/pdf", services.GetLabelPdf(Path.GetFileNameWithoutExtension(ctx.Request.Url.AbsolutePath)));
                 return;
             }
             string ns = action.Substring(0, action.LastIndexOf('/') + 1);
@@ -53,6 +53,7 @@ namespace ShopServer
             XmlElement request = (XmlElement)doc.GetElementsByTagName("Body", SoapNs)[0].FirstChild;
             object[] args = method.GetParameters().Select(p => ReadParameter(request, p, ns)).ToArray();
             services.Session = ctx.Request.Cookies["ShopSession"]?.Value;
+            services.BaseUrl = ctx.Request.Url.GetLeftPart(UriPartial.Authority);
             object result;
             try
             {
@@ -75,7 +76,7 @@ namespace ShopServer
                 w.WriteStartElement("soap", "Body", SoapNs);
                 w.WriteStartElement(operation + "Response", ns);
                 if (method.ReturnType != typeof(void))
-                    new XmlSerializer(method.ReturnType, new XmlRootAttribute(operation + "Result") { Namespace = ns }).Serialize(w, result);
+                    new XmlSerializer(method.ReturnType, null, new Type[0], new XmlRootAttribute(operation + "Result") { Namespace = ns }, ns).Serialize(w, result);
                 w.WriteEndElement();
                 w.WriteEndElement();
                 w.WriteEndElement();
@@ -89,7 +90,7 @@ namespace ShopServer
             if (e == null)
                 return p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null;
             using (XmlReader r = new XmlNodeReader(e))
-                return new XmlSerializer(p.ParameterType, new XmlRootAttribute(p.Name) { Namespace = ns }).Deserialize(r);
+                return new XmlSerializer(p.ParameterType, null, new Type[0], new XmlRootAttribute(p.Name) { Namespace = ns }, ns).Deserialize(r);
         }
 
         static void Fault(HttpListenerContext ctx, string message)
@@ -111,7 +112,7 @@ namespace ShopServer
         }
     }
 
-    [AttributeUsage(AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
     public class ServiceAttribute : Attribute
     {
         public string File;

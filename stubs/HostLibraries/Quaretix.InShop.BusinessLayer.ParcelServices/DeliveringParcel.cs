@@ -11,7 +11,6 @@ namespace Quaretix.InShop.BusinessLayer.ParcelServices
         UploadError = -2,
         BadData = -1,
         UploadWaiting = 0,
-        WaitingForPreparation = UploadWaiting,
         SentOk = 1
     }
 

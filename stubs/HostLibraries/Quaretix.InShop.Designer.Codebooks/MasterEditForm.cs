@@ -70,7 +70,9 @@ namespace Quaretix.InShop.Designer.Codebooks
             set
             {
                 index = value;
-                if (editControl != null) LoadItem();
+                if (editControl == null || !SetItem()) return;
+                editControl.IndexChanged();
+                ShowTitle();
             }
         }
 
@@ -94,7 +96,8 @@ namespace Quaretix.InShop.Designer.Codebooks
                 clientPanel.Controls.Clear();
                 clientPanel.Controls.Add(value);
                 if (editorMode == EditorModes.Insert) editControl.ActualItem = editControl.CreateNewItem();
-                else LoadItem();
+                else SetItem();
+                ShowItem();
             }
         }
 
@@ -104,17 +107,23 @@ namespace Quaretix.InShop.Designer.Codebooks
             ShowItem();
         }
 
-        private void LoadItem()
+        private bool SetItem()
         {
-            if (DataCollection == null || index < 0 || index >= DataCollection.Count) return;
+            if (DataCollection == null || index < 0 || index >= DataCollection.Count) return false;
             editControl.ActualItem = editControl.OnActualItemChanging(DataCollection[index]) ?? DataCollection[index];
-            editControl.IndexChanged();
-            ShowItem();
+            return true;
         }
 
+        /// <summary>First show of the item: the control builds its GUI, then loads the item.</summary>
         private void ShowItem()
         {
             editControl.UpdateGUI();
+            editControl.IndexChanged();
+            ShowTitle();
+        }
+
+        private void ShowTitle()
+        {
             btnSave.Enabled = false;
             Text = editControl.CurrentWindowText;
         }
@@ -140,7 +149,8 @@ namespace Quaretix.InShop.Designer.Codebooks
         public void RefreshActualItem()
         {
             if (editControl.ActualItem != null) editControl.ActualItem.Refresh();
-            ShowItem();
+            editControl.IndexChanged();
+            ShowTitle();
         }
 
         public void HideWarnings() { }

@@ -8,13 +8,13 @@ namespace Quaretix.InShop.Designer.Modules.Actions
 {
   public class ModuleMethodInvoker
   {
-    /// <summary>Picks the public instance method of that name taking as many parameters as given.</summary>
+    /// <summary>Picks the public instance method of that name whose parameters take the given arguments.</summary>
     public object InvokeMethod(string methodName, params object[] parameters)
     {
       if (parameters == null)
         parameters = new object[0];
       MethodInfo method = GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance)
-        .FirstOrDefault(m => m.Name == methodName && m.GetParameters().Length == parameters.Length);
+        .FirstOrDefault(m => m.Name == methodName && Accepts(m.GetParameters(), parameters));
       if (method == null)
         throw new MissingMethodException(GetType().FullName, methodName);
       try
@@ -26,6 +26,16 @@ namespace Quaretix.InShop.Designer.Modules.Actions
         ExceptionDispatchInfo.Capture(e.InnerException).Throw();
         throw;
       }
+    }
+
+    private static bool Accepts(ParameterInfo[] formal, object[] args)
+    {
+      if (formal.Length != args.Length)
+        return false;
+      for (int i = 0; i < args.Length; i++)
+        if (args[i] != null && !formal[i].ParameterType.IsInstanceOfType(args[i]))
+          return false;
+      return true;
     }
   }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the host's Accounts module: ShowAccount opens the Orders module's AccountOrders codebook for that account.
 using System;
+using System.Linq;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
 using Quaretix.InShop.Designer.Modules.Actions;
@@ -20,7 +21,8 @@ namespace Quaretix.InShop.Designer.Modules.Owners.Codebooks
 
     public void ShowAccount(Account account)
     {
-      Type type = Type.GetType("Quaretix.InShop.Designer.Modules.Orders.AccountOrders, Quaretix.InShop.Designer.Modules.Orders", true);
+      Type type = AppDomain.CurrentDomain.GetAssemblies()
+        .Select(a => a.GetType("Quaretix.InShop.Designer.Modules.Orders.AccountOrders")).First(t => t != null);
       CodebookHelper.ShowCodebook(false, (BaseCodebook)Activator.CreateInstance(type), infrastructure,
         infrastructure.InterModuleMethodInvoker, new CodebookParameter("Account", account));
     }

@@ -62,7 +62,7 @@ namespace Quaretix.InShop.Designer.Modules
           return ExecuteNonQuery("insert or replace into svr_garbage (strValue, strKey) values (@value, @key)",
             new SqlParameter("@key", args[0]), new SqlParameter("@value", args[1]));
         default:
-          throw new NotImplementedException(spName);
+          throw new ArgumentException("Unknown stored procedure " + spName);
       }
     }
   }

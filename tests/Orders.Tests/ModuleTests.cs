@@ -1,0 +1,150 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Quaretix.InShop.BusinessLayer;
+using Quaretix.InShop.Designer.Codebooks;
+using Quaretix.InShop.Designer.Modules.Menu;
+using Quaretix.InShop.Designer.Modules.Orders;
+using Quaretix.InShop.Designer.Modules.Orders.Delivering;
+using Xunit;
+
+namespace Orders.Tests
+{
+    /// <summary>The module in its host, on a database created from the sample shop, as a user starts it.</summary>
+    public class ModuleTests
+    {
+        static ModuleControl Control(Host host) { return (ModuleControl)host.Window.Module.ClientInstance; }
+
+        static T Shown<T>(Host host) where T : BaseCodebook
+        {
+            return Control(host).Controls.OfType<T>().Single(c => c.Visible);
+        }
+
+        static void Click(Host host, int itemID)
+        {
+            host.Window.Tree.SelectedNode = Nodes(host.Window.Tree.Nodes).Single(n => ((TreeItemInfo)n.Tag).ItemID == itemID);
+        }
+
+        static TreeNode[] Nodes(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes))).ToArray();
+        }
+
+        static string Cell(BaseCodebook codebook, int row, string column)
+        {
+            return Convert.ToString(codebook.DataGrid.Rows[row].Cells[column].Value);
+        }
+
+        static void WaitFor(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(20);
+            while (!condition() && DateTime.Now < end)
+                Application.DoEvents();
+            Assert.True(condition());
+        }
+
+        [Fact]
+        public void StartShowsTheFourAgendasAndEachListOpens()
+        {
+            using (Host host = new Host())
+            {
+                TreeNode[] nodes = Nodes(host.Window.Tree.Nodes);
+                Assert.Equal(new[] { 700100, 700101, 700102, 700103 }, nodes.Select(n => ((TreeItemInfo)n.Tag).ItemID));
+                Assert.All(nodes, n => Assert.NotNull(((TreeItemInfo)n.Tag).Image));
+                Click(host, 700101);
+                Assert.Equal(3, Shown<DeliveringParcelCodebook>(host).DataGrid.RowCount);
+                Click(host, 700102);
+                Assert.Equal(1, Shown<DeliveringParcelSetCodebook>(host).DataGrid.RowCount);
+                Click(host, 700100);
+                Assert.Same(Control(host).OrdersCodebook, Shown<OrdersCodebook>(host));
+            }
+        }
+
+        [Fact]
+        public void OrdersListShowsEverySampleOrderWithItsColumns()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                Assert.Equal(6, orders.DataGrid.RowCount);
+                int row = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026006");
+                Assert.Equal("Čeká na dodavatele", Cell(orders, row, "orderstate"));
+                Assert.Contains("Dřevotex", Cell(orders, row, "firm"));
+                Assert.Contains("Kč", Cell(orders, row, "merchantpricevat"));
+                int euro = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026003");
+                Assert.Contains("€", Cell(orders, euro, "merchantpricevat"));
+            }
+        }
+
+        [Fact]
+        public void SelectingAnOrderShowsItsDetail()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                OrderDetail detail = orders.DetailClientArea.Controls.OfType<OrderDetail>().Single();
+                orders.DataGrid.CurrentCell = orders.DataGrid.Rows[2].Cells[0];
+                Order selected = (Order)orders.GetItemFromCollection(2);
+                Assert.Contains(selected.DocumentNumber, Texts(detail));
+                Assert.Single(orders.DetailClientArea.Controls.OfType<OrderDetail>());
+            }
+        }
+
+        static string Texts(Control control)
+        {
+            return control.Text + "\n" + string.Join("\n", control.Controls.Cast<Control>().Select(Texts));
+        }
+
+        [Fact]
+        public void RefreshReloadsTheList()
+        {
+            using (Host host = new Host())
+            {
+                BusinessCore core = host.Window.Infrastructure.BusinessCore;
+                Order order = core.GetOrders().Cast<Order>().First();
+                order.PrepareForUpdate();
+                order.OrderState = (short)EnumOrderState.FINISHED;
+                order.Save(false);
+                host.Window.Module.InvokeMethod("Refresh");
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                WaitFor(() => Enumerable.Range(0, 6).Any(r => Cell(orders, r, "documentnumber").Trim() == order.DocumentNumber
+                    && ((Order)orders.GetItemFromCollection(r)).OrderState == (short)EnumOrderState.FINISHED));
+            }
+        }
+
+        [Fact]
+        public void ClosingSavesTheGridAndTheStateFilterForTheNextStart()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                orders.DataGrid.Columns["firm"].Width = 222;
+                host.Window.Module.InvokeMethod("DoAction", "setstatefilter:ACCEPTED");
+                int accepted = orders.DataGrid.RowCount;
+                Assert.InRange(accepted, 1, 5);
+                host.Close();
+                host.Start();
+                orders = Control(host).OrdersCodebook;
+                Assert.Equal(222, orders.DataGrid.Columns["firm"].Width);
+                Assert.Equal(accepted, orders.DataGrid.RowCount);
+            }
+        }
+
+        [Fact]
+        public void StartFetchesTheLastDownloadDateFromTheShop()
+        {
+            using (Host host = new Host())
+            {
+                Assert.Equal(DateTime.MinValue, host.Window.Infrastructure.LastOrdersDownloadDate);
+                host.Close();
+                using (Mono.Data.Sqlite.SqliteConnection c = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + host.Settings["ShopDatabase"]))
+                {
+                    c.Open();
+                    new Mono.Data.Sqlite.SqliteCommand("create table if not exists svr_garbage (strValue, strKey primary key); insert or replace into svr_garbage values ('2026-12-10T08:30:00', 'LastOrdersDownloadDate')", c).ExecuteNonQuery();
+                }
+                host.Start();
+                WaitFor(() => host.Window.Infrastructure.LastOrdersDownloadDate == new DateTime(2026, 12, 10, 8, 30, 0));
+            }
+        }
+    }
+}

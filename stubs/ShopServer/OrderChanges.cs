@@ -44,7 +44,7 @@ namespace ShopServer
             {
                 foreach (OrderedProduct i in items.FindAll(i => changed.Contains(i.UniqueID)))
                     i.Save();
-                if (delivery.PrimaryKey == 0)
+                if (delivery.Core != null && delivery.PrimaryKey == 0)
                     delivery.Save();
                 order.IsChangedByMerchant = true;
                 order.ContentChangeLog.Add(new ObjectLogRecord("ChangeOrder", results.Count.ToString(), "Order changed by the merchant"));
@@ -73,6 +73,8 @@ namespace ShopServer
                 item = items.Find(i => i.UniqueID == c.OrderedProductUID);
                 if (item == null)
                     return "Item " + c.OrderedProductUID + " is not in the order";
+                if (c.ChangeType == EnumOrderChange.EDITITEMCOUNT && item.Cancelled)
+                    return "Item " + c.OrderedProductUID + " is removed";
                 if (c.ChangeType != EnumOrderChange.REMOVEITEM && c.NewCount <= 0)
                     return "The count must be positive";
                 item.Cancelled = c.ChangeType == EnumOrderChange.REMOVEITEM;

@@ -89,7 +89,12 @@ namespace ShopServer
             XmlElement e = request[p.Name, ns];
             if (e == null)
                 return p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null;
-            using (XmlReader r = new XmlNodeReader(e))
+            // Mono's XmlNodeReader leaves xsi:type values unresolved: the element is read as text, with the namespaces declared around it.
+            for (XmlNode n = e.ParentNode; n is XmlElement; n = n.ParentNode)
+                foreach (XmlAttribute a in n.Attributes)
+                    if (a.Prefix == "xmlns" && !e.HasAttribute(a.Name))
+                        e.SetAttribute(a.Name, a.Value);
+            using (XmlReader r = XmlReader.Create(new StringReader(e.OuterXml)))
                 return new XmlSerializer(p.ParameterType, null, new Type[0], new XmlRootAttribute(p.Name) { Namespace = ns }, ns).Deserialize(r);
         }
 

@@ -26,7 +26,19 @@ namespace ShopServer
         public void Start()
         {
             listener.Start();
-            new Thread(() => { while (listener.IsListening) { try { Handle(listener.GetContext()); } catch (Exception) { } } }) { IsBackground = true }.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        void Serve()
+        {
+            while (true)
+            {
+                HttpListenerContext ctx;
+                try { ctx = listener.GetContext(); }
+                catch (Exception) { return; }
+                try { Handle(ctx); }
+                catch (Exception) { }
+            }
         }
 
         public void Stop() { listener.Close(); }

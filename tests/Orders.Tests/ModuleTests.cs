@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
@@ -86,6 +87,11 @@ namespace Orders.Tests
                 orders.DataGrid.CurrentCell = orders.DataGrid.Rows[2].Cells[0];
                 Order selected = (Order)orders.GetItemFromCollection(2);
                 Assert.Contains(selected.DocumentNumber, Texts(detail));
+                object renderer = typeof(OrderDetail).GetField("renderer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(detail);
+                string html = ((OrderedProductsHTMLRenderer)renderer).InnerHTML;
+                Assert.All(selected.OrderedProducts.Cast<OrderedProduct>(), p => Assert.Contains(p.CatalogueNumber, html));
+                orders.DataGrid.CurrentCell = orders.DataGrid.Rows[3].Cells[0];
+                Assert.Contains(((Order)orders.GetItemFromCollection(3)).DocumentNumber, Texts(detail));
                 Assert.Single(orders.DetailClientArea.Controls.OfType<OrderDetail>());
             }
         }

@@ -59,12 +59,6 @@ namespace Quaretix.InShop.LayoutModule
   {
   }
 }
-namespace Quaretix.InShop.SharedUtils
-{
-  public static class NamespaceMarker
-  {
-  }
-}
 namespace Quaretix.InShop.SharedUtils.Protocol
 {
   public static class NamespaceMarker
@@ -84,12 +78,6 @@ namespace Quaretix.InShop.Designer.Logic
   }
 }
 namespace NetSOA
-{
-  public static class NamespaceMarker
-  {
-  }
-}
-namespace Quaretix.InShop.Extension
 {
   public static class NamespaceMarker
   {

@@ -31,8 +31,7 @@ namespace ShopServer
         {
             return new OrdersState
             {
-                Count = orders.Count, Price = orders.Sum(o => o.MerchantPrice), PriceWitVat = orders.Sum(o => o.MerchantPriceWithVAT),
-                PriceDeliveryPayement = orders.Sum(o => o.MerchantPriceAndPayment), PriceWitVatDeliveryPayment = orders.Sum(o => o.MerchantPriceAndPaymentWithVAT)
+                Count = orders.Count, Price = orders.Sum(o => o.MerchantPrice), PriceWitVat = orders.Sum(o => o.MerchantPriceWithVAT)
             };
         }
 
@@ -68,7 +67,7 @@ namespace ShopServer
     public class OrdersState
     {
         public int Count;
-        public double PriceWitVat, Price, PriceDeliveryPayement, PriceWitVatDeliveryPayment;
+        public double PriceWitVat, Price;
     }
 
     public class RequestResultLabelsUrls : RequestResult

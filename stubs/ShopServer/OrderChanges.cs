@@ -154,7 +154,7 @@ namespace ShopServer
         string ChangeDelivery(Order order, OrderMethodChange c, OrderChangeResult r, ref OrderDeliveryMethod delivery)
         {
             List<DeliveryMethod> methods = core.LoadAll<DeliveryMethod>();
-            r.AllEnabledDeliveries = methods.Select(m => new MethodNameID { ID = m.PrimaryKey, UniqueID = m.UniqueID, Name = m.Name }).ToArray();
+            r.AllEnabledDeliveries = methods.Select(m => new MethodNameID { UniqueID = m.UniqueID, Name = m.Name }).ToArray();
             if (string.IsNullOrEmpty(c.NewMethodUID))
                 return "Choose the new delivery method";
             DeliveryMethod method = methods.Find(m => m.UniqueID == c.NewMethodUID);
@@ -186,7 +186,7 @@ namespace ShopServer
                     },
                     orderedItems = items.Select(i => new OrderedItem
                     {
-                        UniqueID = i.UniqueID, ProductUID = i.OrderedProductBase.ProductUID, CatalogueNumber = i.CatalogueNumber, Name = i.NameForMerch,
+                        UniqueID = i.UniqueID, CatalogueNumber = i.CatalogueNumber, Name = i.NameForMerch,
                         Pieces = i.Pieces, MeasurementUnit = i.OrderedProductBase.MeasurementUnit, OriginalPieces = i.OriginalPieces, VATRateValue = i.VATRateValue,
                         PiecePrice = f(i.PiecePrice), PiecePriceWithVAT = f(i.PiecePriceWithVAT), AllPiecesPrice = f(i.AllPiecesPrice), AllPiecesPriceWithVAT = f(i.AllPiecesPriceWithVAT),
                         WasInOriginalOrder = i.WasInOriginalOrder, Cancelled = i.Cancelled, AsGift = i.AsGift, BuyedForPoints = i.BuyedForPoints,
@@ -273,7 +273,6 @@ namespace ShopServer
 
     public class MethodNameID
     {
-        public int ID;
         public string UniqueID, Name;
     }
 
@@ -299,7 +298,7 @@ namespace ShopServer
 
     public class OrderedItem
     {
-        public string UniqueID, ProductUID, CatalogueNumber, Name, PiecePrice, PiecePriceWithVAT;
+        public string UniqueID, CatalogueNumber, Name, PiecePrice, PiecePriceWithVAT;
         public double Pieces;
         public string AllPiecesPrice, AllPiecesPriceWithVAT;
         public double VATRateValue;

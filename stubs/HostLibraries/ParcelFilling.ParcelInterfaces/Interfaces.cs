@@ -23,7 +23,6 @@ namespace ParcelFilling.ParcelInterfaces
 
     public interface IParcel : IContainer
     {
-        string Name { get; }
     }
 
     public interface IPacket
@@ -40,6 +39,5 @@ namespace ParcelFilling.ParcelInterfaces
 
     public interface IPacketMultiplicator
     {
-        int Count { get; }
     }
 }

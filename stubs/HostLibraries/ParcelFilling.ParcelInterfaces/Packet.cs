@@ -8,7 +8,6 @@ namespace ParcelFilling.ParcelInterfaces
         public float Width { get; set; }
         public float Height { get; set; }
         public float Weight { get; set; }
-        public bool KeepUpSide { get; set; }
         public bool Fragile { get; set; }
         public Packet OriginalPacket { get; set; }
         public IPacketMultiplicator Multiplicator { get; set; }
@@ -24,7 +23,6 @@ namespace ParcelFilling.ParcelInterfaces
             Width = width;
             Height = height;
             Weight = weight;
-            KeepUpSide = keepUpSide;
         }
     }
 

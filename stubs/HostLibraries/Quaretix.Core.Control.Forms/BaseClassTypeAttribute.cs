@@ -8,9 +8,6 @@ namespace Quaretix.Core.Control.Forms
   {
     public BaseClassTypeAttribute(Type baseClassType)
     {
-      BaseClassType = baseClassType;
     }
-
-    public Type BaseClassType { get; }
   }
 }

@@ -3,8 +3,6 @@ namespace Quaretix.InShop.BusinessLayer.DynSql
 {
   public enum EnumCompareOperator
   {
-    coEqual,
-    coGreater,
-    coLess
+    coGreater
   }
 }

@@ -6,7 +6,6 @@ namespace Quaretix.InShop.BusinessLayer.ParcelServices
     public class ParcelService : BaseBusinessObject
     {
         public string Code { get; set; }
-        public string Name { get; set; }
         public bool IsEnabled { get; set; }
         /// <summary>UniqueIDs of the delivery methods whose parcels this service carries.</summary>
         public List<string> DeliveryMethodUIDs { get; set; } = new List<string>();

@@ -17,11 +17,9 @@ namespace Quaretix.InShop.BusinessLayer
     public BaseBusinessCollection(BusinessCore core, string name)
     {
       Core = core;
-      Name = name;
     }
 
     public BusinessCore Core { get; private set; }
-    public string Name { get; private set; }
 
     /// <summary>True when the items come from Add, not from the database.</summary>
     public bool ManuallyFilled { get; set; }
@@ -91,11 +89,7 @@ namespace Quaretix.InShop.BusinessLayer
 
     public void setFilterCondition(string property, object value, EnumCompareOperator op)
     {
-      SetCondition(property, o =>
-      {
-        int c = Comparer.Default.Compare(o.GetValue(property), value);
-        return op == EnumCompareOperator.coEqual ? c == 0 : op == EnumCompareOperator.coGreater ? c > 0 : c < 0;
-      });
+      SetCondition(property, o => Comparer.Default.Compare(o.GetValue(property), value) > 0);
     }
 
     public void setOrdering(string property, bool descending)

@@ -22,7 +22,6 @@ namespace Quaretix.InShop.BusinessLayer
   public interface ISObjectBase
   {
     string UniqueID { get; }
-    ISObject ISObject { get; }
   }
 
   /// <summary>

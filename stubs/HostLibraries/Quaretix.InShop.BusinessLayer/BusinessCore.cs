@@ -82,11 +82,6 @@ namespace Quaretix.InShop.BusinessLayer
       return l.Count > 0 ? (T)l[0] : null;
     }
 
-    public T Get<T>(int id) where T : BaseBusinessObject
-    {
-      return (T)Load(typeof(T), id);
-    }
-
     public BaseBusinessObject Load(Type type, int id)
     {
       List<BaseBusinessObject> l = Query(type, "intIDISObject=@i", "@i", id);

@@ -7,7 +7,6 @@ namespace Quaretix.InShop.BusinessLayer
   public class Currency : BaseBusinessObject
   {
     public string Code { get; set; }
-    public string Name { get; set; }
     public string Symbol { get; set; }
     public int DecimalPlaces { get; set; }
     public bool IsDefault { get; set; }
@@ -42,7 +41,6 @@ namespace Quaretix.InShop.BusinessLayer
 
   public class PaymentMethod : BaseBusinessObject
   {
-    public string Name { get; set; }
     public bool IsOnline { get; set; }
     public bool FinishSupported { get; set; }
     public bool RevocationSupported { get; set; }
@@ -69,7 +67,6 @@ namespace Quaretix.InShop.BusinessLayer
   public class DeliveryMethod : BaseBusinessObject
   {
     public string Name { get; set; }
-    public string Code { get; set; }
   }
 
   public class DiscountType : BaseBusinessObject

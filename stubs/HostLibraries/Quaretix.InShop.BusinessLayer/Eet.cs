@@ -5,7 +5,6 @@ namespace Quaretix.InShop.BusinessLayer
 {
   public class EetProvider : BaseBusinessObject
   {
-    public string Name { get; set; }
     public bool IsActive { get; set; }
     public string MainCurrencyUID { get; set; }
 
@@ -31,7 +30,7 @@ namespace Quaretix.InShop.BusinessLayer
   {
     [XmlIgnore] public BusinessCore Core { get; set; }
     public string EetProviderUID { get; set; }
-    /// <summary>EetMode.Normal or EetMode.Simple.</summary>
+    /// <summary>EetMode.Normal (0) or the simplified mode (1).</summary>
     public int Mode { get; set; }
     public bool IsTest { get; set; }
     public bool IsPostponed { get; set; }

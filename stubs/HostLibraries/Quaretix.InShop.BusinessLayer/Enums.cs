@@ -53,7 +53,6 @@ namespace Quaretix.InShop.BusinessLayer
   public static class EetMode
   {
     public const int Normal = 0;
-    public const int Simple = 1;
   }
 
   public enum EnumDiscountType

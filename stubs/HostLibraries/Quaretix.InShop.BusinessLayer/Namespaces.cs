@@ -3,7 +3,6 @@ namespace Quaretix.InShop.BusinessLayer
 {
   public class EmailAddress
   {
-    public string Address { get; set; }
   }
 }
 

@@ -19,9 +19,6 @@ namespace Quaretix.InShop.BusinessLayer
     }
 
     public DateTime CreatedOn { get; set; }
-    public EnumLogType LogType { get; set; }
-    public EnumLogRecordType RecordType { get; set; }
-    public EnumLogSourceType SourceType { get; set; }
     public string Name { get; set; }
     public string Value { get; set; }
     public string Message { get; set; }
@@ -60,9 +57,6 @@ namespace Quaretix.InShop.BusinessLayer
       string name, string value, string message, object data1, object data2, bool important)
     {
       ObjectLogRecord r = new ObjectLogRecord(name, value, message);
-      r.LogType = logType;
-      r.RecordType = recordType;
-      r.SourceType = sourceType;
       log.Add(r);
       return r;
     }

@@ -11,7 +11,6 @@ namespace Quaretix.InShop.BusinessLayer
   {
     public enum EnumOrderedProductsMode
     {
-      LastVersion,
       NormalVersion
     }
 

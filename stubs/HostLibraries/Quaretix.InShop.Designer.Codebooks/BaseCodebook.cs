@@ -15,7 +15,7 @@ namespace Quaretix.InShop.Designer.Codebooks
 
     public partial class BaseCodebook : UserControl
     {
-        public enum InfoPanelPositionEnum { Right, Top, Bottom, Left }
+        public enum InfoPanelPositionEnum { Right, Top, Bottom }
 
         protected WarningPanel warningPanel = new WarningPanel();
         protected SyncStructure syncStructure = new SyncStructure();
@@ -134,7 +134,7 @@ namespace Quaretix.InShop.Designer.Codebooks
             set
             {
                 infoPanelPosition = value;
-                split.Orientation = value == InfoPanelPositionEnum.Right || value == InfoPanelPositionEnum.Left ? Orientation.Vertical : Orientation.Horizontal;
+                split.Orientation = value == InfoPanelPositionEnum.Right ? Orientation.Vertical : Orientation.Horizontal;
             }
         }
 

@@ -8,7 +8,7 @@ namespace Quaretix.InShop.Designer.Codebooks
 {
     using Quaretix.InShop.Designer.Modules;
 
-    public enum EnumPagingMode { Never, Auto, Always }
+    public enum EnumPagingMode { Always }
 
     public class SyncStructure
     {
@@ -46,8 +46,6 @@ namespace Quaretix.InShop.Designer.Codebooks
     {
         bool SupportPrinting { get; }
         List<PrinterTemplate> GetPrintTemplates();
-        Type PrintCollectionType { get; }
-        UserControl GetPrintSettingsControl(PrinterTemplate template);
     }
 
     public class PrinterTemplate
@@ -56,16 +54,10 @@ namespace Quaretix.InShop.Designer.Codebooks
         {
             Key = key;
             Name = name;
-            Settings = settings;
-            Group = group;
-            GroupDescription = groupDescription;
         }
 
         public string Key { get; private set; }
         public string Name { get; private set; }
-        public object Settings { get; private set; }
-        public string Group { get; private set; }
-        public string GroupDescription { get; private set; }
     }
 
     public class ProtocolSender

@@ -44,13 +44,8 @@ namespace Quaretix.InShop.Designer.Codebooks
     /// <summary>Adds to an editor the tabs other modules register for the edited type; the stand-in host has no such modules.</summary>
     public class ModulesIntegrator
     {
-        private readonly IAcceptIntegratedModuleEditor editor;
-        private readonly DesignerInfrastructure infrastructure;
-
         public ModulesIntegrator(IAcceptIntegratedModuleEditor editor, DesignerInfrastructure infrastructure)
         {
-            this.editor = editor;
-            this.infrastructure = infrastructure;
         }
 
         public void AddEditorTabs(TabControl tabControl, Type businessObjectType, string context) { }

@@ -68,11 +68,6 @@ namespace Quaretix.InShop.Designer.Codebooks
             Fill();
         }
 
-        public int IndexOf(BaseBusinessObject item)
-        {
-            return Items.IndexOf(item);
-        }
-
         private void Fill()
         {
             List<BaseBusinessObject> list = new List<BaseBusinessObject>();

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Quaretix.InShop.Designer.GUI.Components
 {
-    public enum ImageAlign { TopLeft, TopRight, BottomLeft, BottomRight, Center }
+    public enum ImageAlign { TopLeft }
 
     public class AVGradientPanel : Panel
     {
@@ -98,14 +98,12 @@ namespace Quaretix.InShop.Designer.GUI.Components
 
         public PKPopup(Control content)
         {
-            Content = content;
             Padding = Padding.Empty;
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             GC.SuppressFinalize(host);
             Items.Add(host);
         }
 
-        public Control Content { get; private set; }
         public bool Resizable { get; set; }
         public bool Cancelled { get; private set; }
 

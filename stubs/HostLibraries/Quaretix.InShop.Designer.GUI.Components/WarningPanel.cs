@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace Quaretix.InShop.Designer.GUI.Components
 {
     public enum WarningPanelStyle { Info, Warning, StrongWarning, Error }
-    public enum IconSize { Warning16, Warning32 }
-    public enum ArrowsLayout { Hidden, Visible }
+    public enum IconSize { Warning16 }
+    public enum ArrowsLayout { Hidden }
 
     public class WarningButtonEventArgs : EventArgs
     {
@@ -71,9 +71,6 @@ namespace Quaretix.InShop.Designer.GUI.Components
         public bool SoundsEnabled { get; set; }
         public WarningPanelStyle Style { get; set; }
         public FontStyle TextStyle { get; set; }
-
-        /// <summary>The texts shown, newest last.</summary>
-        public string[] Texts { get { return messages.ConvertAll(m => m.Text).ToArray(); } }
 
         private Message Current { get { return messages.Count == 0 ? null : messages[messages.Count - 1]; } }
 

@@ -17,28 +17,18 @@ namespace Quaretix.InShop.Designer.Modules.Menu
       ModuleID = moduleID;
       ItemID = itemID;
       ParentID = parentID;
-      Order = order;
       Name = name;
       ToolTip = toolTip;
-      Keywords = keywords;
       Image = image;
-      Tag = tag;
-      Version = version;
-      UpdateRemark = updateRemark;
     }
 
     public Guid ModuleID { get; private set; }
     public int ItemID { get; private set; }
     /// <summary>-1 for a root item.</summary>
     public int ParentID { get; private set; }
-    public int Order { get; private set; }
     public string Name { get; private set; }
     public string ToolTip { get; private set; }
-    public string[] Keywords { get; private set; }
     public Image Image { get; private set; }
-    public object Tag { get; private set; }
-    public string Version { get; private set; }
-    public string UpdateRemark { get; private set; }
   }
 
   public class TreeItems

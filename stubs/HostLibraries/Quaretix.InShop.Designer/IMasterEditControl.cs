@@ -1,5 +1,4 @@
 // Stand-in for the host's editor contract: what a master edit form asks of the control it hosts.
-using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
 
@@ -14,22 +13,15 @@ namespace Quaretix.InShop.Designer
         EditorModes EditorMode { get; set; }
         IMasterEditForm MasterEditForm { set; }
         BaseBusinessObject ActualItem { get; set; }
-        BaseBusinessObject CreatedItem { get; }
-        UserControl ClientUserControl { get; }
         bool IsDataChanged { get; }
         string CurrentWindowText { get; }
         bool UpdateObject(bool showMessage, bool checkVersion);
         BaseBusinessObject CreateNewItem();
         BaseBusinessObject OnActualItemChanging(BaseBusinessObject item);
-        bool RefreshItemInCollection(int index, SortedCollection dataCollection);
         void UpdateGUI();
         void IndexChanged();
-        void DataChanged();
-        void FocusDefaultControl();
         void MasterFormClosing();
         void BeforeMasterFormClosing();
-        void ActiveLanguageChanged();
-        void DefaultCurrencyChanged();
     }
 
     /// <summary>An editor into which other modules may add their tabs (see ModulesIntegrator).</summary>

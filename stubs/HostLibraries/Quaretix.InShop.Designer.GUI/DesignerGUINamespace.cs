@@ -1,8 +1,0 @@
-// Stand-in marker for the host library namespace Quaretix.InShop.Designer.GUI, which the module imports; nothing in it is used.
-namespace Quaretix.InShop.Designer.GUI
-{
-  /// <summary>Gives the namespace a type, so that it exists in the compiled assembly.</summary>
-  public static class DesignerGUINamespace
-  {
-  }
-}

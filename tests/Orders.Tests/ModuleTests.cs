@@ -137,6 +137,19 @@ namespace Orders.Tests
         }
 
         [Fact]
+        public void DoActionListFiltersByInnerStateAndSelectsTheOrder()
+        {
+            using (Host host = new Host())
+            {
+                Order waiting = host.Window.Infrastructure.BusinessCore.GetOrders().Cast<Order>().Single(o => o.DocumentNumber == "2026006");
+                host.Window.Module.InvokeMethod("DoAction", "settempinnerstatefilter:PROCESSING;selectitem:" + waiting.PrimaryKey);
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                Assert.Equal(new[] { "2026003", "2026006" }, Enumerable.Range(0, orders.DataGrid.RowCount).Select(r => Cell(orders, r, "documentnumber").Trim()).OrderBy(n => n));
+                Assert.Equal("2026006", Cell(orders, orders.DataGrid.SelectedRows[0].Index, "documentnumber").Trim());
+            }
+        }
+
+        [Fact]
         public void StartFetchesTheLastDownloadDateFromTheShop()
         {
             using (Host host = new Host())

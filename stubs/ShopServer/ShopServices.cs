@@ -8,7 +8,6 @@ namespace ShopServer
 {
     public partial class ShopServices
     {
-        readonly string dbPath;
         readonly BusinessCore core;
         readonly string exchangeUser, exchangePassword, nestID;
         readonly HashSet<string> sessions = new HashSet<string>();
@@ -16,18 +15,10 @@ namespace ShopServer
 
         public ShopServices(string dbPath, string exchangeUser, string exchangePassword, string nestID)
         {
-            this.dbPath = dbPath;
             core = new BusinessCore(dbPath);
             this.exchangeUser = exchangeUser;
             this.exchangePassword = exchangePassword;
             this.nestID = nestID;
-        }
-
-        SqliteConnection Open()
-        {
-            SqliteConnection c = new SqliteConnection("Data Source=" + dbPath);
-            c.Open();
-            return c;
         }
 
         void CheckSession()
@@ -64,10 +55,9 @@ namespace ShopServer
         /// <summary>Time of the last orders download recorded by the Exchange stand-in; MinValue when there was none.</summary>
         DateTime LastOrdersDownload()
         {
-            using (SqliteConnection c = Open())
-            using (SqliteCommand cmd = new SqliteCommand("select strValue from svr_garbage where strKey = @key", c))
+            using (SqliteConnection c = core.OpenConnection())
+            using (SqliteCommand cmd = core.Command(c, "select strValue from svr_garbage where strKey = @key", "@key", "LastOrdersDownloadDate"))
             {
-                cmd.Parameters.AddWithValue("@key", "LastOrdersDownloadDate");
                 object value = null;
                 try { value = cmd.ExecuteScalar(); } catch (SqliteException) { }
                 DateTime date = DateTime.MinValue;

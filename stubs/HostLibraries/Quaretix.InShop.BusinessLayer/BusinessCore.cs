@@ -58,8 +58,8 @@ namespace Quaretix.InShop.BusinessLayer
         }
         tx.Commit();
       }
-      foreach (Order o in core.LoadAll<Order>())
-        using (SqliteConnection c = core.OpenConnection())
+      using (SqliteConnection c = core.OpenConnection())
+        foreach (Order o in core.LoadAll<Order>())
           o.OnSaved(c);
       return core;
     }

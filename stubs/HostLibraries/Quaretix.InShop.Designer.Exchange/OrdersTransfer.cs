@@ -44,11 +44,7 @@ namespace Quaretix.InShop.Designer.Exchange
                 }
             }
             Copy(rows.FindAll(r => orders == null || orders.Contains(r.OrderUID)), _designer, all || uids != null);
-            using (SqliteConnection c = _shop.OpenConnection())
-            {
-                _shop.Command(c, "create table if not exists svr_garbage (strValue text, strKey text primary key)").ExecuteNonQuery();
-                _shop.Command(c, "insert or replace into svr_garbage (strValue, strKey) values (@v, 'LastOrdersDownloadDate')", "@v", DateTime.Now.ToString("s")).ExecuteNonQuery();
-            }
+            new Modules.DbEngine(_shop.DatabasePath).ExecuteSP("SVR_Insert_Garbage", new object[] { "LastOrdersDownloadDate", DateTime.Now.ToString("s") });
             return missing;
         }
 

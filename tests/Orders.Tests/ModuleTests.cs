@@ -14,29 +14,29 @@ namespace Orders.Tests
     /// <summary>The module in its host, on a database created from the sample shop, as a user starts it.</summary>
     public class ModuleTests
     {
-        static ModuleControl Control(Host host) { return (ModuleControl)host.Window.Module.ClientInstance; }
+        internal static ModuleControl Control(Host host) { return (ModuleControl)host.Window.Module.ClientInstance; }
 
-        static T Shown<T>(Host host) where T : BaseCodebook
+        internal static T Shown<T>(Host host) where T : BaseCodebook
         {
             return Control(host).Controls.OfType<T>().Single(c => c.Visible);
         }
 
-        static void Click(Host host, int itemID)
+        internal static void Click(Host host, int itemID)
         {
             host.Window.Tree.SelectedNode = Nodes(host.Window.Tree.Nodes).Single(n => ((TreeItemInfo)n.Tag).ItemID == itemID);
         }
 
-        static TreeNode[] Nodes(TreeNodeCollection nodes)
+        internal static TreeNode[] Nodes(TreeNodeCollection nodes)
         {
             return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes))).ToArray();
         }
 
-        static string Cell(BaseCodebook codebook, int row, string column)
+        internal static string Cell(BaseCodebook codebook, int row, string column)
         {
             return Convert.ToString(codebook.DataGrid.Rows[row].Cells[column].Value);
         }
 
-        static void WaitFor(Func<bool> condition)
+        internal static void WaitFor(Func<bool> condition)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
             while (!condition() && DateTime.Now < end)
@@ -96,7 +96,7 @@ namespace Orders.Tests
             }
         }
 
-        static string Texts(Control control)
+        internal static string Texts(Control control)
         {
             return control.Text + "\n" + string.Join("\n", control.Controls.Cast<Control>().Select(Texts));
         }

@@ -66,16 +66,15 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 				this.OrderState = (EnumOrderState)order.OrderState;
 				this.ExecutedOn = order.ExecutedOn;
 				this.AcceptedOn = order.AcceptedOn;
-				// SelectedDeliveryMethod and SelectedPaymentMethod are read without null checks,
-				// so the order must have both selected.
-				this.IDSelectedDeliveryMethod = order.SelectedDeliveryMethod.IDOrderDeliveryMethod;
-				this.DeliveryState = (EnumDeliveryState)order.SelectedDeliveryMethod.DeliveryState;
+				// An order without a selected delivery or payment method keeps zeros and a null code here.
+				this.IDSelectedDeliveryMethod = order.SelectedDeliveryMethod?.IDOrderDeliveryMethod ?? 0;
+				this.DeliveryState = (EnumDeliveryState)(order.SelectedDeliveryMethod?.DeliveryState ?? 0);
 				// Assigns the backing field directly so the snapshot starts with
 				// ShippingCodeChanged false; going through the property would mark the code as
 				// changed.
-				this._ShippingCode = order.SelectedDeliveryMethod.ShippingCode;
-				this.IDSelectedPaymentMethod = order.SelectedPaymentMethod.IDOrderPaymentMethod;
-				this.PaymentState = (EnumPaymentState)order.SelectedPaymentMethod.PaymentState;
+				this._ShippingCode = order.SelectedDeliveryMethod?.ShippingCode;
+				this.IDSelectedPaymentMethod = order.SelectedPaymentMethod?.IDOrderPaymentMethod ?? 0;
+				this.PaymentState = (EnumPaymentState)(order.SelectedPaymentMethod?.PaymentState ?? 0);
 			}
 		}
 

@@ -610,7 +610,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                     ActualItemObject.InnerOrderState == (short)EnumOrderState.PROCESSING ||
                     ActualItemObject.InnerOrderState == (short)EnumOrderState.CANCELLED)
                 {
-                    if (ActualItemObject.SelectedPaymentMethod.IsAccepted && !ActualItemObject.SelectedPaymentMethod.IsPaymentAcceptedButNotFinished)
+                    if (ActualItemObject.SelectedPaymentMethod != null && ActualItemObject.SelectedPaymentMethod.IsAccepted && !ActualItemObject.SelectedPaymentMethod.IsPaymentAcceptedButNotFinished)
                     {
                         PaymentMethod PM = ActualItemObject.SelectedPaymentMethod.PaymentMethod;
                         if (PM != null && PM.IsRevocationSupported())

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Quaretix.InShop.BusinessLayer;
+using Quaretix.InShop.Designer.Codebooks;
+using Quaretix.InShop.Designer.Modules.Orders;
+using Xunit;
+using static Orders.Tests.ModuleTests;
+
+namespace Orders.Tests
+{
+    /// <summary>The order editor in its MasterEditForm, opened from the orders list as the user opens it.</summary>
+    public class EditorTests
+    {
+        static MasterEditForm Open(OrdersCodebook orders, int row)
+        {
+            orders.DataGrid.CurrentCell = orders.DataGrid.Rows[row].Cells[0];
+            orders.ToolStrip.Items[1].PerformClick();
+            return Application.OpenForms.OfType<MasterEditForm>().Single();
+        }
+
+        static T Field<T>(MasterEditForm form, string name)
+        {
+            return (T)typeof(OrdersCodebookEdit).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form.ClientUserControl);
+        }
+
+        static Button Button(Control parent, string text)
+        {
+            return Nested(parent).OfType<Button>().First(b => b.Text == text);
+        }
+
+        static IEnumerable<Control> Nested(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Nested(x)));
+        }
+
+        /// <summary>Answers the next modal dialogs with these buttons; the returned list gets each dialog's text.</summary>
+        static List<string> Answer(params string[] buttons)
+        {
+            List<string> asked = new List<string>();
+            Queue<string> answers = new Queue<string>(buttons);
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (dialog == null) return;
+                asked.Add(dialog.Text + ": " + Texts(dialog));
+                Button(dialog, answers.Dequeue()).PerformClick();
+                if (answers.Count == 0) timer.Stop();
+            };
+            timer.Start();
+            return asked;
+        }
+
+        [Fact]
+        public void EditShowsTheOrderAndStepsThroughTheList()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                MasterEditForm form = Open(orders, 1);
+                for (int row = 1; row < orders.DataGrid.RowCount; row++)
+                {
+                    Order order = (Order)orders.GetItemFromCollection(row);
+                    string texts = Texts(form);
+                    Console.WriteLine(row + " " + form.Text);
+                    Assert.StartsWith(order.DocumentNumber, form.Text);
+                    Assert.Contains(order.Comment, texts);
+                    Assert.Contains(order.DeliveryAddress.Street, texts);
+                    Assert.Equal(order.OrderState, Field<ComboBox>(form, "cbStatus").SelectedItem);
+                    if (order.SelectedDeliveryMethod != null) Assert.Contains(order.SelectedDeliveryMethod.NameForMerch, texts);
+                    if (order.SelectedPaymentMethod != null) Assert.Contains(order.SelectedPaymentMethod.NameForMerch, texts);
+                    string html = Field<OrderedProductsHTMLRenderer>(form, "_renderer").InnerHTML;
+                    Assert.All(order.OrderedProducts.Cast<OrderedProduct>(), p => Assert.Contains(p.CatalogueNumber, html));
+                    Button(form, ">").PerformClick();
+                }
+                Button(form, "<").PerformClick();
+                Assert.StartsWith(((Order)orders.GetItemFromCollection(orders.DataGrid.RowCount - 2)).DocumentNumber, form.Text);
+                Assert.Same(form, Open(orders, orders.DataGrid.RowCount - 2));
+            }
+        }
+    }
+}

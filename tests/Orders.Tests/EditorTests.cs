@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
+using Quaretix.InShop.Designer.GUI.Components;
 using Quaretix.InShop.Designer.Modules.Orders;
 using Xunit;
 using static Orders.Tests.ModuleTests;
@@ -65,7 +66,6 @@ namespace Orders.Tests
                 {
                     Order order = (Order)orders.GetItemFromCollection(row);
                     string texts = Texts(form);
-                    Console.WriteLine(row + " " + form.Text);
                     Assert.StartsWith(order.DocumentNumber, form.Text);
                     Assert.Contains(order.Comment, texts);
                     Assert.Contains(order.DeliveryAddress.Street, texts);
@@ -79,6 +79,51 @@ namespace Orders.Tests
                 Button(form, "<").PerformClick();
                 Assert.StartsWith(((Order)orders.GetItemFromCollection(orders.DataGrid.RowCount - 2)).DocumentNumber, form.Text);
                 Assert.Same(form, Open(orders, orders.DataGrid.RowCount - 2));
+            }
+        }
+            [Fact]
+        public void ChangesAreSavedShownInTheListAndKeptAfterARestart()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                MasterEditForm form = Open(orders, 0);
+                Order order = (Order)orders.GetItemFromCollection(0);
+                int version = order.ISObject.Version;
+                Assert.False(Button(form, "Save").Enabled);
+                form.Close();
+                Assert.Equal(version, host.Window.Infrastructure.BusinessCore.GetOrder(order.UniqueID).ISObject.Version);
+
+                form = Open(orders, 0);
+                Field<ComboBox>(form, "cbStatus").SelectedItem = (short)EnumOrderState.ACCEPTED;
+                DateTime created = new DateTime(2026, 11, 30, 10, 0, 0);
+                Field<AVLabeledDateTimePicker>(form, "dtpCreatedOn").Value = created;
+                Control street = Nested(Field<OrderAddressEditControl>(form, "oaecDeliveryAddress")).Single(c => c.Name == "avleContactStreet");
+                street.Text = "Zahradní";
+                Control code = Field<Control>(form, "lShippingCode");
+                code.Focus();
+                code.Text = "DR5550001CZ";
+                Field<TabControl>(form, "tabControl1").SelectedTab = Field<TabPage>(form, "tpComment");
+                TextBox comment = Field<TextBox>(form, "tbComment");
+                comment.Focus();
+                comment.Text = "Zvonit dvakrát.";
+                Button save = Button(form, "Save");
+                save.Focus();
+                save.PerformClick();
+                Assert.True(form.IsDisposed);
+                int row = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == order.DocumentNumber);
+                int accepted = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026002");
+                Assert.Equal(Cell(orders, accepted, "orderstate"), Cell(orders, row, "orderstate"));
+                host.Close();
+                host.Start();
+                Order saved = host.Window.Infrastructure.BusinessCore.GetOrder(order.UniqueID);
+                Assert.Equal("Zvonit dvakrát.", saved.Comment);
+                Assert.Equal((short)EnumOrderState.ACCEPTED, saved.OrderState);
+                Assert.Equal(created, saved.CreatedOn);
+                Assert.Equal("Zahradní", saved.DeliveryAddress.Street);
+                Assert.Equal("DR5550001CZ", saved.SelectedDeliveryMethod.ShippingCode);
+                Assert.Equal(new[] { "DeliveryAddress", "ShippingCode" }, saved.ContentChangeLog.Select(r => r.Name));
+                Assert.Contains("Zahradní", saved.ContentChangeLog[0].Value);
             }
         }
     }

@@ -85,9 +85,15 @@ namespace Quaretix.InShop.BusinessLayer
       Address a = obj as Address;
       if (a == null) return false;
       foreach (var p in typeof(Address).GetProperties())
-        if (p.CanWrite && p.DeclaringType == typeof(Address) && !p.IsDefined(typeof(XmlIgnoreAttribute), false) && !Equals(p.GetValue(this, null), p.GetValue(a, null)))
+        if (p.CanWrite && p.DeclaringType == typeof(Address) && !p.IsDefined(typeof(XmlIgnoreAttribute), false) && !Equals(Value(p.GetValue(this, null)), Value(p.GetValue(a, null))))
           return false;
       return true;
+    }
+
+    /// <summary>An empty text is the same as none.</summary>
+    private static object Value(object o)
+    {
+      return "".Equals(o) ? null : o;
     }
 
     public override string ToString()

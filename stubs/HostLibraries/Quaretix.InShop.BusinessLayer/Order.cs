@@ -1,6 +1,7 @@
 // Stand-in for the host's business layer: an order, one row of the designer's SQLite table ISObject plus its row in table [Order]; addresses, discounts, logs and EET records live inside its row, payments, deliveries and products are rows of their own linked by OrderUID.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 using Mono.Data.Sqlite;
 using Quaretix.InShop.BusinessLayer.ParcelServices;
@@ -58,7 +59,6 @@ namespace Quaretix.InShop.BusinessLayer
     public bool HasOtherUserRequests { get; set; }
     public bool HasElectronicGoods { get; set; }
     public string Comment { get; set; } = string.Empty;
-    public string ShippingCode { get; set; }
     public string AuctionProviderUID { get; set; }
     public string IDAuctionTransaction { get; set; }
     public string CurrencyUID { get; set; }
@@ -225,6 +225,12 @@ namespace Quaretix.InShop.BusinessLayer
       get { return OrderPaymentMethods.FindAll(p => p.AdditionalPayment); }
     }
 
+    /// <summary>The shipping code of the selected delivery method.</summary>
+    public string ShippingCode
+    {
+      get { return SelectedDeliveryMethod == null ? null : SelectedDeliveryMethod.ShippingCode; }
+    }
+
     /// <summary>The last delivery method of the order (a merchant's change adds a newer one).</summary>
     public OrderDeliveryMethod SelectedDeliveryMethod
     {
@@ -346,7 +352,7 @@ namespace Quaretix.InShop.BusinessLayer
         ContentChangeLog.Add(new ObjectLogRecord("ShippingCode", ShippingCode, oldShippingCode));
     }
 
-    /// <summary>A changed state is logged and stamped before the row is written.</summary>
+    /// <summary>A changed state is logged and stamped before the row is written; the payment and delivery rows read with it are written after it.</summary>
     public override void Save(bool checkVersion)
     {
       if (OrderState != loadedState)
@@ -356,6 +362,8 @@ namespace Quaretix.InShop.BusinessLayer
       }
       base.Save(checkVersion);
       loadedState = OrderState;
+      foreach (BaseBusinessObject method in new BaseBusinessCollection[] { payments, deliveries }.Where(c => c != null).SelectMany(c => c.Cast<BaseBusinessObject>()))
+        method.Save(checkVersion);
     }
 
     public override void Refresh()

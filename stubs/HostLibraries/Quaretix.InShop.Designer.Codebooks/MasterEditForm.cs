@@ -46,7 +46,7 @@ namespace Quaretix.InShop.Designer.Codebooks
             Button btnPrev = new Button { Text = "<" };
             btnSave.Text = "Save";
             btnSave.Enabled = false;
-            btnSave.Click += (s, e) => { if (Save()) Close(); };
+            btnSave.Click += (s, e) => { if (Save(false)) Close(); };
             btnCancel.Click += (s, e) => Close();
             btnNext.Click += (s, e) => Step(1);
             btnPrev.Click += (s, e) => Step(-1);
@@ -128,16 +128,18 @@ namespace Quaretix.InShop.Designer.Codebooks
             Text = editControl.CurrentWindowText;
         }
 
-        private bool Save()
+        /// <summary>Saves the changes; asked first, a No drops them (the item is read again).</summary>
+        private bool Save(bool ask)
         {
-            if (!editControl.UpdateObject(true, true)) return false;
-            if (ItemSaved != null) ItemSaved(this, EventArgs.Empty);
+            if (!editControl.UpdateObject(ask, true)) return false;
+            if (editControl.IsDataChanged) editControl.ActualItem.Refresh();
+            else if (ItemSaved != null) ItemSaved(this, EventArgs.Empty);
             return true;
         }
 
         private void Step(int step)
         {
-            if (editControl.IsDataChanged && !Save()) return;
+            if (editControl.IsDataChanged && !Save(true)) return;
             if (DataCollection != null && index + step >= 0 && index + step < DataCollection.Count) Index = index + step;
         }
 
@@ -157,6 +159,11 @@ namespace Quaretix.InShop.Designer.Codebooks
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
+            if (editControl.IsDataChanged && !Save(true))
+            {
+                e.Cancel = true;
+                return;
+            }
             editControl.BeforeMasterFormClosing();
             editControl.MasterFormClosing();
             base.OnFormClosing(e);

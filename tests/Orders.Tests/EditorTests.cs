@@ -19,7 +19,7 @@ namespace Orders.Tests
         {
             orders.DataGrid.CurrentCell = orders.DataGrid.Rows[row].Cells[0];
             orders.ToolStrip.Items[1].PerformClick();
-            return Application.OpenForms.OfType<MasterEditForm>().Single();
+            return Application.OpenForms.OfType<MasterEditForm>().Single(f => f.Codebook == orders);
         }
 
         static T Field<T>(MasterEditForm form, string name)
@@ -47,7 +47,7 @@ namespace Orders.Tests
             {
                 Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
                 if (dialog == null) return;
-                asked.Add(dialog.Text + ": " + Texts(dialog));
+                asked.Add(dialog.Text + ": " + Nested(dialog).OfType<Label>().First().Text);
                 Button(dialog, answers.Dequeue()).PerformClick();
                 if (answers.Count == 0) timer.Stop();
             };
@@ -124,6 +124,34 @@ namespace Orders.Tests
                 Assert.Equal("DR5550001CZ", saved.SelectedDeliveryMethod.ShippingCode);
                 Assert.Equal(new[] { "DeliveryAddress", "ShippingCode" }, saved.ContentChangeLog.Select(r => r.Name));
                 Assert.Contains("Zahradní", saved.ContentChangeLog[0].Value);
+            }
+        }
+            [Fact]
+        public void SavingOverAChangeMadeElsewhereAsksBeforeOverwriting()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                MasterEditForm form = Open(orders, 2);
+                Order order = (Order)orders.GetItemFromCollection(2);
+                Func<string, List<string>> saveOverChangeElsewhere = answer =>
+                {
+                    Order elsewhere = host.Window.Infrastructure.BusinessCore.GetOrder(order.UniqueID);
+                    elsewhere.Comment = "Změna odjinud";
+                    elsewhere.Save(true);
+                    Field<TabControl>(form, "tabControl1").SelectedTab = Field<TabPage>(form, "tpComment");
+                    Field<TextBox>(form, "tbComment").Focus();
+                    Field<TextBox>(form, "tbComment").Text = "Změna v editoru";
+                    List<string> asked = Answer(answer);
+                    Button(form, "Save").Focus();
+                    Button(form, "Save").PerformClick();
+                    return asked;
+                };
+                Assert.Equal(new[] { "204: 205" }, saveOverChangeElsewhere("No"));
+                Assert.Equal("Změna odjinud", Field<TextBox>(form, "tbComment2").Text);
+                Assert.Equal(new[] { "204: 205" }, saveOverChangeElsewhere("Yes"));
+                Assert.True(form.IsDisposed);
+                Assert.Equal("Změna v editoru", host.Window.Infrastructure.BusinessCore.GetOrder(order.UniqueID).Comment);
             }
         }
     }

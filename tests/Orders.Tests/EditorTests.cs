@@ -13,8 +13,15 @@ using static Orders.Tests.ModuleTests;
 namespace Orders.Tests
 {
     /// <summary>The order editor in its MasterEditForm, opened from the orders list as the user opens it.</summary>
-    public class EditorTests
+    public class EditorTests : IDisposable
     {
+        /// <summary>Forms a test left open (the editor, an account's orders) go with it.</summary>
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !(f is DesignerHost.HostWindow)).ToList())
+                form.Dispose();
+        }
+
         static MasterEditForm Open(OrdersCodebook orders, int row)
         {
             orders.DataGrid.CurrentCell = orders.DataGrid.Rows[row].Cells[0];
@@ -152,6 +159,40 @@ namespace Orders.Tests
                 Assert.Equal(new[] { "204: 205" }, saveOverChangeElsewhere("Yes"));
                 Assert.True(form.IsDisposed);
                 Assert.Equal("Změna v editoru", host.Window.Infrastructure.BusinessCore.GetOrder(order.UniqueID).Comment);
+            }
+        }
+            [Fact]
+        public void WithoutTheRightToChangeOrdersTheEditorOnlyShows()
+        {
+            using (Host host = new Host())
+            {
+                host.Window.Infrastructure.GrantedRights = new List<string>();
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                MasterEditForm form = Open(orders, 0);
+                Assert.StartsWith(((Order)orders.GetItemFromCollection(0)).DocumentNumber, form.Text);
+                Assert.False(Field<ComboBox>(form, "cbStatus").Enabled);
+                Assert.True(Field<TextBox>(form, "tbComment").ReadOnly);
+                Assert.True(Nested(Field<OrderAddressEditControl>(form, "oaecDeliveryAddress")).OfType<TextBox>().Single(c => c.Name == "avleContactStreet").ReadOnly);
+                Field<CheckBox>(form, "cbAccounted").Checked = true;
+                Assert.False(Button(form, "Save").Enabled);
+                Assert.False(((OrdersCodebookEdit)form.ClientUserControl).IsDataChanged);
+            }
+        }
+
+        [Fact]
+        public void GoToAccountListsTheOrdersOfThatAccount()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                int row = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026003");
+                MasterEditForm form = Open(orders, row);
+                Account account = ((Order)orders.GetItemFromCollection(row)).OrderingAccount;
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Field<LinkLabel>(form, "lbGoToAccount"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                AccountOrders accountOrders = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<AccountOrders>()).Single();
+                Assert.Equal(string.Format("2405", account.Username), accountOrders.FindForm().Text);
+                Assert.Equal(new[] { "2026003", "2026006" }, Enumerable.Range(0, accountOrders.DataGrid.RowCount).Select(r => Cell(accountOrders, r, "documentnumber").Trim()).OrderBy(n => n));
             }
         }
     }

@@ -195,5 +195,28 @@ namespace Orders.Tests
                 Assert.Equal(new[] { "2026003", "2026006" }, Enumerable.Range(0, accountOrders.DataGrid.RowCount).Select(r => Cell(accountOrders, r, "documentnumber").Trim()).OrderBy(n => n));
             }
         }
+            [Fact]
+        public void LeavingAChangedOrderAsksWhetherToSaveIt()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                MasterEditForm form = Open(orders, 0);
+                Order first = (Order)orders.GetItemFromCollection(0), second = (Order)orders.GetItemFromCollection(1);
+                Field<CheckBox>(form, "cbAccounted").Checked = true;
+                List<string> asked = Answer("Yes");
+                Button(form, ">").PerformClick();
+                Assert.Equal(new[] { "69: 68" }, asked);
+                Assert.StartsWith(second.DocumentNumber, form.Text);
+                Assert.True(host.Window.Infrastructure.BusinessCore.GetOrder(first.UniqueID).Accounted);
+                Field<CheckBox>(form, "cbAccounted").Checked = true;
+                asked = Answer("No");
+                form.Close();
+                Assert.Equal(new[] { "69: 68" }, asked);
+                Assert.True(form.IsDisposed);
+                Assert.False(second.Accounted);
+                Assert.False(host.Window.Infrastructure.BusinessCore.GetOrder(second.UniqueID).Accounted);
+            }
+        }
     }
 }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
 using Quaretix.InShop.Designer.GUI.Components;
+using Quaretix.InShop.Designer.Modules;
 using Quaretix.InShop.Designer.Modules.Orders;
 using Xunit;
 using static Orders.Tests.ModuleTests;
@@ -216,6 +217,22 @@ namespace Orders.Tests
                 Assert.True(form.IsDisposed);
                 Assert.False(second.Accounted);
                 Assert.False(host.Window.Infrastructure.BusinessCore.GetOrder(second.UniqueID).Accounted);
+            }
+        }
+            [Fact]
+        public void AProductLinkOpensTheProductList()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                MasterEditForm form = Open(orders, 0);
+                string html = Field<OrderedProductsHTMLRenderer>(form, "_renderer").InnerHTML;
+                string link = System.Text.RegularExpressions.Regex.Match(html, "href=\"(agend:[^\"]*)\"").Groups[1].Value;
+                WebBrowser browser = Field<WebBrowser>(form, "wbOrderedProducts");
+                typeof(WebBrowser).GetMethod("OnNavigating", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(browser, new object[] { new WebBrowserNavigatingEventArgs(new Uri(link), "") });
+                ProductsCodebookForSelection products = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<ProductsCodebookForSelection>()).Single();
+                Assert.Equal("HR-001", ((Product)products.GetItemFromCollection(products.DataGrid.SelectedRows[0].Index)).CatalogueNumber);
             }
         }
     }

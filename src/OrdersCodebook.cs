@@ -567,6 +567,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             // buttons and filters a second time.
             if (base.ToolStrip.Items.IndexOfKey("sepOrderStates") == -1)
             {
+                if (customOrderStates == null) customOrderStates = new CustomOrderStates(InstanceInfo.Infrastructure.BusinessCore);
                 if (!ReadOnly)
                 {
                     ToolStripSeparator sep2 = new ToolStripSeparator();

@@ -1,5 +1,6 @@
 // Stand-in of the host program's main window: loads the Orders module, shows its tree items and its client area.
 using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Windows.Forms;
@@ -30,6 +31,8 @@ namespace DesignerHost
             Infrastructure.ShopInfo.ExchangePassword = settings["ExchangePassword"];
             Infrastructure.ShopInfo.NestID = settings["NestID"];
             Infrastructure.ShopInfo.HTTPSIsEnabled = bool.Parse(settings["HTTPSIsEnabled"]);
+            if (settings["GrantedRights"] != null)
+                Infrastructure.GrantedRights = new List<string>(settings["GrantedRights"].Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries));
             TreeItems items = new TreeItems();
             HostModules.Register(Infrastructure, items, FullPath(settings["ShopDatabase"])).TreeItemShown += item => SelectTreeItem(item.ModuleID, item.ItemID);
 

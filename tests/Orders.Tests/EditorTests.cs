@@ -167,8 +167,11 @@ namespace Orders.Tests
         {
             using (Host host = new Host())
             {
-                host.Window.Infrastructure.GrantedRights = new List<string>();
+                host.Settings["GrantedRights"] = "";
+                host.Close();
+                host.Start();
                 OrdersCodebook orders = Control(host).OrdersCodebook;
+                Assert.NotEmpty(Cell(orders, 0, "orderstate"));
                 MasterEditForm form = Open(orders, 0);
                 Assert.StartsWith(((Order)orders.GetItemFromCollection(0)).DocumentNumber, form.Text);
                 Assert.False(Field<ComboBox>(form, "cbStatus").Enabled);

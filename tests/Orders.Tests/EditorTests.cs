@@ -78,6 +78,8 @@ namespace Orders.Tests
                     Assert.Contains(order.Comment, texts);
                     Assert.Contains(order.DeliveryAddress.Street, texts);
                     Assert.Equal(order.OrderState, Field<ComboBox>(form, "cbStatus").SelectedItem);
+                    Assert.Equal(order.CreatedOn, Field<AVLabeledDateTimePicker>(form, "dtpCreatedOn").Value);
+                    Assert.Equal(order.ShippingCode ?? "", Field<Control>(form, "lShippingCode").Text);
                     if (order.SelectedDeliveryMethod != null) Assert.Contains(order.SelectedDeliveryMethod.NameForMerch, texts);
                     if (order.SelectedPaymentMethod != null) Assert.Contains(order.SelectedPaymentMethod.NameForMerch, texts);
                     string html = Field<OrderedProductsHTMLRenderer>(form, "_renderer").InnerHTML;

@@ -79,8 +79,9 @@ namespace Orders.Tests
                     Assert.Contains(order.DeliveryAddress.Street, texts);
                     Assert.Equal(order.OrderState, Field<ComboBox>(form, "cbStatus").SelectedItem);
                     Assert.Equal(order.CreatedOn, Field<AVLabeledDateTimePicker>(form, "dtpCreatedOn").Value);
-                    Assert.Equal(order.ShippingCode ?? "", Field<Control>(form, "lShippingCode").Text);
-                    if (order.SelectedDeliveryMethod != null) Assert.Contains(order.SelectedDeliveryMethod.NameForMerch, texts);
+                    if (order.SelectedDeliveryMethod != null)
+                        Assert.Equal(new[] { order.SelectedDeliveryMethod.NameForMerch, order.ShippingCode ?? "" },
+                            new[] { Field<Control>(form, "leDeliveryMethod").Text, Field<Control>(form, "lShippingCode").Text });
                     if (order.SelectedPaymentMethod != null) Assert.Contains(order.SelectedPaymentMethod.NameForMerch, texts);
                     string html = Field<OrderedProductsHTMLRenderer>(form, "_renderer").InnerHTML;
                     Assert.All(order.OrderedProducts.Cast<OrderedProduct>(), p => Assert.Contains(p.CatalogueNumber, html));

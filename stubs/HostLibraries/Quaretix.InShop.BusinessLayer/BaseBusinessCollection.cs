@@ -24,7 +24,7 @@ namespace Quaretix.InShop.BusinessLayer
     /// <summary>True when the items come from Add, not from the database.</summary>
     public bool ManuallyFilled { get; set; }
 
-    protected virtual Type ItemType
+    protected internal virtual Type ItemType
     {
       get { return typeof(BaseBusinessObject); }
     }
@@ -138,7 +138,7 @@ namespace Quaretix.InShop.BusinessLayer
     {
     }
 
-    protected override Type ItemType
+    protected internal override Type ItemType
     {
       get { return typeof(T); }
     }

@@ -357,7 +357,7 @@ namespace Quaretix.InShop.Designer.Codebooks
         public BaseBusinessObject GetItemFromCollection(int row)
         {
             if (dataCollection == null || row < 0 || row >= dataCollection.Count) return null;
-            return dataCollection[row];
+            return row == printedRow ? printedItem : dataCollection[row];
         }
 
         public void RefreshGrid()

@@ -15,6 +15,8 @@ namespace Quaretix.InShop.Designer.Codebooks
         private readonly ToolStripDropDownButton printButton = new ToolStripDropDownButton("Print");
         private readonly ToolStripButton exportButton = new ToolStripButton("Export");
         private readonly ToolStripButton importButton = new ToolStripButton("Import");
+        private int printedRow = -1;
+        private BaseBusinessObject printedItem;
 
         /// <summary>Adds Print (when the codebook is an IPrint) and Export/Import (when file names are set) to the toolbar.</summary>
         private void PreparePrintAndExport()
@@ -41,14 +43,17 @@ namespace Quaretix.InShop.Designer.Codebooks
             }
         }
 
-        private List<BaseBusinessObject> SelectedItems()
+        private List<int> SelectedRowIndexes()
         {
-            List<BaseBusinessObject> items = new List<BaseBusinessObject>();
             List<int> rows = new List<int>();
             foreach (DataGridViewRow r in grid.SelectedRows) rows.Add(r.Index);
             rows.Sort();
-            foreach (int row in rows) items.Add(GetItemFromCollection(row));
-            return items;
+            return rows;
+        }
+
+        private List<BaseBusinessObject> SelectedItems()
+        {
+            return SelectedRowIndexes().ConvertAll(GetItemFromCollection);
         }
 
         private string OutputPath(string fileName)
@@ -56,20 +61,29 @@ namespace Quaretix.InShop.Designer.Codebooks
             return Path.Combine(Infrastructure.DesignerPaths.Temp, fileName);
         }
 
-        /// <summary>Writes the template's objects (after PrepareObjectForPrint) as an HTML list of their grid columns; returns the file.</summary>
+        /// <summary>Writes the template's objects (after PrepareObjectForPrint) as an HTML list of their grid columns, the codebook's cell values of the object printed in place of its row; returns the file.</summary>
         public string Print(PrinterTemplate template)
         {
             StringBuilder html = new StringBuilder();
             html.Append("<html><head><meta charset=\"utf-8\"><title>").Append(WebUtility.HtmlEncode(template.Name)).Append("</title></head><body>\n");
             html.Append("<h1>").Append(WebUtility.HtmlEncode(template.Name)).Append("</h1>\n<ul>\n");
-            foreach (BaseBusinessObject item in SelectedItems())
+            foreach (int row in SelectedRowIndexes())
             {
-                BaseBusinessObject o = PrepareObjectForPrint(item);
+                printedItem = PrepareObjectForPrint(GetItemFromCollection(row));
+                printedRow = row;
                 List<string> values = new List<string>();
-                foreach (GridColumnDefinition c in grid.GridDefinition.Columns)
+                try
                 {
-                    object v = c.GetValue(o);
-                    if (v != null && v.ToString().Length > 0) values.Add(WebUtility.HtmlEncode(c.Column.HeaderText + ": " + v));
+                    foreach (GridColumnDefinition c in grid.GridDefinition.Columns)
+                    {
+                        DataGridViewCellValueEventArgs cell = new DataGridViewCellValueEventArgs(c.Column.Index, row);
+                        CellValueNeeded(grid, cell);
+                        if (cell.Value != null && cell.Value.ToString().Length > 0) values.Add(WebUtility.HtmlEncode(c.Column.HeaderText + ": " + cell.Value));
+                    }
+                }
+                finally
+                {
+                    printedRow = -1;
                 }
                 html.Append("<li>").Append(string.Join(", ", values.ToArray())).Append("</li>\n");
             }
@@ -92,14 +106,25 @@ namespace Quaretix.InShop.Designer.Codebooks
             return path;
         }
 
-        /// <summary>Reads ImportFileName.xml (objects of the type the rows have) and saves each object.</summary>
+        /// <summary>Reads ImportFileName.xml (objects of the list's type) and saves each object, over the one of the same UniqueID if there is one.</summary>
         public void Import()
         {
             string path = OutputPath(ImportFileName + ".xml");
-            if (!File.Exists(path) || dataCollection == null || dataCollection.Count == 0) return;
-            XmlSerializer xs = new XmlSerializer(dataCollection[0].GetType().MakeArrayType());
+            if (!File.Exists(path) || dataCollection == null || dataCollection.BasicCollection == null) return;
+            BusinessCore core = dataCollection.BasicCollection.Core;
+            Type type = dataCollection.BasicCollection.ItemType;
+            Dictionary<string, int> ids = new Dictionary<string, int>();
+            foreach (BaseBusinessObject existing in core.LoadAll(type)) ids[existing.UniqueID] = existing.PrimaryKey;
+            XmlSerializer xs = new XmlSerializer(type.MakeArrayType());
             using (StreamReader r = new StreamReader(path, Encoding.UTF8))
-                foreach (BaseBusinessObject o in (Array)xs.Deserialize(r)) o.Save();
+                foreach (BaseBusinessObject o in (Array)xs.Deserialize(r))
+                {
+                    int id;
+                    o.ISObject.ID = ids.TryGetValue(o.UniqueID, out id) ? id : 0;
+                    o.Core = core;
+                    o.OnLoaded();
+                    o.Save(false);
+                }
             RefreshGrid();
         }
 

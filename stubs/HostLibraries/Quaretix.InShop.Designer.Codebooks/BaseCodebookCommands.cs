@@ -28,7 +28,7 @@ namespace Quaretix.InShop.Designer.Codebooks
             ContextMenuStrip.Items.Add(getText("Edit", "Edit"), toolStrip.Items[1].Image, (s, e) => EditCurrent());
             ContextMenuStrip.Items.Add(getText("Refresh", "Refresh"), toolStrip.Items[0].Image, (s, e) => RefreshGrid());
             ContextMenuStrip.Items.Add(new ToolStripSeparator());
-            ContextMenuStrip.Items.Add(getText("Export", "Export"), null, (s, e) => Export());
+            ContextMenuStrip.Items.Add(getText("Export", "Export"), null, (s, e) => Export()).Visible = !string.IsNullOrEmpty(ExportFileName);
             ContextMenuStrip.Items.Add(new ToolStripSeparator());
             ContextMenuStrip.Items.Add(getText("New", "New"), toolStrip.Items[2].Image, (s, e) => NewItem()).Enabled = SupportAdd();
             ContextMenuStrip.Items.Add(getText("Delete", "Delete"), toolStrip.Items[3].Image, (s, e) => DeleteSelected()).Enabled = SupportDelete();

@@ -92,7 +92,8 @@ namespace Orders.Tests
                 Assert.Same(form, Open(orders, orders.DataGrid.RowCount - 2));
             }
         }
-            [Fact]
+
+        [Fact]
         public void ChangesAreSavedShownInTheListAndKeptAfterARestart()
         {
             using (Host host = new Host())
@@ -137,7 +138,8 @@ namespace Orders.Tests
                 Assert.Contains("Zahradní", saved.ContentChangeLog[0].Value);
             }
         }
-            [Fact]
+
+        [Fact]
         public void SavingOverAChangeMadeElsewhereAsksBeforeOverwriting()
         {
             using (Host host = new Host())
@@ -165,7 +167,8 @@ namespace Orders.Tests
                 Assert.Equal("Změna v editoru", host.Window.Infrastructure.BusinessCore.GetOrder(order.UniqueID).Comment);
             }
         }
-            [Fact]
+
+        [Fact]
         public void WithoutTheRightToChangeOrdersTheEditorOnlyShows()
         {
             using (Host host = new Host())
@@ -194,15 +197,15 @@ namespace Orders.Tests
                 OrdersCodebook orders = Control(host).OrdersCodebook;
                 int row = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026003");
                 MasterEditForm form = Open(orders, row);
-                Account account = ((Order)orders.GetItemFromCollection(row)).OrderingAccount;
                 typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(Field<LinkLabel>(form, "lbGoToAccount"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
                 AccountOrders accountOrders = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.OfType<AccountOrders>()).Single();
-                Assert.Equal(string.Format("2405", account.Username), accountOrders.FindForm().Text);
+                Assert.Equal("2405", accountOrders.FindForm().Text);
                 Assert.Equal(new[] { "2026003", "2026006" }, Enumerable.Range(0, accountOrders.DataGrid.RowCount).Select(r => Cell(accountOrders, r, "documentnumber").Trim()).OrderBy(n => n));
             }
         }
-            [Fact]
+
+        [Fact]
         public void LeavingAChangedOrderAsksWhetherToSaveIt()
         {
             using (Host host = new Host())
@@ -225,7 +228,8 @@ namespace Orders.Tests
                 Assert.False(host.Window.Infrastructure.BusinessCore.GetOrder(second.UniqueID).Accounted);
             }
         }
-            [Fact]
+
+        [Fact]
         public void AProductLinkOpensTheProductList()
         {
             using (Host host = new Host())

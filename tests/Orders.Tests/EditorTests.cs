@@ -108,6 +108,7 @@ namespace Orders.Tests
 
                 form = Open(orders, 0);
                 Field<ComboBox>(form, "cbStatus").SelectedItem = (short)EnumOrderState.ACCEPTED;
+                Field<ComboBox>(form, "cbPaymentState").SelectedItem = EnumPaymentState.PaymentAccepted;
                 DateTime created = new DateTime(2026, 11, 30, 10, 0, 0);
                 Field<AVLabeledDateTimePicker>(form, "dtpCreatedOn").Value = created;
                 Control street = Nested(Field<OrderAddressEditControl>(form, "oaecDeliveryAddress")).Single(c => c.Name == "avleContactStreet");
@@ -134,6 +135,7 @@ namespace Orders.Tests
                 Assert.Equal(created, saved.CreatedOn);
                 Assert.Equal("Zahradní", saved.DeliveryAddress.Street);
                 Assert.Equal("DR5550001CZ", saved.SelectedDeliveryMethod.ShippingCode);
+                Assert.Equal((short)EnumPaymentState.PaymentAccepted, saved.SelectedPaymentMethod.PaymentState);
                 Assert.Equal(new[] { "DeliveryAddress", "ShippingCode" }, saved.ContentChangeLog.Select(r => r.Name));
                 Assert.Contains("Zahradní", saved.ContentChangeLog[0].Value);
             }

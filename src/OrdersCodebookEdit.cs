@@ -79,6 +79,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
           orderChangesControl.Hide();
 
         UpdateGUIData();
+        dataChanged = false;
       } finally {
         unlockEvents();
       }

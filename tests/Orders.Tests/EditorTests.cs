@@ -223,9 +223,9 @@ namespace Orders.Tests
                 Assert.True(host.Window.Infrastructure.BusinessCore.GetOrder(first.UniqueID).Accounted);
                 Field<CheckBox>(form, "cbAccounted").Checked = true;
                 asked = Answer("No");
-                form.Close();
+                Button(form, ">").PerformClick();
                 Assert.Equal(new[] { "69: 68" }, asked);
-                Assert.True(form.IsDisposed);
+                Assert.False(((OrdersCodebookEdit)form.ClientUserControl).IsDataChanged);
                 Assert.False(second.Accounted);
                 Assert.False(host.Window.Infrastructure.BusinessCore.GetOrder(second.UniqueID).Accounted);
             }

@@ -510,31 +510,31 @@ namespace Quaretix.InShop.Designer.Modules.Orders
     {
       switch ( state )
       {
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.PROCESSING:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.ACCEPTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1317 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.WAITING:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.CANCELLED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1318 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.NEW:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.FINISHED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1319 );
 
         case Quaretix.InShop.BusinessLayer.EnumOrderState.ISSUED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1320 ); //Predobjednavka
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.ACCEPTED:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.REJECTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1321 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.FINISHED:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.NEW:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1322 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.PARTIALLY_EXECUTED:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.WAITING:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1323 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.REJECTED:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.PROCESSING:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1324 );
 
-        case Quaretix.InShop.BusinessLayer.EnumOrderState.CANCELLED:
+        case Quaretix.InShop.BusinessLayer.EnumOrderState.PARTIALLY_EXECUTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString( 1958 );
 
         case Quaretix.InShop.BusinessLayer.EnumOrderState.COLLECTED:

@@ -525,23 +525,23 @@ namespace Quaretix.InShop.Designer.Modules.Orders
     {
       switch (state)
       {
-        case EnumOrderState.NEW:
-          return InstanceInfo.Infrastructure.LanguageManager.GetString(1317);
         case EnumOrderState.ACCEPTED:
-          return InstanceInfo.Infrastructure.LanguageManager.GetString(1318);
-        case EnumOrderState.PROCESSING:
-          return InstanceInfo.Infrastructure.LanguageManager.GetString(1319);
-        case EnumOrderState.PARTIALLY_EXECUTED:
-          return InstanceInfo.Infrastructure.LanguageManager.GetString(1320);
-        case EnumOrderState.FINISHED:
-          return InstanceInfo.Infrastructure.LanguageManager.GetString(1321);
-        case EnumOrderState.REJECTED:
-          return InstanceInfo.Infrastructure.LanguageManager.GetString(1322);
+          return InstanceInfo.Infrastructure.LanguageManager.GetString(1317);
         case EnumOrderState.CANCELLED:
-          return InstanceInfo.Infrastructure.LanguageManager.GetString(1323);
+          return InstanceInfo.Infrastructure.LanguageManager.GetString(1318);
+        case EnumOrderState.FINISHED:
+          return InstanceInfo.Infrastructure.LanguageManager.GetString(1319);
         case EnumOrderState.ISSUED:
-          return InstanceInfo.Infrastructure.LanguageManager.GetString(1324);
+          return InstanceInfo.Infrastructure.LanguageManager.GetString(1320);
+        case EnumOrderState.REJECTED:
+          return InstanceInfo.Infrastructure.LanguageManager.GetString(1321);
+        case EnumOrderState.NEW:
+          return InstanceInfo.Infrastructure.LanguageManager.GetString(1322);
         case EnumOrderState.WAITING:
+          return InstanceInfo.Infrastructure.LanguageManager.GetString(1323);
+        case EnumOrderState.PROCESSING:
+          return InstanceInfo.Infrastructure.LanguageManager.GetString(1324);
+        case EnumOrderState.PARTIALLY_EXECUTED:
           return InstanceInfo.Infrastructure.LanguageManager.GetString(1958);
         case EnumOrderState.COLLECTED:
         case EnumOrderState.INVOICED:

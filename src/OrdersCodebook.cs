@@ -498,6 +498,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         private void UpdateOrderStatesGUI()
         {
             if (customOrderStates == null) customOrderStates = new CustomOrderStates(InstanceInfo.Infrastructure.BusinessCore);
+            if (_selectedStates != null) Array.Resize(ref _selectedStates, customOrderStates.MaxState + 1);
+            if (_tempSelectedStates != null) Array.Resize(ref _tempSelectedStates, customOrderStates.MaxState + 1);
 
             if (orderDetail != null) orderDetail.CustomOrderStates = this.customOrderStates;
             if (!ReadOnly)

@@ -35,7 +35,7 @@ namespace Orders.Tests
         }
 
         /// <summary>Runs the action and answers the first modal dialog it shows; returns the dialog's texts, null when none came.</summary>
-        static string Answer(DialogResult result, Action action)
+        static string Answer(DialogResult result, Action action, Action<Form> edit = null)
         {
             string text = null;
             Timer timer = new Timer { Interval = 50 };
@@ -45,6 +45,7 @@ namespace Orders.Tests
                 if (dialog == null) return;
                 timer.Stop();
                 text = Texts(dialog);
+                if (edit != null) edit(dialog);
                 dialog.DialogResult = result;
             };
             timer.Start();
@@ -137,17 +138,14 @@ namespace Orders.Tests
         }
 
         [Fact]
-        public void ADefinedStateAndItsColourShowInTheListAfterTheHostTellsTheModule()
+        public void AStateDefinedInTheSettingsShowsInTheMenusTheFilterAndTheListWithItsColour()
         {
             using (Host host = new Host())
             {
                 OrdersCodebook orders = Control(host).OrdersCodebook;
                 host.Window.Module.InvokeMethod("DoAction", "setstatefilter:ACCEPTED");
-                BusinessCore core = host.Window.Infrastructure.BusinessCore;
-                new OrderStateMapping { Core = core, State = 22, InnerState = (short)EnumOrderState.ACCEPTED, Name = "Zkontrolováno" }.Save(false);
-                host.Window.Infrastructure.FormPlacementManager.saveProperty(null, "OrderStateColors", "ColorName_22", "#FF8000");
-                host.Window.Module.InvokeMethod("CustomOrderStatesChanged");
-                host.Window.Module.InvokeMethod("OrderStateColorChanged");
+                Answer(DialogResult.OK, () => SetStateItems(orders).Last().PerformClick(),
+                    settings => settings.Controls.OfType<DataGridView>().Single().Rows.Add((short)22, (short)EnumOrderState.ACCEPTED, "Zkontrolováno", "#FF8000"));
 
                 ToolStripDropDownButton filter = (ToolStripDropDownButton)orders.FilterToolbarControl.ToolBar.Items["btnSelectState"];
                 Select(orders, "2026002");

@@ -41,7 +41,7 @@ namespace Quaretix.InShop.Designer.GUI.Dialogs
                 body.Controls.Add(new Label { Text = ToText(html), AutoSize = true, MaximumSize = new Size(600, 0) });
                 CheckBox cb = new CheckBox { Text = "Don't ask again", Checked = checkValue, AutoSize = true, Visible = showCheck };
                 body.Controls.Add(cb);
-                FlowLayoutPanel bar = new FlowLayoutPanel { AutoSize = true };
+                FlowLayoutPanel bar = new FlowLayoutPanel { AutoSize = true, WrapContents = false };
                 foreach (DialogResult r in Results(buttons))
                 {
                     Button b = new Button { Text = r.ToString(), DialogResult = r };

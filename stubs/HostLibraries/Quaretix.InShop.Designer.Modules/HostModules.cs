@@ -20,6 +20,7 @@ namespace Quaretix.InShop.Designer.Modules
       invoker.Register(ProductsModule.Name, ModuleManager.ProductsModuleGuid, new ProductsModule(infrastructure).InvokeMethod);
       invoker.Register(CategoriesModule.Name, CategoriesModule.ID, new CategoriesModule(infrastructure.BusinessCore).InvokeMethod);
       invoker.Register(TagSettingsModule.Name, TagSettingsModule.ID, new TagSettingsModule(infrastructure.SQLConfig).InvokeMethod);
+      invoker.Register(SettingsModule.Name, SettingsModule.ID, new SettingsModule(infrastructure).InvokeMethod);
       new global::Quaretix.InShop.Designer.Exchange.ExchangeModule(infrastructure, shopDbPath);
       return contentPanel;
     }

@@ -29,9 +29,10 @@ namespace Quaretix.InShop.Modules
       Show(moduleId, treeItems.Items.Find(i => i.ModuleID == moduleId && i.ItemID == itemId), action);
     }
 
+    /// <summary>Settings items have no node in this host's tree: the settings module shows the item's page itself.</summary>
     public void ShowTreeItem(Guid moduleId, ModuleSettingsItemsEnum item)
     {
-      ShowTreeItem(moduleId, (int)item, null);
+      invoker.InvokeModuleMethod(moduleId, "ContentTreeNodeSelected", item);
     }
 
     public void ShowFirstTreeItem(Guid moduleId)

@@ -2030,6 +2030,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         internal void ReloadOrderStateColors()
         {
             this._customOrderStateColors = null;
+            DataGrid.Invalidate();
         }
     }
 }

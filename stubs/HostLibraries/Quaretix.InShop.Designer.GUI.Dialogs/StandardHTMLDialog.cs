@@ -38,7 +38,8 @@ namespace Quaretix.InShop.Designer.GUI.Dialogs
                 f.AutoSize = true;
                 f.AutoSizeMode = AutoSizeMode.GrowAndShrink;
                 FlowLayoutPanel body = new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, AutoSize = true, Padding = new Padding(12) };
-                body.Controls.Add(new Label { Text = ToText(html), AutoSize = true, MaximumSize = new Size(600, 0) });
+                string text = ToText(html);
+                body.Controls.Add(new Label { Text = text, Size = TextRenderer.MeasureText(text, f.Font, new Size(600, 0), TextFormatFlags.WordBreak) + new Size(8, 8) });
                 CheckBox cb = new CheckBox { Text = "Don't ask again", Checked = checkValue, AutoSize = true, Visible = showCheck };
                 body.Controls.Add(cb);
                 FlowLayoutPanel bar = new FlowLayoutPanel { AutoSize = true, WrapContents = false };

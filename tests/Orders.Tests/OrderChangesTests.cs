@@ -6,6 +6,7 @@ using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
 using Quaretix.InShop.Designer.Modules.Orders;
 using Quaretix.InShop.Designer.Modules.Orders.OrderChanges;
+using Quaretix.InShop.Designer.Modules.Orders.webadmin;
 using Xunit;
 using static Orders.Tests.ModuleTests;
 
@@ -33,9 +34,21 @@ namespace Orders.Tests
             timer.Start();
         }
 
-        static void Answer(DialogResult result)
+        /// <summary>Answers the next modal dialogs, one result each, in turn.</summary>
+        static void Answer(params DialogResult[] results)
         {
-            OnDialog<Form>(f => f.Modal, f => f.DialogResult = result);
+            int next = 0;
+            Form last = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.Modal && f != last);
+                if (form == null) return;
+                last = form;
+                form.DialogResult = results[next++];
+                if (next == results.Length) timer.Dispose();
+            };
+            timer.Start();
         }
 
         static OrdersCodebookEdit OpenEditor(Host host, string number)
@@ -113,6 +126,155 @@ namespace Orders.Tests
                 OrdersCodebook orders = Control(host).OrdersCodebook;
                 Assert.Contains(Enumerable.Range(0, 6), r => Cell(orders, r, "documentnumber").Trim() == "2026001" && Cell(orders, r, "merchantpricevat") == "600.00 Kč");
             }
+        }
+
+        /// <summary>Picks the product in the Products module's codebook from the add-product dialog, then waits for its configuration.</summary>
+        static void SelectProduct(FormAddProductToOrder add, string catalogueNumber)
+        {
+            OnDialog<Form>(f => f.Controls.OfType<BaseCodebook>().Any(), f =>
+            {
+                BaseCodebook products = f.Controls.OfType<BaseCodebook>().Single();
+                products.DataGrid.ClearSelection();
+                products.DataGrid.Rows[Enumerable.Range(0, products.DataGrid.RowCount)
+                    .Single(r => ((Product)products.GetItemFromCollection(r)).CatalogueNumber == catalogueNumber)].Selected = true;
+                f.AcceptButton.PerformClick();
+            });
+            Get<Button>(add, "btnSelectProduct").PerformClick();
+            Button configure = Get<Button>(add, "btnConfigure");
+            WaitFor(() => add.Cursor == Cursors.Default && (Get<Button>(add, "btnOk").Enabled || configure.Visible && configure.Enabled));
+        }
+
+        [Fact]
+        public void AddingAPlainAndAConfiguredProductCommitsThemWithTheirConfiguration()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebookEdit editor = OpenEditor(host, "2026001");
+                OrderChangesControl changes = Get<OrderChangesControl>(editor, "orderChangesControl");
+                OnDialog<FormAddProductToOrder>(f => true, add =>
+                {
+                    SelectProduct(add, "HR-001");
+                    add.Count = 2;
+                    Get<Button>(add, "btnOk").PerformClick();
+                });
+                Get<ToolStripItem>(editor, "tsAddProduct").PerformClick();
+                WaitChecked(changes, 1);
+                Assert.Equal("1,200.00 Kč", Price(editor));
+
+                bool invalidRefused = false;
+                OnDialog<FormConfigureProduct>(f => true, configure =>
+                {
+                    Button ok = Get<Button>(configure, "btnOk");
+                    ok.PerformClick();
+                    invalidRefused = configure.Visible && configure.DialogResult == DialogResult.None;
+                    Control[] items = Get<Control>(configure, "pnlItems").Controls.Cast<Control>().ToArray();
+                    Get<ComboBox>(items[1], "cbComponent").SelectedIndex = 1;
+                    Get<Control>(items[2], "ceValue").Text = "180";
+                    Get<ComboBox>(items[3], "cbValues").SelectedIndex = 1;
+                    ok.PerformClick();
+                });
+                OnDialog<FormAddProductToOrder>(f => true, add =>
+                {
+                    SelectProduct(add, "ST-100");
+                    Assert.False(Get<Button>(add, "btnOk").Enabled);
+                    Get<Button>(add, "btnConfigure").PerformClick();
+                    Get<Button>(add, "btnOk").PerformClick();
+                });
+                Get<ToolStripItem>(editor, "tsAddProduct").PerformClick();
+                WaitChecked(changes, 2);
+                Assert.True(invalidRefused);
+                Assert.True(changes.CanCommitChanges);
+                Assert.Equal("7,200.00 Kč", Price(editor));
+
+                Save(editor);
+                foreach (BusinessCore core in new[] { new BusinessCore(host.Settings["ShopDatabase"]), host.Window.Infrastructure.BusinessCore })
+                {
+                    OrderedProduct[] items = core.GetOrder("ORD_2026001").OrderedProducts.Cast<OrderedProduct>().ToArray();
+                    Assert.Equal(new[] { "HR-001", "KO-010", "HR-001", "ST-100" }, items.Select(p => p.CatalogueNumber));
+                    Assert.Equal(2, items[2].Pieces);
+                    Assert.Equal(new[] { "ST-D01", "ST-N02" }, items[3].ComponentOfOrderedProducts.Select(c => c.OrderedProductBase.CatalogueNumber));
+                    Assert.Equal(new[] { "180", "Vosk", "", "false" }, items[3].OrderedProductBase.DecidedProductProperties.Select(p => p.Value));
+                }
+            }
+        }
+
+        [Fact]
+        public void ChangingDeliveryIsRefusedUntilAMethodIsChosenThenCommits()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebookEdit editor = OpenEditor(host, "2026001");
+                OrderChangesControl changes = Get<OrderChangesControl>(editor, "orderChangesControl");
+                Get<Button>(editor, "btnChangeDelivery").PerformClick();
+                WaitChecked(changes, 1);
+                Assert.False(changes.CanCommitChanges);
+                Answer(DialogResult.Yes, DialogResult.OK);
+                Get<Button>(editor.FindForm(), "btnSave").PerformClick();
+                WaitFor(() => Application.OpenForms.Cast<Form>().All(f => !f.Modal));
+                Assert.False(editor.IsDisposed);
+
+                ComboBox deliveries = (ComboBox)changes.Controls.Find("cbDelivery", true).Single();
+                deliveries.SelectedIndex = deliveries.Items.Cast<MethodNameID>().ToList().FindIndex(d => d.UniqueID == "DM_PPL");
+                WaitFor(() => changes.CanCommitChanges);
+                Assert.Equal("PPL kurýr", Get<Control>(editor, "leDeliveryMethod").Text);
+                Save(editor);
+                foreach (BusinessCore core in new[] { new BusinessCore(host.Settings["ShopDatabase"]), host.Window.Infrastructure.BusinessCore })
+                    Assert.Equal("DM_PPL", core.GetOrder("ORD_2026001").SelectedDeliveryMethod.DeliveryMethodUID);
+            }
+        }
+
+        [Fact]
+        public void PropertyControlsRefuseAnEmptyRequiredValueAndStoreTheEnteredOne()
+        {
+            PropertySelection[] selections = Enumerable.Range(0, 5).Select(i => new PropertySelection
+            {
+                PropertyName = "p", Required = i < 4, PossibleTextValues = new[] { new PropertyTextValue { IDProductPropertyTextValueRefinement = 7, Text = "Vosk" } }
+            }).ToArray();
+            NumberPropertySelectionControl number = new NumberPropertySelectionControl { PropertySelection = selections[0] };
+            StringPropertySelectionControl text = new StringPropertySelectionControl { PropertySelection = selections[1] };
+            StringListPropertySelectionControl list = new StringListPropertySelectionControl { PropertySelection = selections[2] };
+            LogicalPropertySelectionControl logical = new LogicalPropertySelectionControl { PropertySelection = selections[3] };
+            IPropertySelectionControl[] controls = { number, text, list, logical };
+            Assert.Equal(new[] { false, false, false, true }, controls.Select(c => c.Validate()));
+            Assert.Null(selections[0].SelectedValue);
+            Assert.True(new NumberPropertySelectionControl { PropertySelection = selections[4] }.Validate());
+
+            Get<Control>(number, "ceValue").Text = "0";
+            Get<Control>(text, "tbValue").Text = "pro Evu";
+            Get<ComboBox>(list, "cbValues").SelectedIndex = 0;
+            Get<CheckBox>(logical, "chkValue").Checked = true;
+            Assert.All(controls, c => Assert.True(c.Validate()));
+            Assert.Equal(new object[] { 0.0, "pro Evu", 7, true }, selections.Take(4).Select(p => p.SelectedValue));
+        }
+
+        [Fact]
+        public void ComponentGroupsRequireAChoiceWhenRequiredAndTakeTheAmountTheGroupAllows()
+        {
+            AssemblyComponent[] components =
+            {
+                new AssemblyComponent { IDComponent = 2, ProductName = "dřevo", Amount = 4 },
+                new AssemblyComponent { IDComponent = 3, ProductName = "ocel", Amount = 4 }
+            };
+            ComponentGroupControl single = new ComponentGroupControl { Group = new ComponentGroup { Required = true, DefaultAmount = 4, PossibleComponents = components } };
+            Assert.False(single.Validate());
+            Get<ComboBox>(single, "cbComponent").SelectedIndex = 1;
+            Assert.True(single.Validate());
+            Assert.Equal(new[] { 3 }, single.Group.SelectedComponents.Select(c => c.IDComponent));
+            Assert.Equal(4, single.Group.SelectedComponents[0].Count);
+
+            Assert.True(new ComponentGroupControl { Group = new ComponentGroup { PossibleComponents = components } }.Validate());
+
+            ComponentGroupControl more = new ComponentGroupControl
+            {
+                Group = new ComponentGroup { Required = true, CanChooseMoreParts = true, CanChooseDifferentAmountThanDefault = true, DefaultAmount = 2, PossibleComponents = components }
+            };
+            Assert.False(more.Validate());
+            CheckedListBox list = Get<CheckedListBox>(more, "chkListComponents");
+            list.SetItemChecked(0, true);
+            list.SetItemChecked(1, true);
+            Get<NumericUpDown>(more, "numAmount").Value = 6;
+            Assert.True(more.Validate());
+            Assert.Equal(new[] { 6.0, 6.0 }, more.Group.SelectedComponents.Select(c => c.Count));
         }
     }
 }

@@ -75,6 +75,13 @@ namespace Quaretix.InShop.Designer.GUI.Components
             base.OnTextChanged(e);
             if (OnValueChanged != null) OnValueChanged(this, e);
         }
+
+        /// <summary>Entering an empty edit clears the NullString, so that typing gives the number alone.</summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            if (IsNull()) Text = string.Empty;
+        }
     }
 
     public class LabeledCurrencyEdit : CurrencyEdit

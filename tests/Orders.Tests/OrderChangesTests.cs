@@ -151,15 +151,22 @@ namespace Orders.Tests
             {
                 OrdersCodebookEdit editor = OpenEditor(host, "2026001");
                 OrderChangesControl changes = Get<OrderChangesControl>(editor, "orderChangesControl");
-                OnDialog<FormAddProductToOrder>(f => true, add =>
+                Action addPlain = () =>
                 {
-                    SelectProduct(add, "HR-001");
-                    add.Count = 2;
-                    Get<Button>(add, "btnOk").PerformClick();
-                });
-                Get<ToolStripItem>(editor, "tsAddProduct").PerformClick();
-                WaitChecked(changes, 1);
-                Assert.Equal("1,200.00 Kč", Price(editor));
+                    OnDialog<FormAddProductToOrder>(f => true, add =>
+                    {
+                        SelectProduct(add, "HR-001");
+                        add.Count = 2;
+                        Get<Button>(add, "btnOk").PerformClick();
+                    });
+                    Get<ToolStripItem>(editor, "tsAddProduct").PerformClick();
+                    WaitChecked(changes, 1);
+                    Assert.Equal("1,200.00 Kč", Price(editor));
+                };
+                addPlain();
+                ItemMenu(editor, changes.ChangesList[0].Guid.ToString(), "tsMenuRemoveItem");
+                WaitFor(() => changes.ChangesList.Count == 0 && Price(editor) == "900.00 Kč");
+                addPlain();
 
                 bool invalidRefused = false;
                 OnDialog<FormConfigureProduct>(f => true, configure =>

@@ -125,6 +125,7 @@ namespace Orders.Tests
                 }
                 OrdersCodebook orders = Control(host).OrdersCodebook;
                 Assert.Contains(Enumerable.Range(0, 6), r => Cell(orders, r, "documentnumber").Trim() == "2026001" && Cell(orders, r, "merchantpricevat") == "600.00 Kč");
+                Assert.Contains("4 ks</span> 2 ks", Get<OrderedProductsHTMLRenderer>(orders.DetailClientArea.Controls.OfType<OrderDetail>().Single(), "renderer").InnerHTML);
             }
         }
 

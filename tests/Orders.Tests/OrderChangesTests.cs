@@ -116,10 +116,9 @@ namespace Orders.Tests
                 Assert.True(changes.CanCommitChanges);
 
                 Save(editor);
-                Order shop = new BusinessCore(host.Settings["ShopDatabase"]).GetOrder("ORD_2026001");
-                Order designer = host.Window.Infrastructure.BusinessCore.GetOrder("ORD_2026001");
-                foreach (Order order in new[] { shop, designer })
+                foreach (BusinessCore core in new[] { new BusinessCore(host.Settings["ShopDatabase"]), host.Window.Infrastructure.BusinessCore })
                 {
+                    Order order = core.GetOrder("ORD_2026001");
                     Assert.Equal(new[] { 2.0, 1.0 }, order.OrderedProducts.Cast<OrderedProduct>().Select(p => p.Pieces));
                     Assert.Equal(600, order.MerchantPriceWithVAT);
                 }
@@ -218,7 +217,6 @@ namespace Orders.Tests
                 Assert.False(changes.CanCommitChanges);
                 Answer(DialogResult.Yes, DialogResult.OK);
                 Get<Button>(editor.FindForm(), "btnSave").PerformClick();
-                WaitFor(() => Application.OpenForms.Cast<Form>().All(f => !f.Modal));
                 Assert.False(editor.IsDisposed);
 
                 ComboBox deliveries = (ComboBox)changes.Controls.Find("cbDelivery", true).Single();

@@ -145,7 +145,7 @@ namespace Orders.Tests
         }
 
         [Fact]
-        public void AddingAPlainAndAConfiguredProductCommitsThemWithTheirConfiguration()
+        public void AddingAPlainProductAtAGivenPriceAndAConfiguredOneCommitsThem()
         {
             using (Host host = new Host())
             {
@@ -157,11 +157,13 @@ namespace Orders.Tests
                     {
                         SelectProduct(add, "HR-001");
                         add.Count = 2;
+                        Get<ComboBox>(add, "cbPriceOption").SelectedIndex = 1;
+                        Get<Control>(add, "cePriceWithVat").Text = "100";
                         Get<Button>(add, "btnOk").PerformClick();
                     });
                     Get<ToolStripItem>(editor, "tsAddProduct").PerformClick();
                     WaitChecked(changes, 1);
-                    Assert.Equal("1,200.00 Kč", Price(editor));
+                    Assert.Equal("1,100.00 Kč", Price(editor));
                 };
                 addPlain();
                 ItemMenu(editor, changes.ChangesList[0].Guid.ToString(), "tsMenuRemoveItem");
@@ -191,14 +193,14 @@ namespace Orders.Tests
                 WaitChecked(changes, 2);
                 Assert.True(invalidRefused);
                 Assert.True(changes.CanCommitChanges);
-                Assert.Equal("7,200.00 Kč", Price(editor));
+                Assert.Equal("7,100.00 Kč", Price(editor));
 
                 Save(editor);
                 foreach (BusinessCore core in new[] { new BusinessCore(host.Settings["ShopDatabase"]), host.Window.Infrastructure.BusinessCore })
                 {
                     OrderedProduct[] items = core.GetOrder("ORD_2026001").OrderedProducts.Cast<OrderedProduct>().ToArray();
                     Assert.Equal(new[] { "HR-001", "KO-010", "HR-001", "ST-100" }, items.Select(p => p.CatalogueNumber));
-                    Assert.Equal(2, items[2].Pieces);
+                    Assert.Equal(new[] { 2, 82.64 }, new[] { items[2].Pieces, items[2].PiecePrice });
                     Assert.Equal(new[] { "ST-D01", "ST-N02" }, items[3].ComponentOfOrderedProducts.Select(c => c.OrderedProductBase.CatalogueNumber));
                     Assert.Equal(new[] { "180", "Vosk", "", "false" }, items[3].OrderedProductBase.DecidedProductProperties.Select(p => p.Value));
                 }

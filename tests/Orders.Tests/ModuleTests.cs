@@ -67,12 +67,12 @@ namespace Orders.Tests
             using (Host host = new Host())
             {
                 OrdersCodebook orders = Control(host).OrdersCodebook;
-                Assert.Equal(6, orders.DataGrid.RowCount);
-                int row = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026006");
+                Assert.Equal(5, orders.DataGrid.RowCount); // this month's; 2026004 is from November
+                int row = Enumerable.Range(0, 5).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026006");
                 Assert.Equal("Čeká na dodavatele", Cell(orders, row, "orderstate"));
                 Assert.Contains("Dřevotex", Cell(orders, row, "firm"));
                 Assert.Contains("Kč", Cell(orders, row, "merchantpricevat"));
-                int euro = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026003");
+                int euro = Enumerable.Range(0, 5).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026003");
                 Assert.Contains("€", Cell(orders, euro, "merchantpricevat"));
             }
         }
@@ -113,7 +113,7 @@ namespace Orders.Tests
                 order.Save(false);
                 host.Window.Module.InvokeMethod("Refresh");
                 OrdersCodebook orders = Control(host).OrdersCodebook;
-                WaitFor(() => Enumerable.Range(0, 6).Any(r => Cell(orders, r, "documentnumber").Trim() == order.DocumentNumber
+                WaitFor(() => Enumerable.Range(0, orders.DataGrid.RowCount).Any(r => Cell(orders, r, "documentnumber").Trim() == order.DocumentNumber
                     && ((Order)orders.GetItemFromCollection(r)).OrderState == (short)EnumOrderState.FINISHED));
             }
         }

@@ -87,6 +87,7 @@ namespace Quaretix.InShop.Designer.Codebooks
             ContextMenuStrip.Opening += (s, e) => GridMenuOpen(s, e);
             warningPanel.ActionButtonClick += (s, e) => WarningActionButtonClick(e);
             filterToolbar.FilterChanged += (s, e) => DoPrepareData(true);
+            filterToolbar.TempFilterCancelled += (s, e) => { DoDeactivateTempFilters(true); TempFilterChanged(); DoPrepareData(true); };
         }
 
         #region properties
@@ -175,7 +176,11 @@ namespace Quaretix.InShop.Designer.Codebooks
         public virtual void PrepareData() { }
         protected virtual bool ApplyOtherFilters() { return false; }
         protected virtual bool IsOtherFilterActive(string colName) { return false; }
-        protected virtual string[] getConstraintNames(string colName) { return new string[] { colName }; }
+        protected virtual string[] getConstraintNames(string colName)
+        {
+            GridColumnDefinition c = grid.GridDefinition.Columns.Find(x => x.Name == colName);
+            return c != null && c.Constraints != null ? c.Constraints : new string[] { colName };
+        }
         protected virtual string[] getSortConstraintNames(string colName) { return getConstraintNames(colName); }
         protected virtual string[] getDefaultSortingConstraints() { return new string[0]; }
         protected virtual string[] getSyncSelectedUIDs() { return new string[0]; }
@@ -300,7 +305,7 @@ namespace Quaretix.InShop.Designer.Codebooks
                 {
                     DateTime from = DateTime.MinValue, to = DateTime.MaxValue;
                     bool dated = filterToolbar.DateToolbarVisible && filterToolbar.DateToolbar.GetRange(out from, out to);
-                    dataCollection.Refresh(o => (!dated || InRange(o, from, to)) && filterToolbar.FilterControls.TrueForAll(f => f.Matches(o)));
+                    dataCollection.Refresh(o => (!dated || InRange(o, from, to)) && filterToolbar.Matches(o));
                     string text = filterToolbar.FastFilterValue;
                     if (!string.IsNullOrEmpty(text)) dataCollection.Retain(row => RowShows(row, filterToolbar.ActiveFastFilter, text));
                 }
@@ -310,6 +315,8 @@ namespace Quaretix.InShop.Designer.Codebooks
                 preparing = false;
             }
             if (refreshGrid) UpdateRowCount();
+            foreach (DataGridViewColumn c in grid.Columns)
+                c.HeaderCell.Style.ForeColor = IsOtherFilterActive(c.Name) ? filterToolbar.ActiveFilterColor : Color.Empty;
             SelectByPrimaryKey(selected);
             GridSelectionChanged();
         }
@@ -327,9 +334,11 @@ namespace Quaretix.InShop.Designer.Codebooks
             return false;
         }
 
+        /// <summary>The object's own creation date (an order's CreatedOn, [Order].datCreatedOn) when it has one, else its row's.</summary>
         private static bool InRange(BaseBusinessObject o, DateTime from, DateTime to)
         {
-            DateTime d = o.ISObject.CreatedOn;
+            object own = o.GetValue("CreatedOn");
+            DateTime d = own is DateTime ? (DateTime)own : o.ISObject.CreatedOn;
             return d >= from && d < to;
         }
 

@@ -11,7 +11,7 @@ namespace Quaretix.InShop.Designer.Codebooks
     /// <summary>
     /// Reads GridDefinitions/&lt;class name relative to the module's assembly&gt;.txt next to the module's assembly (its original place when shadow-copied)
     /// (the file of the nearest base class when the codebook has none). One column a line:
-    /// name;header;width;property path (empty path: the codebook computes the value). '#' starts a comment.
+    /// name;header;width;property path (empty path: the codebook computes the value);filter constraint names (comma list, optional). '#' starts a comment.
     /// </summary>
     public class GridDefinition
     {
@@ -55,6 +55,7 @@ namespace Quaretix.InShop.Designer.Codebooks
                 int width;
                 if (p.Length < 3 || !int.TryParse(p[2].Trim(), out width)) width = 100;
                 AddColumn(p[0].Trim(), p.Length > 1 ? p[1].Trim() : p[0].Trim(), width, p.Length > 3 ? p[3].Trim() : string.Empty);
+                if (p.Length > 4) Columns[Columns.Count - 1].Constraints = p[4].Trim().Split(',');
             }
         }
 
@@ -109,6 +110,8 @@ namespace Quaretix.InShop.Designer.Codebooks
 
         public DataGridViewColumn Column { get; private set; }
         public string PropertyPath { get; private set; }
+        /// <summary>The names the host's filters know the column by (none: its name).</summary>
+        public string[] Constraints { get; internal set; }
         public string Name { get { return Column.Name; } }
         public int DisplayIndex { get { return Column.DisplayIndex; } }
 

@@ -1,7 +1,6 @@
 // Stand-in for the host's filter controls: the filter-control contract, options for adding one, and a selector of business objects of one type.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 
@@ -29,15 +28,20 @@ namespace Quaretix.InShop.Designer.GUI.Components.FilteringControls
         public abstract bool Matches(BaseBusinessObject item);
     }
 
-    /// <summary>Filters rows by the unique IDs of chosen objects of type T, read from the row's property named by ConstraintName.</summary>
-    public class ISObjectSelect<T> : FilterControl
+    /// <summary>Filters rows by the unique IDs of the objects of type T checked in its drop-down, read from the row's property named by ConstraintName.</summary>
+    public class ISObjectSelect<T> : FilterControl where T : BaseBusinessObject
     {
+        private readonly ToolStripDropDownButton button = new ToolStripDropDownButton();
+
         public ISObjectSelect()
         {
             SelectedUIDs = new List<string>();
-            Height = 22;
-            Width = 120;
-            Controls.Add(new Label { Text = typeof(T).Name, Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleLeft });
+            ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Fill };
+            strip.Items.Add(button);
+            Controls.Add(strip);
+            Size = new System.Drawing.Size(150, strip.Height);
+            button.Text = typeof(T).Name;
+            button.DropDownOpening += (s, e) => FillItems();
         }
 
         public string ConstraintName { get; set; }
@@ -48,9 +52,29 @@ namespace Quaretix.InShop.Designer.GUI.Components.FilteringControls
         public override bool Matches(BaseBusinessObject item)
         {
             if (SelectedUIDs.Count == 0) return true;
-            PropertyInfo p = item.GetType().GetProperty(ConstraintName);
-            object v = p == null ? null : p.GetValue(item, null);
+            object v = item.GetValue(ConstraintName);
             return v != null && SelectedUIDs.Contains(v.ToString());
+        }
+
+        /// <summary>One checkable item per object of the designer's database, named by its Name or Code.</summary>
+        private void FillItems()
+        {
+            button.DropDownItems.Clear();
+            foreach (T o in Infrastructure.BusinessCore.LoadAll<T>())
+            {
+                ToolStripMenuItem item = new ToolStripMenuItem(Convert.ToString(o.GetValue("Name") ?? o.GetValue("Code") ?? o.UniqueID));
+                item.Tag = o.UniqueID;
+                item.Checked = SelectedUIDs.Contains(o.UniqueID);
+                item.CheckOnClick = true;
+                item.CheckedChanged += (s, e) =>
+                {
+                    SelectedUIDs.Remove((string)item.Tag);
+                    if (item.Checked) SelectedUIDs.Add((string)item.Tag);
+                    button.Text = SelectedUIDs.Count == 0 ? typeof(T).Name : typeof(T).Name + " (" + SelectedUIDs.Count + ")";
+                    OnFilterChanged();
+                };
+                button.DropDownItems.Add(item);
+            }
         }
     }
 }

@@ -13,17 +13,18 @@ namespace Quaretix.InShop.Designer.GUI.Components
     {
         private readonly ToolStrip toolBar = new ToolStrip();
         private readonly ToolStripComboBox fastFilterCombo = new ToolStripComboBox();
-        private readonly ToolStripTextBox fastFilterBox = new ToolStripTextBox();
+        private readonly ToolStripTextBox fastFilterBox = new SearchBox();
         private readonly ToolStripButton viewSortedButton = new ToolStripButton("Sorted");
         private readonly ToolStripSeparator dateSeparator = new ToolStripSeparator();
-        private readonly Dictionary<string, ToolStripControlHost> filterControls = new Dictionary<string, ToolStripControlHost>();
+        private readonly ToolStripButton cancelTempButton = new ToolStripButton("Cancel temporary filter") { Name = "btnCancelTempFilter", Available = false };
+        private readonly ToolStripDropDownButton filtersButton = new ToolStripDropDownButton("Filters") { Name = "btnFilters", Available = false };
+        private readonly List<ToolStripControlHost> filterControls = new List<ToolStripControlHost>();
 
         public FilterToolbarControl()
         {
             Height = 27;
             ActiveFilterColor = Color.Red;
             FastFilters = new List<FastFilter>();
-            FilterControls = new List<FilterControl>();
             DateToolbar = new DateToolbar(this);
             toolBar.Dock = DockStyle.Fill;
             toolBar.GripStyle = ToolStripGripStyle.Hidden;
@@ -38,6 +39,10 @@ namespace Quaretix.InShop.Designer.GUI.Components
             toolBar.Items.Add(fastFilterCombo);
             toolBar.Items.Add(fastFilterBox);
             toolBar.Items.Add(viewSortedButton);
+            toolBar.Items.Add(cancelTempButton);
+            toolBar.Items.Add(filtersButton);
+            cancelTempButton.ForeColor = ActiveFilterColor;
+            cancelTempButton.Click += (s, e) => { if (TempFilterCancelled != null) TempFilterCancelled(this, EventArgs.Empty); };
             Controls.Add(toolBar);
             // Mono's ToolStripControlHost finalizer lays out its disposed parent and throws at process exit;
             // the hosts are disposed with the toolbar instead.
@@ -48,14 +53,19 @@ namespace Quaretix.InShop.Designer.GUI.Components
 
         /// <summary>Raised when the user changes a filter; the codebook reloads its data.</summary>
         public event EventHandler FilterChanged;
+        /// <summary>Raised by the button shown while a temporary filter is on; the codebook restores its own filters.</summary>
+        public event EventHandler TempFilterCancelled;
 
         public ToolStrip ToolBar { get { return toolBar; } }
         public DateToolbar DateToolbar { get; private set; }
         public Color ActiveFilterColor { get; set; }
         public List<FastFilter> FastFilters { get; private set; }
-        public List<FilterControl> FilterControls { get; private set; }
         public string SelectedCharFilter { get; set; }
-        public bool TempFilterActive { get; set; }
+        public bool TempFilterActive
+        {
+            get { return cancelTempButton.Available; }
+            set { cancelTempButton.Available = value; }
+        }
 
         public bool DateToolbarVisible
         {
@@ -72,13 +82,24 @@ namespace Quaretix.InShop.Designer.GUI.Components
         public FastFilter ActiveFastFilter
         {
             get { return fastFilterCombo.SelectedIndex > 0 ? FastFilters[fastFilterCombo.SelectedIndex - 1] : null; }
-            set { fastFilterCombo.SelectedIndex = value == null ? 0 : FastFilters.IndexOf(value) + 1; }
+            set
+            {
+                // The searched text belongs to the filter it was typed for.
+                if (value != ActiveFastFilter) FastFilterValue = string.Empty;
+                fastFilterCombo.SelectedIndex = value == null ? 0 : FastFilters.IndexOf(value) + 1;
+            }
         }
 
+        /// <summary>Setting another text searches with it, as typing it and pressing Enter does.</summary>
         public string FastFilterValue
         {
             get { return fastFilterBox.Text; }
-            set { fastFilterBox.Text = value; }
+            set
+            {
+                if (fastFilterBox.Text == value) return;
+                fastFilterBox.Text = value;
+                OnFilterChanged();
+            }
         }
 
         public void SetFastFilters(IEnumerable<FastFilter> filters)
@@ -89,25 +110,42 @@ namespace Quaretix.InShop.Designer.GUI.Components
             foreach (FastFilter f in FastFilters) fastFilterCombo.Items.Add(f.Caption);
         }
 
+        /// <summary>Adds the control to the toolbar and its name to the Filters menu, which shows or hides it (a hidden one filters nothing).</summary>
         public void AddFilterControl(string name, Control control, AddFilterOptions options)
         {
             ToolStripControlHost host = new ToolStripControlHost(control);
             host.Name = name;
-            host.Visible = options.DefaultVisible;
+            host.Available = options.DefaultVisible;
             GC.SuppressFinalize(host);
-            filterControls[name] = host;
+            filterControls.Add(host);
             FilterControl fc = control as FilterControl;
             if (fc != null)
-            {
-                FilterControls.Add(fc);
                 fc.FilterChanged += (s, e) => OnFilterChanged();
-            }
+            ToolStripMenuItem item = new ToolStripMenuItem(name) { Name = name, CheckOnClick = true, Checked = options.DefaultVisible };
+            item.CheckedChanged += (s, e) => { host.Available = item.Checked; OnFilterChanged(); };
+            filtersButton.DropDownItems.Add(item);
+            filtersButton.Available = true;
             toolBar.Items.Add(host);
+        }
+
+        /// <summary>True when every shown filter control lets the item pass.</summary>
+        public bool Matches(Quaretix.InShop.BusinessLayer.BaseBusinessObject item)
+        {
+            return filterControls.TrueForAll(h => !h.Available || !(h.Control is FilterControl) || ((FilterControl)h.Control).Matches(item));
         }
 
         internal void OnFilterChanged()
         {
             if (FilterChanged != null) FilterChanged(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>Mono lays a ToolStripTextBox out with no width; this one asks for a search box's width.</summary>
+    internal class SearchBox : ToolStripTextBox
+    {
+        public override Size GetPreferredSize(Size constrainingSize)
+        {
+            return new Size(150, base.GetPreferredSize(constrainingSize).Height);
         }
     }
 

@@ -42,6 +42,12 @@ namespace Quaretix.InShop.Designer.Modules.Orders.FilteringControls
                 selectedStates.Contains((EnumPaymentState)order.SelectedPaymentMethod.PaymentState);
         }
 
+        public override void ClearFilter()
+        {
+            selectedStates.Clear();
+            updateButtonText();
+        }
+
         /// <summary>
         /// The items are built when the list opens, because the state texts need the infrastructure,
         /// which is assigned after the constructor.

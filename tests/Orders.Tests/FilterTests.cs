@@ -124,11 +124,12 @@ namespace Orders.Tests
         }
 
         [Fact]
-        public void ContentPanelShowsTheListWithTheTemporaryFiltersOfTheLinkAndCancellingRestoresTheMainOnes()
+        public void ContentPanelShowsTheListWithOnlyTheFiltersOfTheLinkAndCancellingRestoresTheMainStates()
         {
             using (Host host = new Host())
             {
                 DoAction(host, "setstatefilter:CANCELLED");
+                Pick(ModuleTests.Control(host).OrdersCodebook, "DeliveriesSelect", i => i.Text == "PPL kurýr");
                 ModuleTests.Click(host, 700101);
                 host.Window.Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("ContentPanel", "ShowTreeItem", host.Window.Module.ModuleUniqueID, 700100,
                     "starttempfilters:date,orderstates;settempdatefilter:thismonth;settempinnerstatefilter:allunfinished");

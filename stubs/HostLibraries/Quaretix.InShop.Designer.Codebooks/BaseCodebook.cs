@@ -256,6 +256,7 @@ namespace Quaretix.InShop.Designer.Codebooks
                 filterToolbar.DateToolbar.IsFilterActive = false;
             }
             if (!isInArray(except, "fastfilter")) filterToolbar.FastFilterValue = string.Empty;
+            filterToolbar.ClearFilterControls(except);
         }
 
         protected virtual void setRowOverlayIndex(ISObjectBase item, PaintCellStateBitmapEventArgs e) { }

@@ -26,6 +26,9 @@ namespace Quaretix.InShop.Designer.GUI.Components.FilteringControls
 
         /// <summary>True when the item passes the filter (always true while nothing is selected).</summary>
         public abstract bool Matches(BaseBusinessObject item);
+
+        /// <summary>Drops the selection, so every item passes (the codebook deactivating its filters).</summary>
+        public abstract void ClearFilter();
     }
 
     /// <summary>Filters rows by the unique IDs of the objects of type T checked in its drop-down, read from the row's property named by ConstraintName.</summary>
@@ -54,6 +57,12 @@ namespace Quaretix.InShop.Designer.GUI.Components.FilteringControls
             if (SelectedUIDs.Count == 0) return true;
             object v = item.GetValue(ConstraintName);
             return v != null && SelectedUIDs.Contains(v.ToString());
+        }
+
+        public override void ClearFilter()
+        {
+            SelectedUIDs.Clear();
+            button.Text = typeof(T).Name;
         }
 
         /// <summary>One checkable item per object of the designer's database, named by its Name or Code.</summary>

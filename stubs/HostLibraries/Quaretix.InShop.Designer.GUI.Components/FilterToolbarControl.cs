@@ -128,6 +128,13 @@ namespace Quaretix.InShop.Designer.GUI.Components
             toolBar.Items.Add(host);
         }
 
+        /// <summary>Clears the filter controls whose names are not in except.</summary>
+        public void ClearFilterControls(string[] except)
+        {
+            foreach (ToolStripControlHost h in filterControls)
+                if (h.Control is FilterControl && Array.IndexOf(except, h.Name) < 0) ((FilterControl)h.Control).ClearFilter();
+        }
+
         /// <summary>True when every shown filter control lets the item pass.</summary>
         public bool Matches(Quaretix.InShop.BusinessLayer.BaseBusinessObject item)
         {

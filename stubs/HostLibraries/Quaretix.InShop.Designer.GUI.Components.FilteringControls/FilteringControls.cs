@@ -62,7 +62,7 @@ namespace Quaretix.InShop.Designer.GUI.Components.FilteringControls
         public override void ClearFilter()
         {
             SelectedUIDs.Clear();
-            button.Text = typeof(T).Name;
+            button.ForeColor = ForeColor;
         }
 
         /// <summary>One checkable item per object of the designer's database, named by its Name or Code.</summary>
@@ -79,7 +79,7 @@ namespace Quaretix.InShop.Designer.GUI.Components.FilteringControls
                 {
                     SelectedUIDs.Remove((string)item.Tag);
                     if (item.Checked) SelectedUIDs.Add((string)item.Tag);
-                    button.Text = SelectedUIDs.Count == 0 ? typeof(T).Name : typeof(T).Name + " (" + SelectedUIDs.Count + ")";
+                    button.ForeColor = SelectedUIDs.Count == 0 ? ForeColor : System.Drawing.Color.Red;
                     OnFilterChanged();
                 };
                 button.DropDownItems.Add(item);

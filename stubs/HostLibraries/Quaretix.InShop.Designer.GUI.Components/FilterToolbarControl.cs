@@ -115,17 +115,17 @@ namespace Quaretix.InShop.Designer.GUI.Components
         {
             ToolStripControlHost host = new ToolStripControlHost(control);
             host.Name = name;
-            host.Available = options.DefaultVisible;
             GC.SuppressFinalize(host);
             filterControls.Add(host);
             FilterControl fc = control as FilterControl;
             if (fc != null)
                 fc.FilterChanged += (s, e) => OnFilterChanged();
             ToolStripMenuItem item = new ToolStripMenuItem(name) { Name = name, CheckOnClick = true, Checked = options.DefaultVisible };
-            item.CheckedChanged += (s, e) => { host.Available = item.Checked; OnFilterChanged(); };
+            // Mono does not lay out a control host made (un)available later, so a hidden one leaves the toolbar.
+            item.CheckedChanged += (s, e) => { if (item.Checked) toolBar.Items.Add(host); else toolBar.Items.Remove(host); OnFilterChanged(); };
             filtersButton.DropDownItems.Add(item);
             filtersButton.Available = true;
-            toolBar.Items.Add(host);
+            if (options.DefaultVisible) toolBar.Items.Add(host);
         }
 
         /// <summary>Clears the filter controls whose names are not in except.</summary>
@@ -138,7 +138,7 @@ namespace Quaretix.InShop.Designer.GUI.Components
         /// <summary>True when every shown filter control lets the item pass.</summary>
         public bool Matches(Quaretix.InShop.BusinessLayer.BaseBusinessObject item)
         {
-            return filterControls.TrueForAll(h => !h.Available || !(h.Control is FilterControl) || ((FilterControl)h.Control).Matches(item));
+            return filterControls.TrueForAll(h => !toolBar.Items.Contains(h) || !(h.Control is FilterControl) || ((FilterControl)h.Control).Matches(item));
         }
 
         internal void OnFilterChanged()

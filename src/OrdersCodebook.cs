@@ -1982,6 +1982,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             // Restore puts back the fast filter saved by the first SetTempSearchFilter call.
             if (restore) this.FilterToolbarControl.ActiveFastFilter = this._backupFastFilter;
             else this.FilterToolbarControl.ActiveFastFilter = null;
+            this._backupFastFilter = null;
             UpdateStatesFilterButton(true);
         }
 

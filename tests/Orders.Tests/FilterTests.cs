@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
+using Quaretix.InShop.Designer.GUI.Components;
 using Quaretix.InShop.Designer.Modules.Orders;
 using Quaretix.InShop.Designer.Modules.Orders.FilteringControls;
 using Xunit;
@@ -67,12 +68,18 @@ namespace Orders.Tests
         }
 
         [Fact]
-        public void DatePeriodFiltersByTheOrdersCreationDate()
+        public void DatePeriodFiltersByTheOrdersCreationDateAndATemporaryOneIsNotKept()
         {
             using (Host host = new Host())
             {
                 OrdersCodebook orders = ModuleTests.Control(host).OrdersCodebook;
                 Assert.Equal(new[] { "2026001", "2026002", "2026003", "2026005", "2026006" }, Numbers(orders));
+                DoAction(host, "settempdatefilter:lastmonth");
+                Assert.Equal(new[] { "2026004" }, Numbers(orders));
+                host.Close();
+                host.Start();
+                orders = ModuleTests.Control(host).OrdersCodebook;
+                Assert.Equal(5, orders.DataGrid.RowCount);
                 ToolStripComboBox period = (ToolStripComboBox)orders.FilterToolbarControl.ToolBar.Items[0];
                 period.SelectedItem = "LastMonth";
                 Assert.Equal(new[] { "2026004" }, Numbers(orders));
@@ -111,15 +118,23 @@ namespace Orders.Tests
             using (Host host = new Host())
             {
                 OrdersCodebook orders = ModuleTests.Control(host).OrdersCodebook;
+                FilterToolbarControl bar = orders.FilterToolbarControl;
+                FastFilter byCustomer = bar.FastFilters.Single(f => f.Name == "contactaddressname");
+                bar.ActiveFastFilter = byCustomer;
                 DoAction(host, "searchorderbycustomer:Novák");
                 Assert.Equal(new[] { "2026002", "2026005" }, Numbers(orders));
                 DoAction(host, "searchordernumber:2026004");
                 Assert.Equal(new[] { "2026004" }, Numbers(orders));
-                Assert.Equal(orders.FilterToolbarControl.ActiveFilterColor, orders.DataGrid.Columns["documentnumber"].HeaderCell.Style.ForeColor);
+                Assert.Equal(bar.ActiveFilterColor, orders.DataGrid.Columns["documentnumber"].HeaderCell.Style.ForeColor);
                 Item(orders, "btnCancelTempFilter").PerformClick();
                 Assert.False(Item(orders, "btnCancelTempFilter").Available);
                 Assert.Equal(5, orders.DataGrid.RowCount);
                 Assert.Equal(System.Drawing.Color.Empty, orders.DataGrid.Columns["documentnumber"].HeaderCell.Style.ForeColor);
+                Assert.Same(byCustomer, bar.ActiveFastFilter);
+                bar.ActiveFastFilter = null;
+                DoAction(host, "searchordernumber:2026001");
+                Item(orders, "btnCancelTempFilter").PerformClick();
+                Assert.Null(bar.ActiveFastFilter);
             }
         }
 
@@ -151,7 +166,7 @@ namespace Orders.Tests
                 Assert.Equal(new[] { "2026002", "2026005" }, Numbers(orders));
                 Assert.True(orders.MultiStateSelect);
                 int selected = orders.DataGrid.SelectedRows[0].Index;
-                DoAction(host, "nosuchaction:1;selectitem:abc");
+                DoAction(host, "nosuchaction:1;selectitem:abc;setdatefilter:someday");
                 Assert.Equal(new[] { "2026002", "2026005" }, Numbers(orders));
                 Assert.Equal(selected, orders.DataGrid.SelectedRows[0].Index);
                 DoAction(host, "setstatefilter:");

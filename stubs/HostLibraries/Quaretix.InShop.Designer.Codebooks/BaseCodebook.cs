@@ -523,6 +523,8 @@ namespace Quaretix.InShop.Designer.Codebooks
                 System.Reflection.PropertyInfo p = CodebookHelper.FindProperty(GetType(), name);
                 if (p != null) Infrastructure.FormPlacementManager.saveProperty(this, null, name, p.GetValue(this, null));
             }
+            // A temporary period is not the user's: the one it replaced is kept.
+            if (backupPeriod.HasValue) filterToolbar.DateToolbar.ShorthandPeriod = backupPeriod.Value;
             filterToolbar.DateToolbar.SaveSettings(Infrastructure, this);
         }
         #endregion

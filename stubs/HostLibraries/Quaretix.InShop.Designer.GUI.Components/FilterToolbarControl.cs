@@ -205,7 +205,7 @@ namespace Quaretix.InShop.Designer.GUI.Components
         public void SetPeriod(string period)
         {
             ShorthandPeriodEnum p;
-            ShorthandPeriod = Enum.TryParse(period, true, out p) ? p : ShorthandPeriodEnum.All;
+            if (Enum.TryParse(period, true, out p)) ShorthandPeriod = p;
         }
 
         private void Select(int index)

@@ -230,6 +230,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                             {
                                 state = (int)state2;
                             }
+                            else continue;
                         }
 
                         // Entries at or beyond the array length are ignored, so a saved filter
@@ -304,6 +305,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                             {
                                 state = (int)state2;
                             }
+                            else continue;
                         }
                         // With byInner, a built-in state number selects every custom state defined
                         // on top of it. The range check limits this to built-in numbers (greater

@@ -171,6 +171,8 @@ namespace Orders.Tests
                 Assert.Equal(selected, orders.DataGrid.SelectedRows[0].Index);
                 DoAction(host, "setstatefilter:");
                 Assert.Equal(5, orders.DataGrid.RowCount);
+                DoAction(host, "setstatefilter:issued;settempstatefilter:nosuchstate");
+                Assert.Equal(5, orders.DataGrid.RowCount);
             }
         }
     }

@@ -92,8 +92,8 @@ namespace Orders.Tests
                 host.Window.Infrastructure.DesignerPaths.Temp = host.Dir;
                 orders = Control(host).OrdersCodebook;
                 Button(orders, "Import").PerformClick();
-                Assert.Equal(6, orders.DataGrid.RowCount);
-                string[] comments = Enumerable.Range(0, 6).Select(r => Cell(orders, r, "shortremark")).ToArray();
+                Assert.Equal(5, orders.DataGrid.RowCount); // this month's; 2026004 is from November
+                string[] comments = Enumerable.Range(0, 5).Select(r => Cell(orders, r, "shortremark")).ToArray();
                 Assert.Contains("Exported 2026001", comments);
                 Assert.Contains("Exported 2026002", comments);
                 Assert.DoesNotContain("Exported 2026005", comments);

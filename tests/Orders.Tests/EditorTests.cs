@@ -109,7 +109,7 @@ namespace Orders.Tests
                 form = Open(orders, 0);
                 Field<ComboBox>(form, "cbStatus").SelectedItem = (short)EnumOrderState.ACCEPTED;
                 Field<ComboBox>(form, "cbPaymentState").SelectedItem = EnumPaymentState.PaymentAccepted;
-                DateTime created = new DateTime(2026, 11, 30, 10, 0, 0);
+                DateTime created = order.CreatedOn.AddHours(-1);
                 Field<AVLabeledDateTimePicker>(form, "dtpCreatedOn").Value = created;
                 Control street = Nested(Field<OrderAddressEditControl>(form, "oaecDeliveryAddress")).Single(c => c.Name == "avleContactStreet");
                 street.Text = "Zahradní";
@@ -122,10 +122,12 @@ namespace Orders.Tests
                 comment.Text = "Zvonit dvakrát.";
                 Button save = Button(form, "Save");
                 save.Focus();
+                List<string> asked = Answer("Yes");
                 save.PerformClick();
+                Assert.Equal(new[] { "69: 68" }, asked);
                 Assert.True(form.IsDisposed);
-                int row = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == order.DocumentNumber);
-                int accepted = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026002");
+                int row = Enumerable.Range(0, orders.DataGrid.RowCount).Single(r => Cell(orders, r, "documentnumber").Trim() == order.DocumentNumber);
+                int accepted = Enumerable.Range(0, orders.DataGrid.RowCount).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026002");
                 Assert.Equal(Cell(orders, accepted, "orderstate"), Cell(orders, row, "orderstate"));
                 host.Close();
                 host.Start();
@@ -149,7 +151,7 @@ namespace Orders.Tests
                 OrdersCodebook orders = Control(host).OrdersCodebook;
                 MasterEditForm form = Open(orders, 2);
                 Order order = (Order)orders.GetItemFromCollection(2);
-                Func<string, List<string>> saveOverChangeElsewhere = answer =>
+                Func<string[], List<string>> saveOverChangeElsewhere = answers =>
                 {
                     Order elsewhere = host.Window.Infrastructure.BusinessCore.GetOrder(order.UniqueID);
                     elsewhere.Comment = "Změna odjinud";
@@ -157,14 +159,14 @@ namespace Orders.Tests
                     Field<TabControl>(form, "tabControl1").SelectedTab = Field<TabPage>(form, "tpComment");
                     Field<TextBox>(form, "tbComment").Focus();
                     Field<TextBox>(form, "tbComment").Text = "Změna v editoru";
-                    List<string> asked = Answer(answer);
+                    List<string> asked = Answer(answers);
                     Button(form, "Save").Focus();
                     Button(form, "Save").PerformClick();
                     return asked;
                 };
-                Assert.Equal(new[] { "204: 205" }, saveOverChangeElsewhere("No"));
+                Assert.Equal(new[] { "69: 68", "204: 205" }, saveOverChangeElsewhere(new[] { "Yes", "No" }));
                 Assert.Equal("Změna odjinud", Field<TextBox>(form, "tbComment2").Text);
-                Assert.Equal(new[] { "204: 205" }, saveOverChangeElsewhere("Yes"));
+                Assert.Equal("204: 205", saveOverChangeElsewhere(new[] { "Yes", "Yes", "Yes" })[1]);
                 Assert.True(form.IsDisposed);
                 Assert.Equal("Změna v editoru", host.Window.Infrastructure.BusinessCore.GetOrder(order.UniqueID).Comment);
             }
@@ -197,7 +199,7 @@ namespace Orders.Tests
             using (Host host = new Host())
             {
                 OrdersCodebook orders = Control(host).OrdersCodebook;
-                int row = Enumerable.Range(0, 6).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026003");
+                int row = Enumerable.Range(0, orders.DataGrid.RowCount).Single(r => Cell(orders, r, "documentnumber").Trim() == "2026003");
                 MasterEditForm form = Open(orders, row);
                 typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(Field<LinkLabel>(form, "lbGoToAccount"), new object[] { new LinkLabelLinkClickedEventArgs(null) });

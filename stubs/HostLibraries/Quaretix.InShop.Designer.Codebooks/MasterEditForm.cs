@@ -46,7 +46,7 @@ namespace Quaretix.InShop.Designer.Codebooks
             Button btnPrev = new Button { Text = "<" };
             btnSave.Text = "Save";
             btnSave.Enabled = false;
-            btnSave.Click += (s, e) => { if (Save(false)) Close(); };
+            btnSave.Click += (s, e) => { if (Save()) Close(); };
             btnCancel.Click += (s, e) => Close();
             btnNext.Click += (s, e) => Step(1);
             btnPrev.Click += (s, e) => Step(-1);
@@ -128,10 +128,10 @@ namespace Quaretix.InShop.Designer.Codebooks
             Text = editControl.CurrentWindowText;
         }
 
-        /// <summary>Saves the changes; asked first, a No drops them (the item is read again).</summary>
-        private bool Save(bool ask)
+        /// <summary>Saves the changes; the control asks first, a No drops them (the item is read again).</summary>
+        private bool Save()
         {
-            if (!editControl.UpdateObject(ask, true)) return false;
+            if (!editControl.UpdateObject(true, true)) return false;
             if (editControl.IsDataChanged) editControl.ActualItem.Refresh();
             else if (ItemSaved != null) ItemSaved(this, EventArgs.Empty);
             return true;
@@ -139,7 +139,7 @@ namespace Quaretix.InShop.Designer.Codebooks
 
         private void Step(int step)
         {
-            if (editControl.IsDataChanged && !Save(true)) return;
+            if (editControl.IsDataChanged && !Save()) return;
             if (DataCollection != null && index + step >= 0 && index + step < DataCollection.Count) Index = index + step;
         }
 
@@ -159,7 +159,7 @@ namespace Quaretix.InShop.Designer.Codebooks
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (editControl.IsDataChanged && !Save(true))
+            if (editControl.IsDataChanged && !Save())
             {
                 e.Cancel = true;
                 return;

@@ -30,57 +30,54 @@ namespace ShopServer
 
         RequestResult FinishCharge(string paymentUID, double? amount)
         {
-            OrderPaymentMethod p = BlockedPayment(paymentUID);
-            if (p == null || !p.PaymentMethod.IsFinishSupported())
+            OrderPaymentMethod p = AcceptedPayment(paymentUID);
+            if (p == null || !p.IsPaymentAcceptedButNotFinished || !p.PaymentMethod.IsFinishSupported())
                 return Failed("Payment " + paymentUID + " is not a blocked online payment that can be finished");
             double value = amount ?? p.PaidAmount;
             if (value <= 0 || value > p.PaidAmount)
                 return Failed("The amount must be positive and at most the blocked " + p.PaidAmount);
             p.PaidAmount = value;
             p.IsPaymentAcceptedButNotFinished = false;
-            return SavePayment(p, "FinishPaymentCharge", value);
+            return SavePayment(p);
         }
 
-        /// <summary>Revokes a blocked online payment: nothing is charged.</summary>
+        /// <summary>Revokes a blocked online payment, or returns the whole of a finished one: nothing stays charged.</summary>
         [Service("webadmin.asmx")]
         public RequestResult ReversePaymentCharge(string paymentUID)
         {
-            OrderPaymentMethod p = BlockedPayment(paymentUID);
+            OrderPaymentMethod p = AcceptedPayment(paymentUID);
             if (p == null || !p.PaymentMethod.IsRevocationSupported())
-                return Failed("Payment " + paymentUID + " is not a blocked online payment that can be revoked");
-            double blocked = p.PaidAmount;
+                return Failed("Payment " + paymentUID + " is not an accepted online payment that can be revoked");
+            p.PaymentState = (short)(p.IsPaymentAcceptedButNotFinished ? EnumPaymentState.PaymentRevoked : EnumPaymentState.MoneyReturned);
             p.PaidAmount = 0;
             p.IsAccepted = p.IsPaymentAcceptedButNotFinished = false;
-            p.PaymentState = (short)EnumPaymentState.PaymentRevoked;
-            return SavePayment(p, "ReversePaymentCharge", blocked);
+            return SavePayment(p);
         }
 
         /// <summary>Returns the given amount of a finished online payment to the customer.</summary>
         [Service("webadmin.asmx")]
         public RequestResult ReturnPaymentCharge(string paymentUID, double amount)
         {
-            CheckSession();
-            OrderPaymentMethod p = core.Get<OrderPaymentMethod>(paymentUID);
-            if (p == null || !p.IsOnlinePayment || !p.IsAccepted || p.IsPaymentAcceptedButNotFinished)
+            OrderPaymentMethod p = AcceptedPayment(paymentUID);
+            if (p == null || p.IsPaymentAcceptedButNotFinished)
                 return Failed("Payment " + paymentUID + " is not a finished online payment");
             if (amount <= 0 || amount > p.PaidAmount)
                 return Failed("The amount must be positive and at most the paid " + p.PaidAmount);
             p.PaidAmount -= amount;
             p.PaymentState = (short)EnumPaymentState.MoneyReturned;
-            return SavePayment(p, "ReturnPaymentCharge", amount);
+            return SavePayment(p);
         }
 
-        OrderPaymentMethod BlockedPayment(string paymentUID)
+        /// <summary>An online payment the customer paid (blocked or finished); null when there is none.</summary>
+        OrderPaymentMethod AcceptedPayment(string paymentUID)
         {
             CheckSession();
             OrderPaymentMethod p = core.Get<OrderPaymentMethod>(paymentUID);
-            return p != null && p.IsOnlinePayment && p.IsPaymentAcceptedButNotFinished ? p : null;
+            return p != null && p.IsOnlinePayment && p.IsAccepted ? p : null;
         }
 
-        RequestResult SavePayment(OrderPaymentMethod p, string action, double amount)
+        static RequestResult SavePayment(OrderPaymentMethod p)
         {
-            p.LogHolder.AddNewObjectLog(EnumLogType.Admin, EnumLogRecordType.Success, EnumLogSourceType.ModuleCode_Order_WebAdmin,
-                action, amount.ToString(), null, null, null, false);
             p.Save();
             return new RequestResult { Result = true };
         }

@@ -1,6 +1,7 @@
 // Stand-in for the host's order exchange: copies the order rows (orders and the rows linked to them by OrderUID) between the shop's and the designer's SQLite databases.
 using System;
 using System.Collections.Generic;
+using System.Xml;
 using Mono.Data.Sqlite;
 using Quaretix.InShop.BusinessLayer;
 
@@ -76,6 +77,21 @@ namespace Quaretix.InShop.Designer.Exchange
             return text.Substring(i, text.IndexOf(end, i) - i);
         }
 
+        /// <summary>An object's log stays where it was written: the target's log records that the copied row lacks are kept in it.</summary>
+        private static string KeepLog(string xml, string oldXml)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(xml);
+            XmlDocument old = new XmlDocument();
+            old.LoadXml(oldXml);
+            XmlElement log = doc.DocumentElement["ObjectLog"];
+            bool kept = false;
+            foreach (XmlNode record in old.SelectNodes("/*/ObjectLog/ObjectLogRecord"))
+                if (log != null && !xml.Contains(record.OuterXml))
+                    kept = log.AppendChild(doc.ImportNode(record, true)) != null;
+            return kept ? doc.OuterXml : xml;
+        }
+
         /// <summary>New rows are created now; a copied row keeps the source's change time, so it counts as changed on neither side.</summary>
         private static void Copy(List<Row> rows, BusinessCore target, bool all)
         {
@@ -96,7 +112,7 @@ namespace Quaretix.InShop.Designer.Exchange
                                 "@u", row.UniqueID, "@t", row.Type, "@n", now, "@c", row.ChangedOn, "@d", row.IsDeleted ? 1 : 0, "@x", row.Xml).ExecuteNonQuery();
                         else if (all || row.ChangedOn > old.ChangedOn)
                             target.Command(c, "update ISObject set xmlData=@x, datChangedOn=@c, bitIsDeleted=@d, intVersion=intVersion+1 where strUniqueID=@u and strType=@t",
-                                "@u", row.UniqueID, "@t", row.Type, "@c", row.ChangedOn, "@d", row.IsDeleted ? 1 : 0, "@x", row.Xml).ExecuteNonQuery();
+                                "@u", row.UniqueID, "@t", row.Type, "@c", row.ChangedOn, "@d", row.IsDeleted ? 1 : 0, "@x", KeepLog(row.Xml, old.Xml)).ExecuteNonQuery();
                         else
                             continue;
                         if (row.Type == "Order")

@@ -1,6 +1,9 @@
 // Stand-in for the host's Exchange module: copies orders between the shop's and the designer's databases and runs the carriers' parcel actions.
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.DataExchange;
 using Quaretix.InShop.Designer.Modules.Exchange;
 using Quaretix.InShop.ParcelTransporterCommon.High;
@@ -30,9 +33,29 @@ namespace Quaretix.InShop.Designer.Exchange
             Run(agenda, (EnumExchangeMethod)method, all, null, handler);
         }
 
+        /// <summary>DownloadSelectedOrders first asks for the numbers of the orders to download.</summary>
         public void RunExchangeFromAgendEx(string agenda, bool all, EnumExchangeMethod method, bool immediately)
         {
-            Run(agenda, method, all, null, null);
+            string[] uids = method == EnumExchangeMethod.DownloadSelectedOrders ? AskOrderUIDs() : null;
+            if (method != EnumExchangeMethod.DownloadSelectedOrders || uids != null)
+                Run(agenda, method, all, uids, null);
+        }
+
+        /// <summary>Order numbers separated by commas or spaces; a number the shop does not know is passed on and reported missing. Null when cancelled.</summary>
+        private string[] AskOrderUIDs()
+        {
+            using (Form form = new Form { Text = "Download selected orders", Width = 400, Height = 110 })
+            {
+                TextBox numbers = new TextBox { Dock = DockStyle.Top };
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Bottom };
+                form.Controls.AddRange(new Control[] { numbers, ok });
+                form.AcceptButton = ok;
+                if (form.ShowDialog() != DialogResult.OK)
+                    return null;
+                List<Order> orders = new BusinessCore(ShopDbPath).GetOrders().Cast<Order>().ToList();
+                return numbers.Text.Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                    .Select(n => orders.Find(o => o.DocumentNumber.Trim() == n)?.UniqueID ?? n).ToArray();
+            }
         }
 
         public void DownloadSelectedOrders(string[] uids, EventHandler<TransferEventArgs> handler)

@@ -124,6 +124,8 @@ namespace ShopServer
             ctx.Response.StatusCode = status;
             ctx.Response.ContentType = contentType;
             ctx.Response.ContentLength64 = data.Length;
+            // Mono's WCF client sometimes never reads an answer sent on a reused connection.
+            ctx.Response.KeepAlive = false;
             ctx.Response.OutputStream.Write(data, 0, data.Length);
             ctx.Response.Close();
         }

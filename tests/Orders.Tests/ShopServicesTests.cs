@@ -1,0 +1,255 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Quaretix.InShop.BusinessLayer;
+using Quaretix.InShop.DataExchange;
+using Quaretix.InShop.Designer.Codebooks;
+using Quaretix.InShop.Designer.GUI.Components;
+using Quaretix.InShop.Designer.Modules.Orders;
+using Xunit;
+using static Orders.Tests.ModuleTests;
+
+namespace Orders.Tests
+{
+    /// <summary>The shop's web services and the synchronisation with the shop, as the user reaches them.</summary>
+    public class ShopServicesTests
+    {
+        /// <summary>Answers every dialog that opens while it lives: records its texts, lets fill act on it, then accepts it.</summary>
+        sealed class Dialogs : IDisposable
+        {
+            public readonly List<string> Shown = new List<string>();
+            readonly Action<Form> fill;
+            readonly Timer timer = new Timer { Interval = 100 };
+
+            public Dialogs(Action<Form> fill = null)
+            {
+                this.fill = fill;
+                timer.Tick += Answer;
+                timer.Start();
+            }
+
+            void Answer(object sender, EventArgs e)
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                {
+                    Shown.Add(Texts(f));
+                    fill?.Invoke(f);
+                    f.DialogResult = DialogResult.OK;
+                }
+            }
+
+            public void Dispose() { timer.Dispose(); }
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Call(object o, string method, params object[] args)
+        {
+            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        static int Row(BaseCodebook codebook, string number)
+        {
+            return Enumerable.Range(0, codebook.DataGrid.RowCount).Single(r => Cell(codebook, r, "documentnumber").Trim() == number);
+        }
+
+        /// <summary>Opens the order in its editor, as a double-click on its row does.</summary>
+        static OrdersCodebookEdit Edit(Host host, string number)
+        {
+            OrdersCodebook orders = ModuleTests.Control(host).OrdersCodebook;
+            orders.EditItem(Row(orders, number));
+            return All(Application.OpenForms.OfType<MasterEditForm>().Last()).OfType<OrdersCodebookEdit>().Single();
+        }
+
+        static void Shop(Host host, string sql)
+        {
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + host.Settings["ShopDatabase"]))
+            {
+                c.Open();
+                new SqliteCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
+        static OrderPaymentMethod ShopPayment(Host host, string uid)
+        {
+            return new BusinessCore(host.Settings["ShopDatabase"]).Get<OrderPaymentMethod>(uid);
+        }
+
+        static OrderPaymentMethod Payment(Host host, string uid)
+        {
+            return host.Window.Infrastructure.BusinessCore.Get<OrderPaymentMethod>(uid);
+        }
+
+        [Fact]
+        public void FinishingThenReturningPartOfAPaymentChangesItOnTheShopAndAfterTheDownloadInTheDesigner()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebookEdit editor = Edit(host, "2026002");
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Field<Button>(editor, "btnFinishPayment").PerformClick();
+                    Field<ToolStripMenuItem>(editor, "tsFinishPayment").PerformClick();
+                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("msgFinishPaymentSuccess")));
+                }
+                Assert.False(ShopPayment(host, "OPM_2026002").IsPaymentAcceptedButNotFinished);
+                OrderPaymentMethod finished = Payment(host, "OPM_2026002");
+                Assert.False(finished.IsPaymentAcceptedButNotFinished);
+                Assert.Equal(3145.2, finished.PaidAmount);
+                Assert.Contains(finished.ObjectLog, r => r.Name == "PaymentFinished");
+
+                using (Dialogs dialogs = new Dialogs(f =>
+                {
+                    if (!(f is FormReturnPaymentCharge)) return;
+                    Call(Field<Control>(f, "pnlAnotherPrice"), "OnClick", EventArgs.Empty);
+                    Field<LabeledCurrencyEdit>(f, "leAmount").Value = 1000;
+                }))
+                {
+                    Field<Button>(editor, "btnFinishPayment").PerformClick();
+                    Field<ToolStripMenuItem>(editor, "tsReturnPartOfPayment").PerformClick();
+                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("msgPaymentReturnSuccess")));
+                }
+                Assert.Equal(2145.2, ShopPayment(host, "OPM_2026002").PaidAmount, 6);
+                OrderPaymentMethod returned = Payment(host, "OPM_2026002");
+                Assert.Equal(2145.2, returned.PaidAmount, 6);
+                Assert.Equal((short)EnumPaymentState.MoneyReturned, returned.PaymentState);
+                Assert.Equal(new[] { "PaymentFinished", "PaymentReturned" }, returned.ObjectLog.Select(r => r.Name));
+            }
+        }
+
+        [Fact]
+        public void RevokingABlockedPaymentFromThePaymentsListRevokesItOnTheShop()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebookEdit editor = Edit(host, "2026002");
+                Call(editor, "btnShowAdditionalPayments_Click", editor, EventArgs.Empty);
+                OrderPaymentsList list = Field<OrderPaymentsList>(editor, "_payList");
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Call(list, "grid1_CellContentClick", Field<DataGridView>(list, "grid1"), new DataGridViewCellEventArgs(6, 0));
+                    Field<ToolStripMenuItem>(list, "tsRevertOrRefundPayment").PerformClick();
+                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("msgPaymentRevocationSuccess")));
+                }
+                Assert.Equal((short)EnumPaymentState.PaymentRevoked, ShopPayment(host, "OPM_2026002").PaymentState);
+                OrderPaymentMethod revoked = Payment(host, "OPM_2026002");
+                Assert.Equal((short)EnumPaymentState.PaymentRevoked, revoked.PaymentState);
+                Assert.False(revoked.IsAccepted);
+                Assert.Contains(revoked.ObjectLog, r => r.Name == "PaymentReturned");
+            }
+        }
+
+        [Fact]
+        public void AWrongExchangePasswordIsRefusedWithTheModulesMessage()
+        {
+            using (Host host = new Host())
+            {
+                host.Close();
+                host.Settings["ExchangePassword"] = "wrong";
+                host.Start();
+                OrdersCodebookEdit editor = Edit(host, "2026002");
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Field<Button>(editor, "btnFinishPayment").PerformClick();
+                    Field<ToolStripMenuItem>(editor, "tsFinishPayment").PerformClick();
+                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("errFinishPaymentLoginFailed")));
+                }
+                Assert.True(ShopPayment(host, "OPM_2026002").IsPaymentAcceptedButNotFinished);
+            }
+        }
+
+        [Fact]
+        public void SendingNewDownloadLinksIsRecordedByTheShop()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebookEdit editor = Edit(host, "2026004");
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    Field<ToolStripMenuItem>(editor, "tsMenuSendNewDownloadLinks").PerformClick();
+                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("msgSendNewDownloadLinksForOrderSuccess")));
+                }
+                Order order = new BusinessCore(host.Settings["ShopDatabase"]).GetOrder("ORD_2026004");
+                Assert.Contains(order.ContentChangeLog, r => r.Name == "SendNewDownloadLinks" && r.Value == "kovac@example.sk");
+            }
+        }
+
+        [Fact]
+        public void ADownloadBringsANewOrderAndTheInfoBarNamesIt()
+        {
+            using (Host host = new Host())
+            {
+                Shop(host, "insert into ISObject (strUniqueID, strType, datCreatedOn, datChangedOn, intVersion, xmlData) " +
+                    "select 'ORD_2026099', strType, datCreatedOn, datChangedOn, 1, replace(xmlData, '2026001', '2026099') from ISObject where strUniqueID = 'ORD_2026001'");
+                List<TransferStatus> statuses = new List<TransferStatus>();
+                host.Window.Module.InvokeMethod("SynchronizeAndShow", new EventHandler<TransferEventArgs>((s, e) => statuses.Add(e.Status)), true, false);
+                Assert.Equal(new[] { TransferStatus.Completed, TransferStatus.Finished }, statuses.ToArray());
+                OrdersCodebook orders = ModuleTests.Control(host).OrdersCodebook;
+                WaitFor(() => orders.DataGrid.RowCount == 7);
+                Assert.Contains("OrdersCodebook.DownloadedOrdersInfo.1", Texts(orders));
+            }
+        }
+
+        [Fact]
+        public void TheLastDownloadDateSurvivesARestart()
+        {
+            using (Host host = new Host())
+            {
+                host.Close();
+                Shop(host, "create table if not exists svr_garbage (strValue, strKey primary key); insert or replace into svr_garbage values ('2026-12-11T07:00:00', 'LastOrdersDownloadDate')");
+                host.Start();
+                WaitFor(() => host.Window.Infrastructure.LastOrdersDownloadDate == new DateTime(2026, 12, 11, 7, 0, 0));
+                host.Close();
+                Shop(host, "delete from svr_garbage");
+                host.Start();
+                Assert.Equal(new DateTime(2026, 12, 11, 7, 0, 0), host.Window.Infrastructure.LastOrdersDownloadDate);
+            }
+        }
+
+        [Fact]
+        public void DownloadingSelectedOrdersBringsTheirChangesFromTheShop()
+        {
+            using (Host host = new Host())
+            {
+                Shop(host, "update ISObject set xmlData = replace(xmlData, 'Prosím doručit odpoledne.', 'Dopoledne.') where strUniqueID = 'ORD_2026001'");
+                OrdersCodebook orders = ModuleTests.Control(host).OrdersCodebook;
+                orders.SyncDropDown.DropDownItems[0].PerformClick();
+                Assert.Equal("Prosím doručit odpoledne.", host.Window.Infrastructure.BusinessCore.GetOrder("ORD_2026001").Comment);
+                using (new Dialogs(f => All(f).OfType<TextBox>().Single().Text = "2026001"))
+                    orders.SyncDropDown.DropDownItems.Cast<ToolStripItem>().Last().PerformClick();
+                Assert.Equal("Dopoledne.", host.Window.Infrastructure.BusinessCore.GetOrder("ORD_2026001").Comment);
+            }
+        }
+
+        [Fact]
+        public void TheMissingOrdersWarningDownloadsThem()
+        {
+            using (Host host = new Host())
+            {
+                Shop(host, "insert into ISObject (strUniqueID, strType, datCreatedOn, datChangedOn, intVersion, xmlData) " +
+                    "select 'ORD_2026099', strType, datCreatedOn, datChangedOn, 1, replace(xmlData, '2026001', '2026099') from ISObject where strUniqueID = 'ORD_2026001'");
+                ExchangeInfo info = new ExchangeInfo { Agenda = "ORDERS", Method = EnumExchangeMethod.Download, MissingUIDs = new List<string> { "ORD_2026099" } };
+                host.Window.Module.InvokeMethod("ExchangeStarted", info);
+                host.Window.Module.InvokeMethod("ExchangeFinished", info);
+                OrdersCodebook orders = ModuleTests.Control(host).OrdersCodebook;
+                WarningPanel warning = All(orders).OfType<WarningPanel>().Single();
+                Assert.True(warning.Visible);
+                Assert.Contains("OrdersCodebook.warningMissingOrders", Texts(warning));
+                warning.Controls.OfType<Button>().Single().PerformClick();
+                WaitFor(() => orders.DataGrid.RowCount == 7);
+                Assert.False(warning.Visible && Texts(warning).Contains("OrdersCodebook.warningMissingOrders"));
+            }
+        }
+    }
+}

@@ -230,6 +230,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                             {
                                 state = (int)state2;
                             }
+                            else continue;
                         }
 
                         // Entries at or beyond the array length are ignored, so a saved filter
@@ -304,6 +305,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                             {
                                 state = (int)state2;
                             }
+                            else continue;
                         }
                         // With byInner, a built-in state number selects every custom state defined
                         // on top of it. The range check limits this to built-in numbers (greater
@@ -498,6 +500,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         private void UpdateOrderStatesGUI()
         {
             if (customOrderStates == null) customOrderStates = new CustomOrderStates(InstanceInfo.Infrastructure.BusinessCore);
+            if (_selectedStates != null) Array.Resize(ref _selectedStates, customOrderStates.MaxState + 1);
+            if (_tempSelectedStates != null) Array.Resize(ref _tempSelectedStates, customOrderStates.MaxState + 1);
 
             if (orderDetail != null) orderDetail.CustomOrderStates = this.customOrderStates;
             if (!ReadOnly)
@@ -1982,6 +1986,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             // Restore puts back the fast filter saved by the first SetTempSearchFilter call.
             if (restore) this.FilterToolbarControl.ActiveFastFilter = this._backupFastFilter;
             else this.FilterToolbarControl.ActiveFastFilter = null;
+            this._backupFastFilter = null;
             UpdateStatesFilterButton(true);
         }
 
@@ -2028,6 +2033,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         internal void ReloadOrderStateColors()
         {
             this._customOrderStateColors = null;
+            DataGrid.Invalidate();
         }
     }
 }

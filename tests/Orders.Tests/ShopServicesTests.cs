@@ -64,6 +64,11 @@ namespace Orders.Tests
             return Enumerable.Range(0, codebook.DataGrid.RowCount).Single(r => Cell(codebook, r, "documentnumber").Trim() == number);
         }
 
+        static bool Listed(BaseCodebook codebook, string number)
+        {
+            return Enumerable.Range(0, codebook.DataGrid.RowCount).Any(r => Cell(codebook, r, "documentnumber").Trim() == number);
+        }
+
         /// <summary>Opens the order in its editor, as a double-click on its row does.</summary>
         static OrdersCodebookEdit Edit(Host host, string number)
         {
@@ -174,14 +179,14 @@ namespace Orders.Tests
         {
             using (Host host = new Host())
             {
-                OrdersCodebookEdit editor = Edit(host, "2026004");
+                OrdersCodebookEdit editor = Edit(host, "2026003");
                 using (Dialogs dialogs = new Dialogs())
                 {
                     Field<ToolStripMenuItem>(editor, "tsMenuSendNewDownloadLinks").PerformClick();
                     WaitFor(() => dialogs.Shown.Any(t => t.Contains("msgSendNewDownloadLinksForOrderSuccess")));
                 }
-                Order order = new BusinessCore(host.Settings["ShopDatabase"]).GetOrder("ORD_2026004");
-                Assert.Contains(order.ContentChangeLog, r => r.Name == "SendNewDownloadLinks" && r.Value == "kovac@example.sk");
+                Order order = new BusinessCore(host.Settings["ShopDatabase"]).GetOrder("ORD_2026003");
+                Assert.Contains(order.ContentChangeLog, r => r.Name == "SendNewDownloadLinks" && r.Value == "nakup@drevotex.example");
             }
         }
 
@@ -196,7 +201,7 @@ namespace Orders.Tests
                 host.Window.Module.InvokeMethod("SynchronizeAndShow", new EventHandler<TransferEventArgs>((s, e) => statuses.Add(e.Status)), true, false);
                 Assert.Equal(new[] { TransferStatus.Completed, TransferStatus.Finished }, statuses.ToArray());
                 OrdersCodebook orders = ModuleTests.Control(host).OrdersCodebook;
-                WaitFor(() => orders.DataGrid.RowCount == 7);
+                WaitFor(() => Listed(orders, "2026099"));
                 Assert.Contains("OrdersCodebook.DownloadedOrdersInfo.1", Texts(orders));
             }
         }
@@ -247,7 +252,7 @@ namespace Orders.Tests
                 Assert.True(warning.Visible);
                 Assert.Contains("OrdersCodebook.warningMissingOrders", Texts(warning));
                 warning.Controls.OfType<Button>().Single().PerformClick();
-                WaitFor(() => orders.DataGrid.RowCount == 7);
+                WaitFor(() => Listed(orders, "2026099"));
                 Assert.False(warning.Visible && Texts(warning).Contains("OrdersCodebook.warningMissingOrders"));
             }
         }

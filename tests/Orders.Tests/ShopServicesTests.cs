@@ -17,31 +17,35 @@ namespace Orders.Tests
     /// <summary>The shop's web services and the synchronisation with the shop, as the user reaches them.</summary>
     public class ShopServicesTests
     {
-        /// <summary>Answers every dialog that opens while it lives: records its texts, lets fill act on it, then accepts it.</summary>
-        sealed class Dialogs : IDisposable
+        /// <summary>Runs the clicks, answering every dialog they open (fill acts on it first), until one has shown the text.</summary>
+        static void Answering(string text, Action<Form> fill, Action clicks)
         {
-            public readonly List<string> Shown = new List<string>();
-            readonly Action<Form> fill;
-            readonly Timer timer = new Timer { Interval = 100 };
-
-            public Dialogs(Action<Form> fill = null)
+            List<string> shown = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
             {
-                this.fill = fill;
-                timer.Tick += Answer;
-                timer.Start();
-            }
-
-            void Answer(object sender, EventArgs e)
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                timer.Tick += (s, e) =>
                 {
-                    Shown.Add(Texts(f));
-                    fill?.Invoke(f);
-                    f.DialogResult = DialogResult.OK;
-                }
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        shown.Add(Texts(f));
+                        fill?.Invoke(f);
+                        f.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                clicks();
+                WaitFor(() => shown.Any(t => t.Contains(text)));
             }
+        }
 
-            public void Dispose() { timer.Dispose(); }
+        /// <summary>An item of the editor's payment button menu.</summary>
+        static void PaymentMenu(OrdersCodebookEdit editor, string item, string text, Action<Form> fill = null)
+        {
+            Answering(text, fill, () =>
+            {
+                Field<Button>(editor, "btnFinishPayment").PerformClick();
+                Field<ToolStripMenuItem>(editor, item).PerformClick();
+            });
         }
 
         static T Field<T>(object o, string name)
@@ -102,29 +106,19 @@ namespace Orders.Tests
             using (Host host = new Host())
             {
                 OrdersCodebookEdit editor = Edit(host, "2026002");
-                using (Dialogs dialogs = new Dialogs())
-                {
-                    Field<Button>(editor, "btnFinishPayment").PerformClick();
-                    Field<ToolStripMenuItem>(editor, "tsFinishPayment").PerformClick();
-                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("msgFinishPaymentSuccess")));
-                }
+                PaymentMenu(editor, "tsFinishPayment", "msgFinishPaymentSuccess");
                 Assert.False(ShopPayment(host, "OPM_2026002").IsPaymentAcceptedButNotFinished);
                 OrderPaymentMethod finished = Payment(host, "OPM_2026002");
                 Assert.False(finished.IsPaymentAcceptedButNotFinished);
                 Assert.Equal(3145.2, finished.PaidAmount);
                 Assert.Contains(finished.ObjectLog, r => r.Name == "PaymentFinished");
 
-                using (Dialogs dialogs = new Dialogs(f =>
+                PaymentMenu(editor, "tsReturnPartOfPayment", "msgPaymentReturnSuccess", f =>
                 {
                     if (!(f is FormReturnPaymentCharge)) return;
                     Call(Field<Control>(f, "pnlAnotherPrice"), "OnClick", EventArgs.Empty);
                     Field<LabeledCurrencyEdit>(f, "leAmount").Value = 1000;
-                }))
-                {
-                    Field<Button>(editor, "btnFinishPayment").PerformClick();
-                    Field<ToolStripMenuItem>(editor, "tsReturnPartOfPayment").PerformClick();
-                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("msgPaymentReturnSuccess")));
-                }
+                });
                 Assert.Equal(2145.2, ShopPayment(host, "OPM_2026002").PaidAmount, 6);
                 OrderPaymentMethod returned = Payment(host, "OPM_2026002");
                 Assert.Equal(2145.2, returned.PaidAmount, 6);
@@ -141,12 +135,11 @@ namespace Orders.Tests
                 OrdersCodebookEdit editor = Edit(host, "2026002");
                 Call(editor, "btnShowAdditionalPayments_Click", editor, EventArgs.Empty);
                 OrderPaymentsList list = Field<OrderPaymentsList>(editor, "_payList");
-                using (Dialogs dialogs = new Dialogs())
+                Answering("msgPaymentRevocationSuccess", null, () =>
                 {
                     Call(list, "grid1_CellContentClick", Field<DataGridView>(list, "grid1"), new DataGridViewCellEventArgs(6, 0));
                     Field<ToolStripMenuItem>(list, "tsRevertOrRefundPayment").PerformClick();
-                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("msgPaymentRevocationSuccess")));
-                }
+                });
                 Assert.Equal((short)EnumPaymentState.PaymentRevoked, ShopPayment(host, "OPM_2026002").PaymentState);
                 OrderPaymentMethod revoked = Payment(host, "OPM_2026002");
                 Assert.Equal((short)EnumPaymentState.PaymentRevoked, revoked.PaymentState);
@@ -164,12 +157,7 @@ namespace Orders.Tests
                 host.Settings["ExchangePassword"] = "wrong";
                 host.Start();
                 OrdersCodebookEdit editor = Edit(host, "2026002");
-                using (Dialogs dialogs = new Dialogs())
-                {
-                    Field<Button>(editor, "btnFinishPayment").PerformClick();
-                    Field<ToolStripMenuItem>(editor, "tsFinishPayment").PerformClick();
-                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("errFinishPaymentLoginFailed")));
-                }
+                PaymentMenu(editor, "tsFinishPayment", "errFinishPaymentLoginFailed");
                 Assert.True(ShopPayment(host, "OPM_2026002").IsPaymentAcceptedButNotFinished);
             }
         }
@@ -180,11 +168,7 @@ namespace Orders.Tests
             using (Host host = new Host())
             {
                 OrdersCodebookEdit editor = Edit(host, "2026003");
-                using (Dialogs dialogs = new Dialogs())
-                {
-                    Field<ToolStripMenuItem>(editor, "tsMenuSendNewDownloadLinks").PerformClick();
-                    WaitFor(() => dialogs.Shown.Any(t => t.Contains("msgSendNewDownloadLinksForOrderSuccess")));
-                }
+                Answering("msgSendNewDownloadLinksForOrderSuccess", null, () => Field<ToolStripMenuItem>(editor, "tsMenuSendNewDownloadLinks").PerformClick());
                 Order order = new BusinessCore(host.Settings["ShopDatabase"]).GetOrder("ORD_2026003");
                 Assert.Contains(order.ContentChangeLog, r => r.Name == "SendNewDownloadLinks" && r.Value == "nakup@drevotex.example");
             }
@@ -231,8 +215,8 @@ namespace Orders.Tests
                 OrdersCodebook orders = ModuleTests.Control(host).OrdersCodebook;
                 orders.SyncDropDown.DropDownItems[0].PerformClick();
                 Assert.Equal("Prosím doručit odpoledne.", host.Window.Infrastructure.BusinessCore.GetOrder("ORD_2026001").Comment);
-                using (new Dialogs(f => All(f).OfType<TextBox>().Single().Text = "2026001"))
-                    orders.SyncDropDown.DropDownItems.Cast<ToolStripItem>().Last().PerformClick();
+                Answering("Download selected orders", f => All(f).OfType<TextBox>().Single().Text = "2026001",
+                    () => orders.SyncDropDown.DropDownItems.Cast<ToolStripItem>().Last().PerformClick());
                 Assert.Equal("Dopoledne.", host.Window.Infrastructure.BusinessCore.GetOrder("ORD_2026001").Comment);
             }
         }

@@ -48,7 +48,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
             // These names must match public properties; their values are saved and restored with
             // the codebook settings.
             PropertiesForSaving.Add("ShowLabelInsteadOfPrint");
-            PropertiesForSaving.Add("ShowOnlyInvalid");
+            PropertiesForSaving.Add("ShowOnlyUnprepared");
             PropertiesForSaving.Add("ShowOnlyOpened");
 
             // InstanceInfo outlives this control; these subscriptions are undone in Dispose, and

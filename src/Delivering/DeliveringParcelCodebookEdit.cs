@@ -339,6 +339,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
                     }
 
                     leVarSymbol.Text = p.VarSymbol;
+                    chkFragile.Checked = p.Fragile;
+                    chkOversized.Checked = p.Oversized;
 
                     tbRemark.Text = p.Remark;
 
@@ -807,6 +809,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
             CurrentDeliveringParcel.Height = (double)numHeight.Value;
 
             CurrentDeliveringParcel.Remark = tbRemark.Text;
+            if (cbServiceType.SelectedItem is ICodeNameDescription)
+                CurrentDeliveringParcel.ServiceType = ((ICodeNameDescription)cbServiceType.SelectedItem).Code;
 
             // For carriers without insurance support, the stored Insurance value is left
             // unchanged.

@@ -53,6 +53,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
             PropertiesForSaving.Add("ShowLabelInsteadOfPrint");
             PropertiesForSaving.Add("OnlyOpened");    
             PropertiesForSaving.Add("OnlyLast");
+            PropertiesForSaving.Add("OnlyClosed");
 
             PagingSortableColumns = new string[] { "CARRIERNAME", "CARRIER.NAME", "DATECREATED", "ISCLOSED", "NAME", "DATECLOSED" };
         }
@@ -254,15 +255,12 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
 
                 tsBtnOnlyLastClosed = new ToolStripButton(getText("tsBtnOnlyLastClosed"), Resources.status_violet, tsBtnOnlyLastClosed_Click); ;
                 tsBtnOnlyLastClosed.ImageScaling = ToolStripItemImageScaling.None;
-                tsBtnOnlyLastClosed.Checked = _OnlyClosed;
+                tsBtnOnlyLastClosed.Checked = _OnlyLast && _OnlyClosed;
                 UserToolStrip.Items.Add(tsBtnOnlyLastClosed);
 
                 tsBtnAllClosed = new ToolStripButton(getText("tsBtnAllClosed"), null, tsBtnAllClosed_Click);
                 tsBtnAllClosed.ImageScaling = ToolStripItemImageScaling.None;
-                // Here the All-closed button starts checked only when both "only last" and
-                // "closed" are set. updateFilterButtonsState instead checks it when "only last" is
-                // off.
-                tsBtnAllClosed.Checked = _OnlyLast && _OnlyClosed;
+                tsBtnAllClosed.Checked = !_OnlyLast && _OnlyClosed;
                 UserToolStrip.Items.Add(tsBtnAllClosed);
                 tsBtnAllClosed.Enabled = true;
                 UserToolStrip.Visible = true;

@@ -1,5 +1,6 @@
 // Stand-in for the host's business layer: a parcel service (carrier aggregator) and its carriers, persisted as rows of the designer's SQLite database.
 using System.Collections.Generic;
+using Quaretix.InShop.DesignerInfrastructure.Controls;
 
 namespace Quaretix.InShop.BusinessLayer.ParcelServices
 {
@@ -24,6 +25,7 @@ namespace Quaretix.InShop.BusinessLayer.ParcelServices
         public string Code { get; set; }
         public string Name { get; set; }
         public bool InsuranceSupported { get; set; }
+        public List<ParcelServiceType> ServiceTypes { get; set; } = new List<ParcelServiceType>();
 
         public ParcelService ParcelService
         {
@@ -34,6 +36,13 @@ namespace Quaretix.InShop.BusinessLayer.ParcelServices
         {
             return InsuranceSupported;
         }
+    }
+
+    /// <summary>A service of a carrier that a parcel can be sent with.</summary>
+    public class ParcelServiceType : ICodeNameDescription
+    {
+        public string Code { get; set; }
+        public string Name { get; set; }
     }
 
     public class ParcelServiceCollection : BusinessCollection<ParcelService>

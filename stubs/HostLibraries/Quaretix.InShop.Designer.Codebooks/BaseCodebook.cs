@@ -461,6 +461,7 @@ namespace Quaretix.InShop.Designer.Codebooks
             if (form == null) return;
             if (!openedForms.Contains(form)) openedForms.Add(form);
             form.FormClosed += (s, e) => { RefreshGrid(); };
+            form.ItemSaved += (s, e) => AfterObjectEdited(((IMasterEditControl)form.ClientUserControl).ActualItem);
             if (!form.Visible) form.Show(this);
         }
 

@@ -83,7 +83,7 @@ namespace Quaretix.InShop.Designer.Exchange
             if (exchangeType != "DELIVERING")
                 throw new NotSupportedException(exchangeType);
             CarrierService carrier = new CarrierService(Infrastructure.ShopInfo.getWebServiceUrl);
-            return new ParcelHandling.DeliveringActions(Infrastructure.BusinessCore, carrier).Run(method, actionParams);
+            return new ParcelHandling.DeliveringActions(Infrastructure.BusinessCore, carrier, ShopDbPath).Run(method, actionParams);
         }
     }
 }

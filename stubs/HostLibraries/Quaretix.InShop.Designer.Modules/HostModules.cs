@@ -1,4 +1,5 @@
 // Stand-in for the host's module loading: registers the stand-ins of the host's other modules with the InterModuleMethodInvoker.
+using System;
 using Quaretix.InShop.Designer.Modules.Menu;
 using Quaretix.InShop.Designer.Modules.Owners.Codebooks;
 using Quaretix.InShop.Modules;
@@ -20,6 +21,8 @@ namespace Quaretix.InShop.Designer.Modules
       invoker.Register(ProductsModule.Name, ModuleManager.ProductsModuleGuid, new ProductsModule(infrastructure).InvokeMethod);
       invoker.Register(CategoriesModule.Name, CategoriesModule.ID, new CategoriesModule(infrastructure.BusinessCore).InvokeMethod);
       invoker.Register(TagSettingsModule.Name, TagSettingsModule.ID, new TagSettingsModule(infrastructure.SQLConfig).InvokeMethod);
+      // the parcel services' settings agenda (link "agend:balikobotsetting") has no tree items here: following it shows nothing
+      invoker.Register("BalikobotSetting", new Guid("{5E0C2B71-3A94-4D2F-9B61-7C8E1F0A2D35}"), (method, args) => null);
       new global::Quaretix.InShop.Designer.Exchange.ExchangeModule(infrastructure, shopDbPath);
       return contentPanel;
     }

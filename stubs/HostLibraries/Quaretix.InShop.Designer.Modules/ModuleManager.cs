@@ -26,6 +26,8 @@ namespace Quaretix.InShop.Designer.Modules
     {
       Assembly own = typeof(ModuleManager).Assembly;
       Modules[ProductsModuleGuid] = new ModuleInfo { AssemblyInstance = own, ModuleFileName = own.Location };
+      EditingControlFactories["balikobot"] = new ParcelHandling.ServiceTypesProvider();
+      EditingControlFactories["balikobot_parceloptions"] = new ParcelHandling.ParcelOptionsFactory();
     }
 
     public ModuleInfo GetModuleInfo(Guid moduleId)

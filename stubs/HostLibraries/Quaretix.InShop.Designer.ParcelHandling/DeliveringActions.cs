@@ -1,6 +1,7 @@
 // Stand-in for the host's parcel handling behind the "DELIVERING" exchange: creates, re-sends, cancels and deletes parcels and orders pickups, on the parcel rows of the designer's database.
 using System;
 using System.Collections.Generic;
+using Mono.Data.Sqlite;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.BusinessLayer.ParcelServices;
 using Quaretix.InShop.DataExchange;
@@ -12,12 +13,14 @@ namespace Quaretix.InShop.Designer.ParcelHandling
     {
         private readonly BusinessCore _core;
         private readonly CarrierService _carrier;
+        private readonly string _shopDbPath;
         private bool _allOk = true;
 
-        public DeliveringActions(BusinessCore core, CarrierService carrier)
+        public DeliveringActions(BusinessCore core, CarrierService carrier, string shopDbPath)
         {
             _core = core;
             _carrier = carrier;
+            _shopDbPath = shopDbPath;
         }
 
         /// <summary>finSuccess when the carrier accepted everything, finError otherwise.</summary>
@@ -52,7 +55,26 @@ namespace Quaretix.InShop.Designer.ParcelHandling
                 default:
                     throw new NotSupportedException(method.ToString());
             }
+            CopyToShop();
             return _allOk ? EnumFinishState.finSuccess : EnumFinishState.finError;
+        }
+
+        /// <summary>The shop serves the parcels' labels: its parcel and set rows become a copy of the designer's.</summary>
+        private void CopyToShop()
+        {
+            BusinessCore shop = new BusinessCore(_shopDbPath);
+            const string types = "strType in ('DeliveringParcel', 'DeliveringParcelSet')";
+            using (SqliteConnection d = _core.OpenConnection())
+            using (SqliteConnection s = shop.OpenConnection())
+            using (SqliteTransaction tx = s.BeginTransaction())
+            using (SqliteDataReader r = _core.Command(d, "select strUniqueID, strType, datCreatedOn, datChangedOn, intVersion, bitIsDeleted, xmlData from ISObject where " + types).ExecuteReader())
+            {
+                shop.Command(s, "delete from ISObject where " + types).ExecuteNonQuery();
+                while (r.Read())
+                    shop.Command(s, "insert into ISObject (strUniqueID, strType, datCreatedOn, datChangedOn, intVersion, bitIsDeleted, xmlData) values (@u, @t, @n, @c, @v, @d, @x)",
+                        "@u", r[0], "@t", r[1], "@n", r[2], "@c", r[3], "@v", r[4], "@d", r[5], "@x", r[6]).ExecuteNonQuery();
+                tx.Commit();
+            }
         }
 
         private void Register(DeliveringParcel parcel)

@@ -1,0 +1,142 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Quaretix.InShop.BusinessLayer;
+using Quaretix.InShop.BusinessLayer.ParcelServices;
+using Quaretix.InShop.Designer.Codebooks;
+using Quaretix.InShop.Designer.Modules.Orders.Delivering;
+using Xunit;
+using static Orders.Tests.ModuleTests;
+
+namespace Orders.Tests
+{
+    /// <summary>The delivering-parcels and parcel-sets agendas, the carriers' actions, labels and the packing layout.</summary>
+    public class DeliveringTests
+    {
+        /// <summary>
+        /// Runs action and pumps until count modal dialogs were recorded (their texts) and closed with what answer
+        /// gives (Yes by default; None: look again later).
+        /// </summary>
+        static List<string> Run(Action action, int count, Func<Form, DialogResult> answer = null)
+        {
+            List<string> dialogs = new List<string>();
+            HashSet<Form> answered = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !answered.Contains(f)).ToList())
+                {
+                    DialogResult r = answer == null ? DialogResult.Yes : answer(f);
+                    if (r == DialogResult.None)
+                        continue;
+                    answered.Add(f);
+                    dialogs.Add(Texts(f));
+                    f.DialogResult = r;
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+                WaitFor(() => dialogs.Count >= count);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return dialogs;
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Invoke(object o, string method, params object[] args)
+        {
+            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
+        static DeliveringParcel Parcel(Host host, string uid)
+        {
+            return host.Window.Infrastructure.BusinessCore.Get<DeliveringParcel>(uid);
+        }
+
+        static DeliveringParcelCodebook Parcels(Host host)
+        {
+            Click(host, 700101);
+            return Shown<DeliveringParcelCodebook>(host);
+        }
+
+        static int Row(BaseCodebook codebook, string uid)
+        {
+            return Enumerable.Range(0, codebook.DataGrid.RowCount).Single(r => codebook.GetItemFromCollection(r).UniqueID == uid);
+        }
+
+        static void Select(BaseCodebook codebook, params string[] uids)
+        {
+            codebook.DataGrid.ClearSelection();
+            foreach (string uid in uids)
+                codebook.DataGrid.Rows[Row(codebook, uid)].Selected = true;
+        }
+
+        [Fact]
+        public void ParcelsAgendaKeepsOnlyInvalidAndWarnsWithoutAParcelService()
+        {
+            using (Host host = new Host())
+            {
+                DeliveringParcelCodebook parcels = Parcels(host);
+                Field<ToolStripButton>(parcels, "tsBtnOnlyInvalid").PerformClick();
+                Assert.Equal(new[] { "DP_2026002_1", "DP_2026002_2" }, Enumerable.Range(0, parcels.DataGrid.RowCount).Select(r => parcels.GetItemFromCollection(r).UniqueID));
+                host.Close();
+                host.Start();
+                parcels = Parcels(host);
+                Assert.True(parcels.ShowOnlyUnprepared);
+                Assert.Equal(2, parcels.DataGrid.RowCount);
+
+                ParcelService service = host.Window.Infrastructure.BusinessCore.Get<ParcelService>("PS_BALIKOBOT");
+                service.IsEnabled = false;
+                service.Save();
+                Click(host, 700100);
+                parcels = Parcels(host);
+                Assert.Contains("warningNoParcelServiceActive", Texts(parcels));
+                All<Button>(parcels).Single(b => b.Text == "btnGoToBalikobotSetting").PerformClick();
+            }
+        }
+
+        static IEnumerable<T> All<T>(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(All<T>).Concat(c.Controls.OfType<T>());
+        }
+
+        [Fact]
+        public void EditedParcelIsSavedWithItsSiblingsAndSentAgain()
+        {
+            using (Host host = new Host())
+            {
+                DeliveringParcelCodebook parcels = Parcels(host);
+                parcels.EditItem(Row(parcels, "DP_2026002_2"));
+                MasterEditForm form = Application.OpenForms.OfType<MasterEditForm>().Single();
+                DeliveringParcelCodebookEdit edit = (DeliveringParcelCodebookEdit)form.ClientUserControl;
+                ComboBox serviceType = Field<ComboBox>(edit, "cbServiceType");
+                Assert.Equal(new[] { "PRIVATE", "BUSINESS" }, serviceType.Items.Cast<ParcelServiceType>().Select(t => t.Code));
+                Assert.Equal("PRIVATE", ((ParcelServiceType)serviceType.SelectedItem).Code);
+                Assert.Contains("Neplatné PSČ", Texts(edit));
+                TextBox options = All<TextBox>(edit).OfType<Quaretix.InShop.Designer.ParcelHandling.ParcelOptionsControl>().Single();
+                options.Text = "note=call first";
+                Field<TextBox>(edit, "leReceiverZipCode").Text = "602 01";
+                serviceType.SelectedIndex = 1;
+                List<string> dialogs = Run(() => All<Button>(form).Single(b => b.Text == "Save").PerformClick(), 2);
+                Assert.StartsWith("ParcelServiceConnector.captionDeliveringParcelsUpload", dialogs[1]);
+                DeliveringParcel saved = Parcel(host, "DP_2026002_2"), sibling = Parcel(host, "DP_2026002_1");
+                Assert.Equal(new[] { "602 01", "BUSINESS", "call first" }, new[] { saved.ZipCode, saved.ServiceType, saved.OptionsAsDict["note"] });
+                Assert.Equal(new[] { "602 01", "BUSINESS" }, new[] { sibling.ZipCode, sibling.ServiceType });
+                Assert.Equal(EnumDeliveringParcelState.SentOk, saved.Status);
+                Assert.False(string.IsNullOrEmpty(saved.ReturnedID1));
+                Assert.Contains("ParcelStatus.Prepared", Cell(parcels, Row(parcels, "DP_2026002_2"), "status"));
+            }
+        }
+    }
+}

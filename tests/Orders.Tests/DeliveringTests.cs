@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.BusinessLayer.ParcelServices;
 using Quaretix.InShop.Designer.Codebooks;
+using Quaretix.InShop.Designer.Modules.Orders;
 using Quaretix.InShop.Designer.Modules.Orders.Delivering;
 using Xunit;
 using static Orders.Tests.ModuleTests;
@@ -136,6 +137,48 @@ namespace Orders.Tests
                 Assert.Equal(EnumDeliveringParcelState.SentOk, saved.Status);
                 Assert.False(string.IsNullOrEmpty(saved.ReturnedID1));
                 Assert.Contains("ParcelStatus.Prepared", Cell(parcels, Row(parcels, "DP_2026002_2"), "status"));
+            }
+        }
+   
+        static OrdersCodebookEdit OrderEditor(Host host, string number)
+        {
+            OrdersCodebook orders = Control(host).OrdersCodebook;
+            orders.EditItem(Enumerable.Range(0, orders.DataGrid.RowCount).Single(r => ((Order)orders.GetItemFromCollection(r)).DocumentNumber == number));
+            return (OrdersCodebookEdit)Application.OpenForms.OfType<MasterEditForm>().Single().ClientUserControl;
+        }
+
+        [Fact]
+        public void OrderEditorCreatesRecountsAndCancelsItsParcels()
+        {
+            using (Host host = new Host())
+            {
+                var editor = OrderEditor(host, "2026001");
+                Order order = (Order)editor.ActualItem;
+                Field<NumericUpDown>(editor, "numPackagesCount").Value = 2;
+                Run(() => Field<Button>(editor, "btnCreateDeliveringParcels").PerformClick(), 1);
+                order.RefreshDeliveringParcels();
+                Assert.Equal(new[] { "1 / 2", "2 / 2" }, order.LastDeliveringParcels.Select(p => p.OrderNumber + " / " + p.Pieces));
+                Assert.True(order.LastDeliveringParcels.TrueForAll(p => p.RegisteredInService && p.Status == EnumDeliveringParcelState.SentOk));
+                Assert.Equal("ParcelStatus2.Prepared.LabelNotPrinted", Field<Label>(editor, "lblParcelsStatus").Text);
+                DeliveringParcelCodebook parcels = Parcels(host);
+                Assert.Equal(5, parcels.DataGrid.RowCount);
+
+                Run(() => Field<ToolStripItem>(editor, "tsBtnChangeParcelsCount").PerformClick(), 2, f =>
+                {
+                    All<NumericUpDown>(f).ToList().ForEach(n => n.Value = 3);
+                    return DialogResult.OK;
+                });
+                order.RefreshDeliveringParcels();
+                Assert.Equal(3, order.LastDeliveringParcels.Count);
+                parcels.RefreshGrid();
+                Assert.Equal(6, parcels.DataGrid.RowCount);
+
+                Run(() => Field<ToolStripItem>(editor, "tsBtnCancelParcels").PerformClick(), 2);
+                order.RefreshDeliveringParcels();
+                Assert.True(order.LastDeliveringParcels.TrueForAll(p => p.DeliveringParcelSet.IsCancelled));
+                Assert.Equal("ParcelStatus2.Cancelled", Field<Label>(editor, "lblParcelsStatus").Text);
+                parcels.RefreshGrid();
+                Assert.Contains("ParcelStatus.Cancelled", Cell(parcels, Row(parcels, order.LastDeliveringParcels[0].UniqueID), "status"));
             }
         }
     }

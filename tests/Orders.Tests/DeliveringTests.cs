@@ -181,5 +181,34 @@ namespace Orders.Tests
                 Assert.Contains("ParcelStatus.Cancelled", Cell(parcels, Row(parcels, order.LastDeliveringParcels[0].UniqueID), "status"));
             }
         }
+   
+        [Fact]
+        public void LabelsOfOneAndOfSeveralParcelsAreFetched()
+        {
+            using (Host host = new Host())
+            {
+                DeliveringParcelCodebook parcels = Parcels(host);
+                Select(parcels, "DP_2026002_1", "DP_2026002_2");
+                Run(() => Field<ToolStripMenuItem>(parcels, "tsmiParcelsUpload").PerformClick(), 1);
+                Select(parcels, "DP_2026002_1", "DP_2026002_2");
+                ListView labels = null;
+                Run(() => Field<ToolStripMenuItem>(parcels, "tsmiParcelsPrintLabels").PerformClick(), 1, f =>
+                {
+                    labels = Field<ListView>(f, "lvLabels");
+                    return labels.Items.Count == 0 ? DialogResult.None : DialogResult.Cancel;
+                });
+                Assert.Equal(new[] { "DP_2026002_1", "DP_2026002_2" }, labels.Items.Cast<ListViewItem>().SelectMany(i => ((Quaretix.InShop.Designer.Modules.Orders.dashoboardservices.LabelsUrlForCarrier)i.Tag).ParcelUIDs).OrderBy(u => u));
+                DeliveringParcel parcel = Parcel(host, "DP_2026002_2");
+                string pdf = new System.Net.WebClient().DownloadString(parcel.LabelUrl);
+                Assert.StartsWith("%PDF", pdf);
+                Assert.Contains(parcel.ReturnedID1, pdf);
+
+                Select(parcels, "DP_2026002_2");
+                List<string> dialogs = Run(() => Field<ToolStripMenuItem>(parcels, "tsmiParcelsPrintLabel").PerformClick(), 2,
+                    f => f is LabelPrintForm ? DialogResult.OK : DialogResult.Yes);
+                Assert.Contains("Přejete si štítek zobrazit?", dialogs[1]);
+                Assert.True(parcels.ShowLabelInsteadOfPrint);
+            }
+        }
     }
 }

@@ -384,6 +384,12 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
             }
         }
 
+        protected override void LoadSettings()
+        {
+            base.LoadSettings();
+            updateFilterButtonsState();
+        }
+
         protected override void UpdateContextMenu()
         {
             // ContextMenuUpdated guards against adding the cancel item more than once.

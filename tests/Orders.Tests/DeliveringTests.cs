@@ -210,5 +210,65 @@ namespace Orders.Tests
                 Assert.True(parcels.ShowLabelInsteadOfPrint);
             }
         }
+   
+        [Fact]
+        public void PickupOfASetClosesItAndItsParcelsCanBeTracked()
+        {
+            using (Host host = new Host())
+            {
+                Click(host, 700102);
+                DeliveringParcelSetCodebook sets = Shown<DeliveringParcelSetCodebook>(host);
+                sets.EditItem(Row(sets, "DPS_PPL_OPEN"));
+                DeliveringParcelSetCodebookEdit edit = (DeliveringParcelSetCodebookEdit)Application.OpenForms.OfType<MasterEditForm>().Single().ClientUserControl;
+                Assert.Equal(2, All<DeliveringParcelCodebook>(edit).Single().DataGrid.RowCount);
+                Assert.Contains("Status.SomeNotRegistered", Texts(edit));
+                Run(() => Field<Button>(edit, "btnOrder").PerformClick(), 1);
+                DeliveringParcelSet set = host.Window.Infrastructure.BusinessCore.Get<DeliveringParcelSet>("DPS_PPL_OPEN");
+                Assert.True(set.IsClosed && set.PassedToService);
+                Assert.True(Field<Button>(edit, "btnPrintLabels").Enabled && Field<Button>(edit, "btnPrintHandover").Enabled);
+                Assert.Contains("Status.IsClosed", Texts(edit));
+                Assert.StartsWith("%PDF", new System.Net.WebClient().DownloadString(set.HandoverUrl));
+
+                DeliveringParcelCodebook parcels = Parcels(host);
+                Select(parcels, "DP_2026002_1");
+                Assert.Contains("ParcelStatus.Closed.PassedToService", Cell(parcels, Row(parcels, "DP_2026002_1"), "status"));
+                Assert.Throws<System.ComponentModel.Win32Exception>(() => Field<ToolStripMenuItem>(parcels, "tsmiParcelsTrack").PerformClick());
+            }
+        }
+   
+        static string[] Uids(BaseCodebook codebook)
+        {
+            return Enumerable.Range(0, codebook.DataGrid.RowCount).Select(r => codebook.GetItemFromCollection(r).UniqueID).ToArray();
+        }
+
+        [Fact]
+        public void SetFiltersAreKeptAndOnlyEmptyOpenSetsAreCancelled()
+        {
+            using (Host host = new Host())
+            {
+                DeliveringParcelSet empty = new DeliveringParcelSet(host.Window.Infrastructure.BusinessCore) { CarrierUID = "PSC_CP", Name = "Svoz CP" };
+                empty.Save();
+                Click(host, 700102);
+                DeliveringParcelSetCodebook sets = Shown<DeliveringParcelSetCodebook>(host);
+                Assert.Equal(new[] { empty.UniqueID, "DPS_PPL_OPEN" }, Uids(sets));
+                Select(sets, "DPS_PPL_OPEN");
+                Assert.Contains("errParcelSetIsNotEmpty", Run(() => Field<ToolStripMenuItem>(sets, "tsmiCancelParcelSets").PerformClick(), 1)[0]);
+                Select(sets, empty.UniqueID);
+                Run(() => Field<ToolStripMenuItem>(sets, "tsmiCancelParcelSets").PerformClick(), 1);
+                Assert.Equal(new[] { "DPS_PPL_OPEN" }, Uids(sets));
+
+                Field<ToolStripButton>(sets, "tsBtnAllClosed").PerformClick();
+                Assert.Equal(new[] { empty.UniqueID, "DPS_CP_20261123" }, Uids(sets));
+                Assert.Contains("Status.IsCancelled", Cell(sets, 0, "status"));
+                Field<ToolStripButton>(sets, "tsBtnOnlyLastClosed").PerformClick();
+                Assert.Equal(new[] { empty.UniqueID }, Uids(sets));
+                host.Close();
+                host.Start();
+                Click(host, 700102);
+                sets = Shown<DeliveringParcelSetCodebook>(host);
+                Assert.Equal(new[] { empty.UniqueID }, Uids(sets));
+                Assert.True(Field<ToolStripButton>(sets, "tsBtnOnlyLastClosed").Checked);
+            }
+        }
     }
 }

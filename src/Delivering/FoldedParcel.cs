@@ -273,6 +273,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
                 }
 
                 PlacedPacket retVal = new PlacedPacket(packet);
+                retVal.Id = id;
                 retVal.CatalogueNumber = catalogueNumber;
                 retVal.Description = description;
                 // A missing "center" gives null here and throws inside the helper, so the whole

@@ -205,13 +205,12 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
             // header info
             if (_selectedParcel != null)
             {
-                // This is a parcel with no placed packets, zero length and exactly one package.
-                // The length is taken from that package, while width and height still come from
-                // the parcel.
+                // This is a parcel with no placed packets, zero length and exactly one package,
+                // whose sizes are shown.
                 if (_selectedParcel.AllPackets.Count == 0 && _selectedParcel.Length == 0 && _selectedParcel.Packages.Count == 1)
                     // for old DBs
                     lblParcelSize.Text = string.Format("{0} x {1} x {2} cm",
-                        _selectedParcel.Packages[0].Length, _selectedParcel.Width, _selectedParcel.Height);
+                        _selectedParcel.Packages[0].Length, _selectedParcel.Packages[0].Width, _selectedParcel.Packages[0].Height);
                 else
                     lblParcelSize.Text = string.Format("{0} x {1} x {2} cm",
                         _selectedParcel.Length, _selectedParcel.Width, _selectedParcel.Height);

@@ -14,8 +14,15 @@ using static Orders.Tests.ModuleTests;
 namespace Orders.Tests
 {
     /// <summary>The delivering-parcels and parcel-sets agendas, the carriers' actions, labels and the packing layout.</summary>
-    public class DeliveringTests
+    public class DeliveringTests : IDisposable
     {
+        /// <summary>The edit forms and the packing layout are not owned by the host window.</summary>
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
+        }
+
         /// <summary>
         /// Runs action and pumps until count modal dialogs were recorded (their texts) and closed with what answer
         /// gives (Yes by default; None: look again later).
@@ -269,6 +276,53 @@ namespace Orders.Tests
                 Assert.Equal(new[] { empty.UniqueID }, Uids(sets));
                 Assert.True(Field<ToolStripButton>(sets, "tsBtnOnlyLastClosed").Checked);
             }
+        }
+   
+        [Fact]
+        public void PackingLayoutShowsEachParcelAndKeepsGridAndViewerInStep()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebookEdit editor = OrderEditor(host, "2026002");
+                Field<Button>(editor, "btnShowFoldedParcels").PerformClick();
+                FormFoldedParcels form = Application.OpenForms.OfType<FormFoldedParcels>().Single();
+                ToolStrip buttons = Field<ToolStrip>(form, "tsParcels");
+                DataGridView packets = Field<DataGridView>(form, "dgPackets");
+                ParcelFilling.ParcelViewer.ParcelViewer viewer = Field<ParcelFilling.ParcelViewer.ParcelViewer>(form, "parcelViewer1");
+                Assert.Equal(2, buttons.Items.Count);
+                Assert.Equal(new[] { "Hrnek keramický 0,3 l", "Konvice na čaj 1 l" }, viewer.Items.Cast<ParcelFilling.ParcelInterfaces.IPlacedPacket>().Select(p => p.Name));
+                Assert.Equal("40 x 30 x 25 cm", Field<Label>(form, "lblParcelSize").Text);
+                packets.CurrentCell = packets.Rows[1].Cells[0];
+                Assert.Equal(2, viewer.HighlightPacket.Id);
+                viewer.SelectedIndex = 0;
+                Assert.Equal(new[] { 0 }, packets.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
+
+                buttons.Items[1].PerformClick();
+                Assert.False(viewer.Visible);
+                Assert.Equal("Nohy stolu dřevěné", packets.Rows[0].Cells[1].Value);
+                Assert.Equal("75 x 10 x 10 cm", Field<Label>(form, "lblParcelSize").Text);
+                form.Close();
+                Application.OpenForms.OfType<MasterEditForm>().Single().Close();
+            }
+        }
+
+        [Fact]
+        public void PackingJsonGivesPlacedPacketsOrPackages()
+        {
+            FoldedParcel packed = new FoldedParcel(Quaretix.InShop.Utils.JSON.JSONParser.Parse(@"{""name"":""B"",""fullWeight"":2.5,""packingBox"":""K1"",
+                ""foldedParcel"":{""length"":40,""width"":30,""height"":20,""packets"":[
+                {""name"":""A"",""count"":4,""length"":10,""width"":10,""height"":10,""weight"":0.5,""packedCount"":4,""configuration"":{""X"":2,""Y"":2,""Z"":1},
+                 ""originalPacket"":{""length"":5,""width"":5,""height"":5,""weight"":0.1},""center"":{""x"":-5,""y"":1,""z"":0}},
+                {""id"":7,""name"":""without center""},
+                {""id"":9,""name"":""C"",""count"":1,""weight"":1.5,""center"":{""x"":5,""y"":0,""z"":0}}]}}"));
+            Assert.Equal(new[] { 1, 9 }, packed.AllPackets.Select(p => p.Id));
+            ParcelFilling.ParcelInterfaces.Packet a = ((ParcelFilling.ParcelInterfaces.PlacedPacket)packed.AllPackets[0]).Packet;
+            Assert.Equal(new object[] { 4, 4, 5f, -5f }, new object[] { ((Multiplicator)a.Multiplicator).Count, a.PackedCount, a.OriginalPacket.Length, packed.AllPackets[0].Center.X });
+            Assert.Equal(new object[] { 2.0, 2.5, "K1", 40f, -20f }, new object[] { packed.ContentWeight, packed.FullWeight, packed.PackingBoxCode, packed.GetMaxSize(), packed.MinX });
+
+            FoldedParcel loose = new FoldedParcel(Quaretix.InShop.Utils.JSON.JSONParser.Parse(@"{""name"":""L"",""contentWeight"":3,""packages"":[{""name"":""P"",""count"":2,""weight"":3,""length"":60}]}"));
+            Assert.Empty(loose.AllPackets);
+            Assert.Equal(new object[] { 1, "P", 2.0, 60f, 0f, 3.0 }, new object[] { loose.Packages[0].Id, loose.Packages[0].Name, loose.Packages[0].Count, loose.Packages[0].Length, loose.Packages[0].Width, loose.ContentWeight });
         }
     }
 }

@@ -324,5 +324,47 @@ namespace Orders.Tests
             Assert.Empty(loose.AllPackets);
             Assert.Equal(new object[] { 1, "P", 2.0, 60f, 0f, 3.0 }, new object[] { loose.Packages[0].Id, loose.Packages[0].Name, loose.Packages[0].Count, loose.Packages[0].Length, loose.Packages[0].Width, loose.ContentWeight });
         }
+   
+        [Fact]
+        public void OrderEditorShowsAllParcelsAndEditsPrintsItsOnlyOne()
+        {
+            using (Host host = new Host())
+            {
+                string[] shown = null;
+                Run(() => Field<ToolStripItem>(OrderEditor(host, "2026002"), "tsBtnShowParcels").PerformClick(), 1, f =>
+                {
+                    SortedCollection items = All<DeliveringParcelCodebook>(f).Single().DataCollection;
+                    shown = Enumerable.Range(0, items.Count).Select(r => items[r].UniqueID).ToArray();
+                    return Application.OpenForms.OfType<MasterEditForm>().Any(m => m.ClientUserControl is DeliveringParcelCodebookEdit) ? DialogResult.Cancel : DialogResult.None;
+                });
+                Assert.Equal(new[] { "DP_2026002_1", "DP_2026002_2" }, shown.OrderBy(u => u));
+                Application.OpenForms.OfType<MasterEditForm>().ToList().ForEach(f => f.Dispose());
+
+                OrdersCodebookEdit editor = OrderEditor(host, "2026001");
+                Run(() => Field<Button>(editor, "btnCreateDeliveringParcels").PerformClick(), 1);
+                List<string> dialogs = Run(() => Field<ToolStripItem>(editor, "tsBtnEditParcel").PerformClick(), 2, f =>
+                {
+                    TextBox name = f is MasterEditForm ? Field<TextBox>(((MasterEditForm)f).ClientUserControl, "leReceiverName") : null;
+                    if (name == null)
+                        return DialogResult.Yes;
+                    if (name.Text != "Eva Malá-Nová")
+                    {
+                        name.Text = "Eva Malá-Nová";
+                        f.BeginInvoke((Action)All<Button>(f).Single(b => b.Text == "Save").PerformClick);
+                    }
+                    return DialogResult.None;
+                });
+                Assert.StartsWith("ParcelServiceConnector.captionDeliveringParcelsUpload", dialogs[1]);
+                DeliveringParcel parcel = ((Order)editor.ActualItem).LastDeliveringParcels[0];
+                parcel.Refresh();
+                Assert.Equal("Eva Malá-Nová", parcel.Name);
+                Assert.True(parcel.RegisteredInService && !parcel.IsEditedByUser);
+
+                string[] before = System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "PrintLabels-*.pdf");
+                Run(() => Field<ToolStripItem>(editor, "tsBtnPrintLabels").PerformClick(), 3, f => f is LabelPrintForm ? DialogResult.OK : DialogResult.Yes);
+                string label = System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "PrintLabels-*.pdf").Except(before).Single();
+                Assert.Contains(parcel.ReturnedID1, System.IO.File.ReadAllText(label));
+            }
+        }
     }
 }

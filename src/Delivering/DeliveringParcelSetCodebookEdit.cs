@@ -63,6 +63,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
 
                 InstanceInfo.OnDeliveringParcelUpdated += new EventHandler<DeliveringParcelEventArgs>(HandleDeliveringParcelUpdated);
                 InstanceInfo.OnDeliveringParcelStateUpdated += new EventHandler(HandleDeliveringParcelStateUpdated);
+                fillEditableFields();
             }
             catch (Exception exc)
             {

@@ -234,6 +234,7 @@ namespace Orders.Tests
                 Assert.True(set.IsClosed && set.PassedToService);
                 Assert.True(Field<Button>(edit, "btnPrintLabels").Enabled && Field<Button>(edit, "btnPrintHandover").Enabled);
                 Assert.Contains("Status.IsClosed", Texts(edit));
+                Assert.False(Field<Control>(edit, "tbRemark").Enabled);
                 Assert.StartsWith("%PDF", new System.Net.WebClient().DownloadString(set.HandoverUrl));
 
                 DeliveringParcelCodebook parcels = Parcels(host);

@@ -23,6 +23,7 @@ namespace Quaretix.InShop.Designer.Modules
       invoker.Register(TagSettingsModule.Name, TagSettingsModule.ID, new TagSettingsModule(infrastructure.SQLConfig).InvokeMethod);
       // the parcel services' settings agenda (link "agend:balikobotsetting") has no tree items here: following it shows nothing
       invoker.Register("BalikobotSetting", new Guid("{5E0C2B71-3A94-4D2F-9B61-7C8E1F0A2D35}"), (method, args) => null);
+      invoker.Register(SettingsModule.Name, SettingsModule.ID, new SettingsModule(infrastructure).InvokeMethod);
       new global::Quaretix.InShop.Designer.Exchange.ExchangeModule(infrastructure, shopDbPath);
       return contentPanel;
     }

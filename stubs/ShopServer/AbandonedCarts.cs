@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Xml;
 using System.Xml.Serialization;
 using Quaretix.InShop.BusinessLayer;
 
@@ -11,14 +12,32 @@ namespace ShopServer
 {
     public partial class ShopServices
     {
-        /// <summary>One page of the carts abandoned between dateFrom and dateTo, newest first.</summary>
+        /// <summary>Moves the sample carts' dates by whole days, so that the day named by the sample's CartsDatedOn becomes today.</summary>
+        public static void DateCarts(BusinessCore core, string samplePath)
+        {
+            XmlDocument sample = new XmlDocument();
+            sample.Load(samplePath);
+            int days = (DateTime.Today - XmlConvert.ToDateTime(sample.DocumentElement.GetAttribute("CartsDatedOn"), XmlDateTimeSerializationMode.Unspecified)).Days;
+            foreach (AbandonedCart c in core.LoadAll<AbandonedCart>())
+            {
+                c.CreatedOn = c.CreatedOn.AddDays(days);
+                c.AbandonedOn = c.AbandonedOn.AddDays(days);
+                c.LastChangedOn = c.LastChangedOn.AddDays(days);
+                if (c.ReminderStatus.SentOn != null)
+                    c.ReminderStatus.SentOn = c.ReminderStatus.SentOn.Value.AddDays(days);
+                c.SpSalesIncentives.ForEach(i => i.ValidTo = i.ValidTo.AddDays(days));
+                c.Save();
+            }
+        }
+
+        /// <summary>One page of the carts abandoned between dateFrom and dateTo, newest first; anonymous carts have no customer.</summary>
         [Service("webadmin.asmx")]
         public ListResultOfAbandonedCart CARTS_GetAbandonedCarts(int pageIndex, int pageSize, DateTime dateFrom, DateTime dateTo, bool includeAnonymous,
             bool includeRestored, bool includeItems, double? minPrice, double? maxPrice, Filter productFilter, Filter itemFilter)
         {
             CheckSession();
             List<AbandonedCart> carts = core.LoadAll<AbandonedCart>().FindAll(c => c.AbandonedOn >= dateFrom && c.AbandonedOn <= dateTo
-                && (includeAnonymous || c.Registered) && (includeRestored || !c.IsRestored)
+                && (includeAnonymous || !string.IsNullOrEmpty(c.Customer)) && (includeRestored || !c.IsRestored)
                 && (minPrice == null || c.CartPriceWithVat >= minPrice) && (maxPrice == null || c.CartPriceWithVat <= maxPrice)
                 && (productFilter == null || c.Items.Exists(i => Matches(productFilter, i))));
             carts.Sort((a, b) => b.AbandonedOn.CompareTo(a.AbandonedOn));

@@ -11,8 +11,9 @@ namespace ShopServer
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             path = Path.Combine(dir, path);
+            string sample = Path.Combine(dir, "data", "shop.xml");
             if (!File.Exists(path))
-                BusinessCore.CreateDatabase(path, Path.Combine(dir, "data", "shop.xml"));
+                ShopServices.DateCarts(BusinessCore.CreateDatabase(path, sample), sample);
             return path;
         }
     }

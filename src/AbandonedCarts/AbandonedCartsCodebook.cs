@@ -534,7 +534,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts
             // read-only at that moment; ContextMenuStrip_Opening relies on it being Items[0].
             if (!ContextMenuUpdated)
             {
-                if (!ReadOnly)
+                if (!ReadOnlyAccess)
                 {
                     ToolStripMenuItem item = new ToolStripMenuItem();
                     item.Text = getText("tsMenuAssignIncentive");
@@ -642,6 +642,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts
                         // refresh is at least a minute away.
                         ReportActivity();
                     }
+                    else
+                        throw new Exception(loginResult.Error);
 
                     showSettingButton();
                 }
@@ -1003,7 +1005,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts
 
         private void ContextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            if (ReadOnly) return;
+            if (ReadOnlyAccess) return;
 
             AbandonedCart cart = getSelectedCart();
             // The incentive item is disabled when no row is selected or when the first selected
@@ -1015,7 +1017,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts
 
         private void TsMenuAssignIncentive_Click(object sender, EventArgs e)
         {
-            if (ReadOnly) return;
+            if (ReadOnlyAccess) return;
 
             ReportActivity();
 

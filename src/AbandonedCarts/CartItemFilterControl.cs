@@ -382,11 +382,11 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts {
                             case "ManufacturerName":
                                 chkOnlyManufacturers.Checked = true;
                                 var aStr = cond.StrValues ?? new string[] { System.Convert.ToString(cond.Value) };
+                                _selectedManufacturers = _allManufacturers.FindAll(man => StaticFunctions.IndexInArray(aStr, man.Name) != -1);
                                 for (int i = 0; i < chklManufacturers.Items.Count; i++) {
                                     var man = chklManufacturers.Items[i] as Manufacturer;
                                     // Every item is unchecked first, so only names found in aStr
-                                    // end up checked. Only the list items are touched here;
-                                    // _selectedManufacturers stays as it was.
+                                    // end up checked.
                                     chklManufacturers.SetItemChecked(i, false); 
                                     if (man != null)
                                         if (StaticFunctions.IndexInArray(aStr,man.Name) != -1) {
@@ -418,7 +418,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts {
             if (SelectedLevel != null) {
                 Condition cond = new Condition();
                 cond.Name = "UIDLevel";
-                cond.Value = SelectedLevel.UniqueID;
+                cond.Value = SelectedLevel.ExternalID;
                 conds.Add(cond);
             }
 

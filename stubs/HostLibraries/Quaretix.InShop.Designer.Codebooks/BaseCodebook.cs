@@ -70,6 +70,8 @@ namespace Quaretix.InShop.Designer.Codebooks
             warningPanel.Owner = this;
             filterToolbar.Dock = DockStyle.Top;
             userToolStrip.Visible = false;
+            // Mono sizes an auto-sized ToolStripTextBox to its empty text; .NET keeps its default width.
+            userToolStrip.ItemAdded += (s, e) => { if (e.Item is ToolStripTextBox) e.Item.AutoSize = false; };
             CreateStandardToolbar();
             Controls.Add(split);
             Controls.Add(userToolStrip);
@@ -218,13 +220,16 @@ namespace Quaretix.InShop.Designer.Codebooks
         protected virtual void ShowSyncMenu()
         {
             syncDropDown.DropDownItems.Clear();
-            syncDropDown.Visible = syncStructure.SyncEnabled || syncStructure.DownloadAll || syncStructure.DownloadChanges;
+            syncDropDown.Visible = syncStructure.SyncEnabled || syncStructure.DownloadAll || syncStructure.DownloadChanges || syncStructure.UploadSelected;
             if (syncStructure.DownloadChanges)
                 syncDropDown.DropDownItems.Add(getText("SyncDownloadChanges", "Download changes"), null, (s, e) => InvokeDownloadChanges());
             if (syncStructure.DownloadAll)
                 syncDropDown.DropDownItems.Add(getText("SyncDownloadAll", "Download all"), null, (s, e) => RunExchange(EnumExchangeMethod.DownloadAll));
             if (syncStructure.UploadChanges || syncStructure.UploadAll)
                 syncDropDown.DropDownItems.Add(getText("SyncUpload", "Upload"), null, (s, e) => RunExchange(EnumExchangeMethod.Upload));
+            if (syncStructure.UploadSelected)
+                syncDropDown.DropDownItems.Add(getText("SyncUploadSelected", "Upload selected"), null, (s, e) =>
+                    (Invoker ?? Infrastructure.InterModuleMethodInvoker).InvokeModuleMethod("Exchange", "UploadSelected", new object[] { syncStructure.SyncType, getSyncSelectedUIDs() }));
         }
 
         protected virtual void LoadSettings()

@@ -1,4 +1,4 @@
-// Stand-in for the host's Exchange module: copies orders between the shop's and the designer's databases and runs the carriers' parcel actions.
+// Stand-in for the host's Exchange module: copies orders between the shop's and the designer's databases, uploads settings tags and runs the carriers' parcel actions.
 using System;
 using System.Collections.Generic;
 using Quaretix.InShop.DataExchange;
@@ -35,6 +35,11 @@ namespace Quaretix.InShop.Designer.Exchange
             Run(agenda, method, all, null, null);
         }
 
+        public void UploadSelected(string agenda, string[] uids)
+        {
+            Run(agenda, EnumExchangeMethod.Upload, false, uids, null);
+        }
+
         public void DownloadSelectedOrders(string[] uids, EventHandler<TransferEventArgs> handler)
         {
             Run("ORDERS", EnumExchangeMethod.DownloadSelectedOrders, false, uids, handler);
@@ -54,7 +59,9 @@ namespace Quaretix.InShop.Designer.Exchange
             try
             {
                 OrdersTransfer transfer = new OrdersTransfer(Infrastructure.BusinessCore, ShopDbPath);
-                if (info.ForAgend("ORDERS") && method == EnumExchangeMethod.Upload)
+                if (info.ForAgend("WEBCONFIG"))
+                    UploadWebConfig(uids);
+                else if (info.ForAgend("ORDERS") && method == EnumExchangeMethod.Upload)
                     transfer.Upload(all);
                 else if (info.ForAgend("ORDERS"))
                 {
@@ -74,6 +81,18 @@ namespace Quaretix.InShop.Designer.Exchange
             {
                 handler(this, new TransferEventArgs(status));
                 handler(this, new TransferEventArgs(TransferStatus.Finished));
+            }
+        }
+
+        /// <summary>Each uid is a settings tag: its values (SQLConfig section "Tags.&lt;uid&gt;") and the time of upload go to the shop's database.</summary>
+        private void UploadWebConfig(string[] uids)
+        {
+            Modules.DbEngine shop = new Modules.DbEngine(ShopDbPath);
+            foreach (string uid in uids)
+            {
+                foreach (string key in Infrastructure.SQLConfig.ReadKeys("Tags." + uid))
+                    shop.ExecuteSP("SVR_Insert_Garbage", new object[] { "WEBCONFIG." + uid + "." + key, Infrastructure.SQLConfig.ReadString("Tags." + uid, key) });
+                shop.ExecuteSP("SVR_Insert_Garbage", new object[] { "WEBCONFIG." + uid, DateTime.Now.ToString("s") });
             }
         }
 

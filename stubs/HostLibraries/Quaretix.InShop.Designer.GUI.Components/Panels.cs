@@ -99,6 +99,8 @@ namespace Quaretix.InShop.Designer.GUI.Components
         public PKPopup(Control content)
         {
             Padding = Padding.Empty;
+            // .NET's ToolStripControlHost shows a hidden control with its item; Mono's does not.
+            content.Visible = true;
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             GC.SuppressFinalize(host);
             Items.Add(host);

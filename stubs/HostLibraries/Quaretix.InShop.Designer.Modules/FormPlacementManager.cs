@@ -37,7 +37,7 @@ namespace Quaretix.InShop.Designer.Modules
           continue;
         PropertyInfo pi = owner.GetType().GetProperty(name);
         Type type = Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType;
-        pi.SetValue(owner, Convert.ChangeType(value, type, CultureInfo.InvariantCulture), null);
+        pi.SetValue(owner, type.IsEnum ? Enum.Parse(type, value) : Convert.ChangeType(value, type, CultureInfo.InvariantCulture), null);
       }
     }
   }

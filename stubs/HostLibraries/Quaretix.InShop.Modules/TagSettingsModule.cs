@@ -18,10 +18,10 @@ namespace Quaretix.InShop.Modules
       this.config = config;
     }
 
-    /// <summary>The settings of the tag are the SQLConfig values of section "Tags.&lt;tag&gt;"; OK stores the edited ones.</summary>
+    /// <summary>The settings of the tag are the SQLConfig values of section "Tags.&lt;TAG&gt;" (tags in capitals); OK stores the edited ones.</summary>
     public void ShowTagControlForm(string tag, object owner, string title)
     {
-      string section = "Tags." + tag;
+      string section = "Tags." + tag.ToUpperInvariant();
       using (Form form = new Form { Text = title, Width = 500, Height = 350, StartPosition = FormStartPosition.CenterParent })
       {
         DataGridView grid = new DataGridView { Dock = DockStyle.Fill, RowHeadersVisible = false };

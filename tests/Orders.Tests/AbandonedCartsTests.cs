@@ -76,7 +76,7 @@ namespace Orders.Tests
             {
                 AbandonedCartsCodebook carts = Open(host);
                 Item(carts.UserToolStrip, "-7 dnů").PerformClick();
-                Assert.True(carts.UserToolStrip.Items["tsTBMinPrice"].Width > 20);
+                Assert.True(carts.UserToolStrip.Items["tsTBMinPrice"].Bounds.Width > 20);
                 carts.UserToolStrip.Items["tsTBMinPrice"].Text = "2000";
                 WaitFor(() => Carts(carts).SequenceEqual(new[] { 1005 }));
                 carts.UserToolStrip.Items["tsTBMinPrice"].Text = string.Empty;

@@ -70,8 +70,8 @@ namespace Quaretix.InShop.Designer.Codebooks
             warningPanel.Owner = this;
             filterToolbar.Dock = DockStyle.Top;
             userToolStrip.Visible = false;
-            // Mono sizes an auto-sized ToolStripTextBox to its empty text; .NET keeps its default width.
-            userToolStrip.ItemAdded += (s, e) => { if (e.Item is ToolStripTextBox) e.Item.AutoSize = false; };
+            // Mono sizes a ToolStripTextBox to its empty text; .NET keeps its default width of 100.
+            userToolStrip.ItemAdded += (s, e) => { ToolStripTextBox t = e.Item as ToolStripTextBox; if (t != null) t.TextBox.MinimumSize = new Size(100, 0); };
             CreateStandardToolbar();
             Controls.Add(split);
             Controls.Add(userToolStrip);

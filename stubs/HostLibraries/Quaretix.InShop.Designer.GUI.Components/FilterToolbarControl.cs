@@ -60,7 +60,8 @@ namespace Quaretix.InShop.Designer.GUI.Components
         public bool DateToolbarVisible
         {
             get { return DateToolbar.PeriodCombo.Available; }
-            set { DateToolbar.PeriodCombo.Available = value; dateSeparator.Available = value; }
+            // Mono leaves the combo box of a hidden item on the tool bar.
+            set { DateToolbar.PeriodCombo.Available = value; DateToolbar.PeriodCombo.ComboBox.Visible = value; dateSeparator.Available = value; }
         }
 
         public bool ViewSortedButtonVisible

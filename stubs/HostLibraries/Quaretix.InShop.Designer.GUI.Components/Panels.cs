@@ -118,6 +118,13 @@ namespace Quaretix.InShop.Designer.GUI.Components
         public void EnableClose() { closeEnabled = true; }
         public void DisableClose() { closeEnabled = false; }
 
+        /// <summary>The content may have been scaled to the font since it was handed in.</summary>
+        protected override void OnOpening(System.ComponentModel.CancelEventArgs e)
+        {
+            Items[0].Size = ((ToolStripControlHost)Items[0]).Control.Size;
+            base.OnOpening(e);
+        }
+
         protected override void OnClosing(ToolStripDropDownClosingEventArgs e)
         {
             if (!closeEnabled) e.Cancel = true;

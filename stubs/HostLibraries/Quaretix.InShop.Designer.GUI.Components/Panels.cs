@@ -107,6 +107,7 @@ namespace Quaretix.InShop.Designer.GUI.Components
         }
 
         public bool Resizable { get; set; }
+        /// <summary>Closed with Escape; a click outside keeps what was chosen.</summary>
         public bool Cancelled { get; private set; }
 
         /// <summary>Shows the popup under the control.</summary>
@@ -128,7 +129,7 @@ namespace Quaretix.InShop.Designer.GUI.Components
         protected override void OnClosing(ToolStripDropDownClosingEventArgs e)
         {
             if (!closeEnabled) e.Cancel = true;
-            else Cancelled = e.CloseReason != ToolStripDropDownCloseReason.ItemClicked && e.CloseReason != ToolStripDropDownCloseReason.CloseCalled;
+            else Cancelled = e.CloseReason == ToolStripDropDownCloseReason.Keyboard;
             base.OnClosing(e);
         }
     }

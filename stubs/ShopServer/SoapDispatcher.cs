@@ -122,6 +122,8 @@ namespace ShopServer
         static void Write(HttpListenerContext ctx, int status, string contentType, byte[] data)
         {
             ctx.Response.StatusCode = status;
+            // Closes each connection: a client must not reuse a pooled connection to a stopped server whose port a new one took.
+            ctx.Response.KeepAlive = false;
             ctx.Response.ContentType = contentType;
             ctx.Response.ContentLength64 = data.Length;
             ctx.Response.OutputStream.Write(data, 0, data.Length);

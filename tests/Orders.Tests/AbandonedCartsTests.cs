@@ -62,10 +62,12 @@ namespace Orders.Tests
                 Item(carts.UserToolStrip, "-7 dnů").PerformClick();
                 Assert.Equal(new[] { 1006, 1005 }, Carts(carts));
                 carts.PageSize = 1;
-                carts.PageIndex = 1;
                 carts.RefreshAllData();
+                carts.ToolStrip.Items["pageNext"].PerformClick();
                 Assert.Equal(new[] { 1005 }, Carts(carts));
-                Assert.Equal(2, carts.DataCollection.FullCount);
+                Assert.Equal("2 / 2", carts.ToolStrip.Items["pageLabel"].Text);
+                carts.ToolStrip.Items["pageNext"].PerformClick();
+                Assert.Equal(new[] { 1005 }, Carts(carts));
             }
         }
 

@@ -172,6 +172,7 @@ namespace Quaretix.InShop.Designer.Codebooks
                 PreparePrintAndExport();
                 UpdateContextMenu();
                 UpdateStandardCommands();
+                if (SupportsPaging) CreatePager();
             }
         }
 
@@ -321,6 +322,7 @@ namespace Quaretix.InShop.Designer.Codebooks
                 preparing = false;
             }
             if (refreshGrid) UpdateRowCount();
+            UpdatePager();
             foreach (DataGridViewColumn c in grid.Columns)
                 c.HeaderCell.Style.ForeColor = IsOtherFilterActive(c.Name) ? filterToolbar.ActiveFilterColor : Color.Empty;
             SelectByPrimaryKey(selected);

@@ -34,6 +34,36 @@ namespace Quaretix.InShop.Designer.Codebooks
             ContextMenuStrip.Items.Add(getText("Delete", "Delete"), toolStrip.Items[3].Image, (s, e) => DeleteSelected()).Enabled = SupportDelete();
         }
 
+        private readonly ToolStripLabel pageLabel = new ToolStripLabel { Name = "pageLabel" };
+
+        /// <summary>Previous / next page buttons and the page label, for a codebook that supports paging.</summary>
+        private void CreatePager()
+        {
+            toolStrip.Items.Add(new ToolStripSeparator());
+            toolStrip.Items.Add(new ToolStripButton("<", null, (s, e) => GoToPage(PageIndex - 1)) { Name = "pagePrevious" });
+            toolStrip.Items.Add(pageLabel);
+            toolStrip.Items.Add(new ToolStripButton(">", null, (s, e) => GoToPage(PageIndex + 1)) { Name = "pageNext" });
+            UpdatePager();
+        }
+
+        private int PageCount()
+        {
+            int count = dataCollection == null ? 0 : dataCollection.VirtualPaging ? dataCollection.FullCount : dataCollection.Count;
+            return Math.Max(1, (count + PageSize - 1) / PageSize);
+        }
+
+        private void GoToPage(int index)
+        {
+            if (index < 0 || index >= PageCount()) return;
+            PageIndex = index;
+            DoPrepareData(true);
+        }
+
+        private void UpdatePager()
+        {
+            pageLabel.Text = (PageIndex + 1) + " / " + PageCount();
+        }
+
         private void UpdateStandardCommands()
         {
             toolStrip.Items[2].Visible = SupportAdd();

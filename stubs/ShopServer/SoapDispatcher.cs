@@ -122,6 +122,8 @@ namespace ShopServer
         static void Write(HttpListenerContext ctx, int status, string contentType, byte[] data)
         {
             ctx.Response.StatusCode = status;
+            // Closes each connection: a client must not reuse a pooled connection to a stopped server whose port a new one took.
+            ctx.Response.KeepAlive = false;
             ctx.Response.ContentType = contentType;
             ctx.Response.ContentLength64 = data.Length;
             // Mono's WCF client sometimes never reads an answer sent on a reused connection.

@@ -70,6 +70,8 @@ namespace Quaretix.InShop.Designer.Codebooks
             warningPanel.Owner = this;
             filterToolbar.Dock = DockStyle.Top;
             userToolStrip.Visible = false;
+            // Mono sizes a ToolStripTextBox to its empty text; .NET keeps its default width of 100.
+            userToolStrip.ItemAdded += (s, e) => { ToolStripTextBox t = e.Item as ToolStripTextBox; if (t != null) t.TextBox.MinimumSize = new Size(100, 0); };
             CreateStandardToolbar();
             Controls.Add(split);
             Controls.Add(userToolStrip);
@@ -170,6 +172,7 @@ namespace Quaretix.InShop.Designer.Codebooks
                 PreparePrintAndExport();
                 UpdateContextMenu();
                 UpdateStandardCommands();
+                if (SupportsPaging) CreatePager();
             }
         }
 
@@ -223,13 +226,16 @@ namespace Quaretix.InShop.Designer.Codebooks
         protected virtual void ShowSyncMenu()
         {
             syncDropDown.DropDownItems.Clear();
-            syncDropDown.Visible = syncStructure.SyncEnabled || syncStructure.DownloadAll || syncStructure.DownloadChanges;
+            syncDropDown.Visible = syncStructure.SyncEnabled || syncStructure.DownloadAll || syncStructure.DownloadChanges || syncStructure.UploadSelected;
             if (syncStructure.DownloadChanges)
                 syncDropDown.DropDownItems.Add(getText("SyncDownloadChanges", "Download changes"), null, (s, e) => InvokeDownloadChanges());
             if (syncStructure.DownloadAll)
                 syncDropDown.DropDownItems.Add(getText("SyncDownloadAll", "Download all"), null, (s, e) => RunExchange(EnumExchangeMethod.DownloadAll));
             if (syncStructure.UploadChanges || syncStructure.UploadAll)
                 syncDropDown.DropDownItems.Add(getText("SyncUpload", "Upload"), null, (s, e) => RunExchange(EnumExchangeMethod.Upload));
+            if (syncStructure.UploadSelected)
+                syncDropDown.DropDownItems.Add(getText("SyncUploadSelected", "Upload selected"), null, (s, e) =>
+                    (Invoker ?? Infrastructure.InterModuleMethodInvoker).InvokeModuleMethod("Exchange", "UploadSelected", new object[] { syncStructure.SyncType, getSyncSelectedUIDs() }));
         }
 
         protected virtual void LoadSettings()
@@ -316,6 +322,7 @@ namespace Quaretix.InShop.Designer.Codebooks
                 preparing = false;
             }
             if (refreshGrid) UpdateRowCount();
+            UpdatePager();
             foreach (DataGridViewColumn c in grid.Columns)
                 c.HeaderCell.Style.ForeColor = IsOtherFilterActive(c.Name) ? filterToolbar.ActiveFilterColor : Color.Empty;
             SelectByPrimaryKey(selected);

@@ -99,12 +99,15 @@ namespace Quaretix.InShop.Designer.GUI.Components
         public PKPopup(Control content)
         {
             Padding = Padding.Empty;
+            // .NET's ToolStripControlHost shows a hidden control with its item; Mono's does not.
+            content.Visible = true;
             ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             GC.SuppressFinalize(host);
             Items.Add(host);
         }
 
         public bool Resizable { get; set; }
+        /// <summary>Closed with Escape; a click outside keeps what was chosen.</summary>
         public bool Cancelled { get; private set; }
 
         /// <summary>Shows the popup under the control.</summary>
@@ -116,10 +119,17 @@ namespace Quaretix.InShop.Designer.GUI.Components
         public void EnableClose() { closeEnabled = true; }
         public void DisableClose() { closeEnabled = false; }
 
+        /// <summary>The content may have been scaled to the font since it was handed in.</summary>
+        protected override void OnOpening(System.ComponentModel.CancelEventArgs e)
+        {
+            Items[0].Size = ((ToolStripControlHost)Items[0]).Control.Size;
+            base.OnOpening(e);
+        }
+
         protected override void OnClosing(ToolStripDropDownClosingEventArgs e)
         {
             if (!closeEnabled) e.Cancel = true;
-            else Cancelled = e.CloseReason != ToolStripDropDownCloseReason.ItemClicked && e.CloseReason != ToolStripDropDownCloseReason.CloseCalled;
+            else Cancelled = e.CloseReason == ToolStripDropDownCloseReason.Keyboard;
             base.OnClosing(e);
         }
     }

@@ -126,8 +126,6 @@ namespace ShopServer
             ctx.Response.KeepAlive = false;
             ctx.Response.ContentType = contentType;
             ctx.Response.ContentLength64 = data.Length;
-            // Mono's WCF client sometimes never reads an answer sent on a reused connection.
-            ctx.Response.KeepAlive = false;
             ctx.Response.OutputStream.Write(data, 0, data.Length);
             ctx.Response.Close();
         }

@@ -159,11 +159,6 @@ namespace Quaretix.InShop.Designer.Codebooks
 
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (editControl.IsDataChanged && !Save())
-            {
-                e.Cancel = true;
-                return;
-            }
             editControl.BeforeMasterFormClosing();
             editControl.MasterFormClosing();
             base.OnFormClosing(e);

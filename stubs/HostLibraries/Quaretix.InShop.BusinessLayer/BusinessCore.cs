@@ -45,6 +45,9 @@ namespace Quaretix.InShop.BusinessLayer
       XmlDocument doc = new XmlDocument();
       doc.Load(sampleXmlPath);
       DateTime now = DateTime.Now;
+      // The sample is dated in the month of its OrdersDatedOn: its dates move to this month, so the date periods find them.
+      DateTime datedOn = XmlConvert.ToDateTime(doc.DocumentElement.GetAttribute("OrdersDatedOn"), XmlDateTimeSerializationMode.Unspecified);
+      int months = (now.Year - datedOn.Year) * 12 + now.Month - datedOn.Month;
       using (SqliteConnection c = core.OpenConnection())
       using (SqliteTransaction tx = c.BeginTransaction())
       {
@@ -52,6 +55,11 @@ namespace Quaretix.InShop.BusinessLayer
         {
           XmlElement e = n as XmlElement;
           if (e == null) continue;
+          DateTime date;
+          if (e.Name != "AbandonedCart")
+            foreach (XmlElement d in e.SelectNodes(".//*[not(*)]"))
+              if (DateTime.TryParseExact(d.InnerText, "yyyy-MM-ddTHH:mm:ss", null, System.Globalization.DateTimeStyles.None, out date))
+                d.InnerText = date.AddMonths(months).ToString("yyyy-MM-ddTHH:mm:ss");
           XmlElement uid = e["UniqueID"];
           core.Command(c, "insert into ISObject (strUniqueID, strType, datCreatedOn, datChangedOn, intVersion, bitIsDeleted, xmlData) values (@u, @t, @d, @d, 1, 0, @x)",
             "@u", uid == null ? Guid.NewGuid().ToString() : uid.InnerText, "@t", e.Name, "@d", now, "@x", e.OuterXml).ExecuteNonQuery();

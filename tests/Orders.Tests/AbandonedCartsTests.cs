@@ -63,10 +63,11 @@ namespace Orders.Tests
                 Assert.Equal(new[] { 1006, 1005 }, Carts(carts));
                 carts.PageSize = 1;
                 carts.RefreshAllData();
-                carts.ToolStrip.Items["pageNext"].PerformClick();
+                ToolStrip pager = (ToolStrip)carts.DataGrid.Parent.Controls["pager"];
+                pager.Items["pageNext"].PerformClick();
                 Assert.Equal(new[] { 1005 }, Carts(carts));
-                Assert.Equal("2 / 2", carts.ToolStrip.Items["pageLabel"].Text);
-                carts.ToolStrip.Items["pageNext"].PerformClick();
+                Assert.Equal("2 / 2", pager.Items["pageLabel"].Text);
+                pager.Items["pageNext"].PerformClick();
                 Assert.Equal(new[] { 1005 }, Carts(carts));
             }
         }

@@ -36,13 +36,14 @@ namespace Quaretix.InShop.Designer.Codebooks
 
         private readonly ToolStripLabel pageLabel = new ToolStripLabel { Name = "pageLabel" };
 
-        /// <summary>Previous / next page buttons and the page label, for a codebook that supports paging.</summary>
+        /// <summary>Previous / next page buttons and the page label under the grid, for a codebook that supports paging.</summary>
         private void CreatePager()
         {
-            toolStrip.Items.Add(new ToolStripSeparator());
-            toolStrip.Items.Add(new ToolStripButton("<", null, (s, e) => GoToPage(PageIndex - 1)) { Name = "pagePrevious" });
-            toolStrip.Items.Add(pageLabel);
-            toolStrip.Items.Add(new ToolStripButton(">", null, (s, e) => GoToPage(PageIndex + 1)) { Name = "pageNext" });
+            ToolStrip pager = new ToolStrip { Name = "pager", Dock = DockStyle.Bottom, GripStyle = ToolStripGripStyle.Hidden };
+            pager.Items.Add(new ToolStripButton("<", null, (s, e) => GoToPage(PageIndex - 1)) { Name = "pagePrevious" });
+            pager.Items.Add(pageLabel);
+            pager.Items.Add(new ToolStripButton(">", null, (s, e) => GoToPage(PageIndex + 1)) { Name = "pageNext" });
+            split.Panel1.Controls.Add(pager);
             UpdatePager();
         }
 

@@ -220,7 +220,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 
 
     /// <summary>
-    /// Logs in and then fetches the date asynchronously. Every failure is swallowed, and the fetch
+    /// Logs in and then fetches the date, waiting for it. Every failure is swallowed, and the fetch
     /// is repeated on the next finished download or when no stored date exists.
     /// </summary>
     public static void BeginGetLastOrdersDownloadDate()
@@ -256,7 +256,10 @@ namespace Quaretix.InShop.Designer.Modules.Orders
     System.ServiceModel.OperationContext.Current.IncomingMessageProperties?[System.ServiceModel.Channels.HttpResponseMessageProperty.Name] as System.ServiceModel.Channels.HttpResponseMessageProperty;
             string set_cookie = respProperty?.Headers["Set-Cookie"];
 
-            exchangeClient.BeginGetLastOrdersDownloadDate(new AsyncCallback(exchangeClient_Finished), exchangeClient);
+            // Waits for the date, so that a finished download's info bar counts from the dates it moved.
+            IAsyncResult fetch = exchangeClient.BeginGetLastOrdersDownloadDate(null, exchangeClient);
+            fetch.AsyncWaitHandle.WaitOne();
+            exchangeClient_Finished(fetch);
           }
           else
           {

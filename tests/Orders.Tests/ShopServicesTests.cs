@@ -175,18 +175,28 @@ namespace Orders.Tests
         }
 
         [Fact]
-        public void ADownloadBringsANewOrderAndTheInfoBarNamesIt()
+        public void EachDownloadBringsTheNewOrdersAndTheInfoBarNamesOnlyThose()
         {
             using (Host host = new Host())
             {
-                Shop(host, "insert into ISObject (strUniqueID, strType, datCreatedOn, datChangedOn, intVersion, xmlData) " +
-                    "select 'ORD_2026099', strType, datCreatedOn, datChangedOn, 1, replace(xmlData, '2026001', '2026099') from ISObject where strUniqueID = 'ORD_2026001'");
-                List<TransferStatus> statuses = new List<TransferStatus>();
-                host.Window.Module.InvokeMethod("SynchronizeAndShow", new EventHandler<TransferEventArgs>((s, e) => statuses.Add(e.Status)), true, false);
-                Assert.Equal(new[] { TransferStatus.Completed, TransferStatus.Finished }, statuses.ToArray());
+                // The shop was downloaded from before this start.
+                host.Close();
+                Shop(host, "create table if not exists svr_garbage (strValue, strKey primary key); insert or replace into svr_garbage values (strftime('%Y-%m-%dT%H:%M:%S', 'now', 'localtime'), 'LastOrdersDownloadDate')");
+                host.Start();
                 OrdersCodebook orders = ModuleTests.Control(host).OrdersCodebook;
-                WaitFor(() => Listed(orders, "2026099"));
-                Assert.Contains("OrdersCodebook.DownloadedOrdersInfo.1", Texts(orders));
+                foreach (string[] numbers in new[] { new[] { "2026099" }, new[] { "2026098", "2026097" } })
+                {
+                    System.Threading.Thread.Sleep(1000); // the download dates are kept to the second
+                    foreach (string number in numbers)
+                        Shop(host, "insert into ISObject (strUniqueID, strType, datCreatedOn, datChangedOn, intVersion, xmlData) " +
+                            "select 'ORD_" + number + "', strType, datCreatedOn, datChangedOn, 1, replace(replace(xmlData, '2026001', '" + number + "'), " +
+                            "substr(xmlData, instr(xmlData, '<CreatedOn>'), 30), strftime('<CreatedOn>%Y-%m-%dT%H:%M:%S', 'now', 'localtime')) from ISObject where strUniqueID = 'ORD_2026001'");
+                    List<TransferStatus> statuses = new List<TransferStatus>();
+                    host.Window.Module.InvokeMethod("SynchronizeAndShow", new EventHandler<TransferEventArgs>((s, e) => statuses.Add(e.Status)), true, false);
+                    Assert.Equal(new[] { TransferStatus.Completed, TransferStatus.Finished }, statuses.ToArray());
+                    WaitFor(() => numbers.All(n => Listed(orders, n)));
+                    Assert.Contains("OrdersCodebook.DownloadedOrdersInfo." + numbers.Length, Texts(orders));
+                }
             }
         }
 

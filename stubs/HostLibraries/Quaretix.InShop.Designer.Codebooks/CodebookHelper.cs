@@ -50,6 +50,8 @@ namespace Quaretix.InShop.Designer.Codebooks
         {
             Setup(codebook, infrastructure, invoker, parameters);
             Form form = CreateHostForm(codebook);
+            // A parameter such as Order reads the data before the grid has its columns: they are read again once it has.
+            codebook.DataRequested();
             codebook.Initialize(true);
             codebook.OpenFirstItem();
             form.FormClosing += (s, e) => codebook.SaveSettings();

@@ -26,6 +26,7 @@ namespace Quaretix.InShop.Designer.Codebooks
         private readonly Panel clientPanel = new Panel();
         private readonly Label header = new Label();
         private readonly Button btnSave = new Button();
+        private readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
         private UserControl clientUserControl;
         private IMasterEditControl editControl;
         private int index = -1;
@@ -37,10 +38,10 @@ namespace Quaretix.InShop.Designer.Codebooks
             this.invoker = invoker;
             this.editorMode = editorMode;
             Size = new System.Drawing.Size(900, 650);
+            StartPosition = FormStartPosition.CenterScreen;
             header.Dock = DockStyle.Top;
             header.Height = 24;
             clientPanel.Dock = DockStyle.Fill;
-            FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
             Button btnCancel = new Button { Text = "Cancel" };
             Button btnNext = new Button { Text = ">" };
             Button btnPrev = new Button { Text = "<" };
@@ -92,6 +93,10 @@ namespace Quaretix.InShop.Designer.Codebooks
                 editControl.Invoker = invoker;
                 editControl.EditorMode = editorMode;
                 editControl.MasterEditForm = this;
+                // The form opens large enough for the editor as designed, within the screen.
+                System.Drawing.Rectangle area = Screen.GetWorkingArea(this);
+                ClientSize = new System.Drawing.Size(Math.Max(ClientSize.Width, value.Width), Math.Max(ClientSize.Height, value.Height + header.Height + buttons.Height));
+                Size = new System.Drawing.Size(Math.Min(Width, area.Width), Math.Min(Height, area.Height));
                 value.Dock = DockStyle.Fill;
                 clientPanel.Controls.Clear();
                 clientPanel.Controls.Add(value);

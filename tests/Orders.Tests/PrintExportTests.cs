@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
@@ -82,6 +83,13 @@ namespace Orders.Tests
                 host.Window.Infrastructure.DesignerPaths.Temp = host.Dir;
                 foreach (string number in new[] { "2026001", "2026002", "2026005" })
                     Change(host, number, o => o.Comment = "Exported " + number);
+                OrderedProduct item = (OrderedProduct)Change(host, "2026001", o =>
+                {
+                    o.SelectedPaymentMethod.NameForMerch = "Exported payment";
+                    o.SelectedDeliveryMethod.NameForMerch = "Exported delivery";
+                }).OrderedProducts.GetItem(0);
+                item.OrderedProductBase.CatalogueNumber = "EXPORTED-1";
+                item.Save(false);
                 OrdersCodebook orders = Control(host).OrdersCodebook;
                 orders.RefreshGrid();
                 Select(orders, "2026001", "2026002");
@@ -97,6 +105,11 @@ namespace Orders.Tests
                 Assert.Contains("Exported 2026001", comments);
                 Assert.Contains("Exported 2026002", comments);
                 Assert.DoesNotContain("Exported 2026005", comments);
+                orders.DataGrid.CurrentCell = orders.DataGrid.Rows[System.Array.IndexOf(comments, "Exported 2026001")].Cells[0];
+                OrderDetail detail = orders.DetailClientArea.Controls.OfType<OrderDetail>().Single();
+                Assert.Contains("Exported payment", Texts(detail));
+                Assert.Contains("Exported delivery", Texts(detail));
+                Assert.Contains("EXPORTED-1", ((OrderedProductsHTMLRenderer)typeof(OrderDetail).GetField("renderer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(detail)).InnerHTML);
             }
         }
     }

@@ -1,12 +1,11 @@
 // Stand-in for the host's codebook printing and export: selected rows written as an HTML list or as XML files in the designer's temp folder.
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 using Quaretix.InShop.BusinessLayer;
+using Quaretix.InShop.Designer.Exchange;
 
 namespace Quaretix.InShop.Designer.Codebooks
 {
@@ -93,38 +92,22 @@ namespace Quaretix.InShop.Designer.Codebooks
             return path;
         }
 
-        /// <summary>Writes the selected objects (all rows when the codebook does not export a selection) to ExportFileName.xml.</summary>
+        /// <summary>Writes the selected objects (all rows when the codebook does not export a selection) to ExportFileName.xml; the orders list is the only one that exports, each order whole, as the Exchange stand-in copies it.</summary>
         public string Export()
         {
             List<BaseBusinessObject> items = getSupportExportSelected() ? SelectedItems() : AllItems();
             string path = OutputPath(ExportFileName + ".xml");
             if (items.Count == 0) return path;
-            XmlSerializer xs = new XmlSerializer(items[0].GetType().MakeArrayType());
-            Array array = Array.CreateInstance(items[0].GetType(), items.Count);
-            for (int i = 0; i < items.Count; i++) array.SetValue(items[i], i);
-            using (StreamWriter w = new StreamWriter(path, false, Encoding.UTF8)) xs.Serialize(w, array);
+            OrdersTransfer.Export(dataCollection.BasicCollection.Core, items.ConvertAll(o => o.UniqueID), path);
             return path;
         }
 
-        /// <summary>Reads ImportFileName.xml (objects of the list's type) and saves each object, over the one of the same UniqueID if there is one.</summary>
+        /// <summary>Reads ImportFileName.xml and saves each order with its rows, over the rows of the same UniqueID if there are some.</summary>
         public void Import()
         {
             string path = OutputPath(ImportFileName + ".xml");
             if (!File.Exists(path) || dataCollection == null || dataCollection.BasicCollection == null) return;
-            BusinessCore core = dataCollection.BasicCollection.Core;
-            Type type = dataCollection.BasicCollection.ItemType;
-            Dictionary<string, int> ids = new Dictionary<string, int>();
-            foreach (BaseBusinessObject existing in core.LoadAll(type)) ids[existing.UniqueID] = existing.PrimaryKey;
-            XmlSerializer xs = new XmlSerializer(type.MakeArrayType());
-            using (StreamReader r = new StreamReader(path, Encoding.UTF8))
-                foreach (BaseBusinessObject o in (Array)xs.Deserialize(r))
-                {
-                    int id;
-                    o.ISObject.ID = ids.TryGetValue(o.UniqueID, out id) ? id : 0;
-                    o.Core = core;
-                    o.OnLoaded();
-                    o.Save(false);
-                }
+            OrdersTransfer.Import(dataCollection.BasicCollection.Core, path);
             RefreshGrid();
         }
 

@@ -1,7 +1,10 @@
-// Stand-in for the host's order exchange: copies the order rows (orders and the rows linked to them by OrderUID) between the shop's and the designer's SQLite databases.
+// Stand-in for the host's order exchange: copies the order rows (orders and the rows linked to them by OrderUID) between the shop's and the designer's SQLite databases, or through an export file.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Text;
 using System.Xml;
+using System.Xml.Serialization;
 using Mono.Data.Sqlite;
 using Quaretix.InShop.BusinessLayer;
 
@@ -9,7 +12,7 @@ namespace Quaretix.InShop.Designer.Exchange
 {
     public class OrdersTransfer
     {
-        private class Row
+        public class Row
         {
             public string UniqueID, Type, Xml, OrderUID;
             public DateTime ChangedOn;
@@ -53,6 +56,20 @@ namespace Quaretix.InShop.Designer.Exchange
         public void Upload(bool all)
         {
             Copy(Read(_designer), _shop, all);
+        }
+
+        /// <summary>Writes the given orders whole (each order's row and the rows linked to it) to an XML file.</summary>
+        public static void Export(BusinessCore core, List<string> orderUIDs, string path)
+        {
+            using (StreamWriter w = new StreamWriter(path, false, Encoding.UTF8))
+                new XmlSerializer(typeof(List<Row>)).Serialize(w, Read(core).FindAll(r => orderUIDs.Contains(r.OrderUID)));
+        }
+
+        /// <summary>Copies the rows of such a file into the database, over the rows of the same UniqueID.</summary>
+        public static void Import(BusinessCore core, string path)
+        {
+            using (StreamReader r = new StreamReader(path, Encoding.UTF8))
+                Copy((List<Row>)new XmlSerializer(typeof(List<Row>)).Deserialize(r), core, true);
         }
 
         /// <summary>Orders and the rows linked to one by OrderUID; parcels belong to the carriers, not to the shop's orders.</summary>

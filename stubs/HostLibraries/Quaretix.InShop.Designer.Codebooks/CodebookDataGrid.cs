@@ -56,6 +56,12 @@ namespace Quaretix.InShop.Designer.Codebooks
             }
         }
 
+        /// <summary>A right click keeps the selection, as .NET's grid does (Mono's selects the clicked row), so the context menu acts on the selected rows.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (e.Button != MouseButtons.Right) base.OnMouseDown(e);
+        }
+
         internal int FirstDisplayIndex()
         {
             int first = int.MaxValue;

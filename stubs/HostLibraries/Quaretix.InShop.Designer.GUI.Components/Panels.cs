@@ -101,7 +101,8 @@ namespace Quaretix.InShop.Designer.GUI.Components
             Padding = Padding.Empty;
             // .NET's ToolStripControlHost shows a hidden control with its item; Mono's does not.
             content.Visible = true;
-            ToolStripControlHost host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
+            // .NET's puts the control at its item's origin; Mono's centres it on the item while it is scaled between popups.
+            ToolStripControlHost host = new ToolStripControlHost(content) { ControlAlign = ContentAlignment.TopLeft, Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             GC.SuppressFinalize(host);
             Items.Add(host);
         }

@@ -11,7 +11,7 @@ namespace Quaretix.InShop.Designer.GUI.Components
 
     public class FilterToolbarControl : UserControl
     {
-        private readonly ToolStrip toolBar = new ToolStrip();
+        private readonly ToolStrip toolBar = new FilterToolStrip();
         private readonly ToolStripComboBox fastFilterCombo = new ToolStripComboBox();
         private readonly ToolStripTextBox fastFilterBox = new SearchBox();
         private readonly ToolStripButton viewSortedButton = new ToolStripButton("Sorted");
@@ -145,6 +145,16 @@ namespace Quaretix.InShop.Designer.GUI.Components
         internal void OnFilterChanged()
         {
             if (FilterChanged != null) FilterChanged(this, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>Mono places an item that moves between the bar and its overflow only at the next layout; this one lays out twice.</summary>
+    internal class FilterToolStrip : ToolStrip
+    {
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            base.OnLayout(e);
         }
     }
 

@@ -87,6 +87,20 @@ namespace Orders.Tests
         }
 
         [Fact]
+        public void AStateChangeKeepsTheListsPeriodAndTheSelectedOrder()
+        {
+            using (Host host = new Host())
+            {
+                OrdersCodebook orders = Control(host).OrdersCodebook;
+                Select(orders, "2026002");
+                SetStateItems(orders).Single(i => Equals(i.Tag, (short)21)).PerformClick();
+                Assert.Equal(new[] { "2026001", "2026002", "2026003", "2026005", "2026006" },
+                    Enumerable.Range(0, orders.DataGrid.RowCount).Select(r => Cell(orders, r, "documentnumber").Trim()).OrderBy(n => n));
+                Assert.Equal("2026002", Cell(orders, orders.DataGrid.SelectedRows[0].Index, "documentnumber").Trim());
+            }
+        }
+
+        [Fact]
         public void AForbiddenChangeNamesTheAllowedStatesAndLeavesTheOrder()
         {
             using (Host host = new Host())

@@ -146,8 +146,13 @@ namespace Quaretix.InShop.Designer.Codebooks
             get { return dataCollection; }
             set
             {
+                // A module that reloads its data itself keeps the active filters and the selection, as DoPrepareData does.
+                object selected = preparing ? null : SelectedPrimaryKey();
                 dataCollection = value;
-                if (!preparing) UpdateRowCount();
+                if (preparing) return;
+                ApplyFilters();
+                UpdateRowCount();
+                SelectByPrimaryKey(selected);
             }
         }
         #endregion
@@ -307,15 +312,7 @@ namespace Quaretix.InShop.Designer.Codebooks
             try
             {
                 PrepareData();
-                if (dataCollection != null) ApplyOtherFilters();
-                if (dataCollection != null && dataCollection.BasicCollection != null && !dataCollection.VirtualPaging)
-                {
-                    DateTime from = DateTime.MinValue, to = DateTime.MaxValue;
-                    bool dated = filterToolbar.DateToolbarVisible && filterToolbar.DateToolbar.GetRange(out from, out to);
-                    dataCollection.Refresh(o => (!dated || InRange(o, from, to)) && filterToolbar.Matches(o));
-                    string text = filterToolbar.FastFilterValue;
-                    if (!string.IsNullOrEmpty(text)) dataCollection.Retain(row => RowShows(row, filterToolbar.ActiveFastFilter, text));
-                }
+                ApplyFilters();
             }
             finally
             {
@@ -327,6 +324,19 @@ namespace Quaretix.InShop.Designer.Codebooks
                 c.HeaderCell.Style.ForeColor = IsOtherFilterActive(c.Name) ? filterToolbar.ActiveFilterColor : Color.Empty;
             SelectByPrimaryKey(selected);
             GridSelectionChanged();
+        }
+
+        private void ApplyFilters()
+        {
+            if (dataCollection != null) ApplyOtherFilters();
+            if (dataCollection != null && dataCollection.BasicCollection != null && !dataCollection.VirtualPaging)
+            {
+                DateTime from = DateTime.MinValue, to = DateTime.MaxValue;
+                bool dated = filterToolbar.DateToolbarVisible && filterToolbar.DateToolbar.GetRange(out from, out to);
+                dataCollection.Refresh(o => (!dated || InRange(o, from, to)) && filterToolbar.Matches(o));
+                string text = filterToolbar.FastFilterValue;
+                if (!string.IsNullOrEmpty(text)) dataCollection.Retain(row => RowShows(row, filterToolbar.ActiveFastFilter, text));
+            }
         }
 
         /// <summary>True when a cell of the row (of the fast filter's column, or of any column) shows the text.</summary>

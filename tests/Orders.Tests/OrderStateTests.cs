@@ -97,6 +97,7 @@ namespace Orders.Tests
                 Assert.Equal(new[] { "2026001", "2026002", "2026003", "2026005", "2026006" },
                     Enumerable.Range(0, orders.DataGrid.RowCount).Select(r => Cell(orders, r, "documentnumber").Trim()).OrderBy(n => n));
                 Assert.Equal("2026002", Cell(orders, orders.DataGrid.SelectedRows[0].Index, "documentnumber").Trim());
+                Assert.Equal("2026002", Cell(orders, orders.DataGrid.CurrentRow.Index, "documentnumber").Trim());
             }
         }
 

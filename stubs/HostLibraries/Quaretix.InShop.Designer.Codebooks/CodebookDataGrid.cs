@@ -70,10 +70,12 @@ namespace Quaretix.InShop.Designer.Codebooks
             return first;
         }
 
+        /// <summary>The first visible column in display order (Mono's Columns.GetFirstColumn finds none by its Visible state).</summary>
         internal int FirstDisplayedColumn()
         {
-            DataGridViewColumn c = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-            return c == null ? -1 : c.Index;
+            foreach (DataGridViewColumn c in Columns)
+                if (c.Visible && c.DisplayIndex == FirstDisplayIndex()) return c.Index;
+            return -1;
         }
     }
 }

@@ -36,6 +36,16 @@ namespace Orders.Tests
             return Convert.ToString(codebook.DataGrid.Rows[row].Cells[column].Value);
         }
 
+        internal static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        internal static void Call(object o, string method, params object[] args)
+        {
+            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+        }
+
         internal static void WaitFor(Func<bool> condition)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
@@ -87,8 +97,7 @@ namespace Orders.Tests
                 orders.DataGrid.CurrentCell = orders.DataGrid.Rows[2].Cells[0];
                 Order selected = (Order)orders.GetItemFromCollection(2);
                 Assert.Contains(selected.DocumentNumber, Texts(detail));
-                object renderer = typeof(OrderDetail).GetField("renderer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(detail);
-                string html = ((OrderedProductsHTMLRenderer)renderer).InnerHTML;
+                string html = Field<OrderedProductsHTMLRenderer>(detail, "renderer").InnerHTML;
                 Assert.All(selected.OrderedProducts.Cast<OrderedProduct>(), p => Assert.Contains(p.CatalogueNumber, html));
                 orders.DataGrid.CurrentCell = orders.DataGrid.Rows[3].Cells[0];
                 Assert.Contains(((Order)orders.GetItemFromCollection(3)).DocumentNumber, Texts(detail));

@@ -15,11 +15,6 @@ namespace Orders.Tests
     /// <summary>Changing an existing order's contents from the editor and committing through the shop.</summary>
     public class OrderChangesTests
     {
-        static T Get<T>(object o, string field)
-        {
-            return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         /// <summary>Runs act on the first shown dialog of type T that matches, once.</summary>
         static void OnDialog<T>(Func<T, bool> match, Action<T> act) where T : Form
         {
@@ -64,9 +59,9 @@ namespace Orders.Tests
         {
             typeof(OrdersCodebookEdit).GetMethod("wbOrderedProducts_Navigating", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(editor, new object[] { null, new WebBrowserNavigatingEventArgs(new Uri("editorderitem:" + uid), null) });
-            ContextMenuStrip menu = Get<ContextMenuStrip>(editor, "ctxMenuEditItem");
+            ContextMenuStrip menu = Field<ContextMenuStrip>(editor, "ctxMenuEditItem");
             typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(Get<ToolStripItem>(editor, menuItem)) });
+                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(Field<ToolStripItem>(editor, menuItem)) });
         }
 
         static void WaitChecked(OrderChangesControl changes, int count)
@@ -76,7 +71,7 @@ namespace Orders.Tests
 
         static string Price(OrdersCodebookEdit editor)
         {
-            return Get<Control>(editor, "cePriceVAT").Text;
+            return Field<Control>(editor, "cePriceVAT").Text;
         }
 
         /// <summary>Saves the editor as the user does: Save, then Yes to the confirmation.</summary>
@@ -84,7 +79,7 @@ namespace Orders.Tests
         {
             Form form = editor.FindForm();
             Answer(DialogResult.Yes);
-            Get<Button>(form, "btnSave").PerformClick();
+            Field<Button>(form, "btnSave").PerformClick();
             WaitFor(() => form.IsDisposed);
         }
 
@@ -94,7 +89,7 @@ namespace Orders.Tests
             using (Host host = new Host())
             {
                 OrdersCodebookEdit editor = OpenEditor(host, "2026001");
-                OrderChangesControl changes = Get<OrderChangesControl>(editor, "orderChangesControl");
+                OrderChangesControl changes = Field<OrderChangesControl>(editor, "orderChangesControl");
                 OnDialog<Form>(f => f.Modal, f =>
                 {
                     f.Controls[0].Controls.OfType<NumericUpDown>().Single().Value = 2;
@@ -124,7 +119,7 @@ namespace Orders.Tests
                 }
                 OrdersCodebook orders = Control(host).OrdersCodebook;
                 Assert.Contains(Enumerable.Range(0, 6), r => Cell(orders, r, "documentnumber").Trim() == "2026001" && Cell(orders, r, "merchantpricevat") == "600.00 Kč");
-                Assert.Contains("4 ks</span> 2 ks", Get<OrderedProductsHTMLRenderer>(orders.DetailClientArea.Controls.OfType<OrderDetail>().Single(), "renderer").InnerHTML);
+                Assert.Contains("4 ks</span> 2 ks", Field<OrderedProductsHTMLRenderer>(orders.DetailClientArea.Controls.OfType<OrderDetail>().Single(), "renderer").InnerHTML);
             }
         }
 
@@ -139,9 +134,9 @@ namespace Orders.Tests
                     .Single(r => ((Product)products.GetItemFromCollection(r)).CatalogueNumber == catalogueNumber)].Selected = true;
                 f.AcceptButton.PerformClick();
             });
-            Get<Button>(add, "btnSelectProduct").PerformClick();
-            Button configure = Get<Button>(add, "btnConfigure");
-            WaitFor(() => add.Cursor == Cursors.Default && (Get<Button>(add, "btnOk").Enabled || configure.Visible && configure.Enabled));
+            Field<Button>(add, "btnSelectProduct").PerformClick();
+            Button configure = Field<Button>(add, "btnConfigure");
+            WaitFor(() => add.Cursor == Cursors.Default && (Field<Button>(add, "btnOk").Enabled || configure.Visible && configure.Enabled));
         }
 
         [Fact]
@@ -150,18 +145,18 @@ namespace Orders.Tests
             using (Host host = new Host())
             {
                 OrdersCodebookEdit editor = OpenEditor(host, "2026001");
-                OrderChangesControl changes = Get<OrderChangesControl>(editor, "orderChangesControl");
+                OrderChangesControl changes = Field<OrderChangesControl>(editor, "orderChangesControl");
                 Action addPlain = () =>
                 {
                     OnDialog<FormAddProductToOrder>(f => true, add =>
                     {
                         SelectProduct(add, "HR-001");
                         add.Count = 2;
-                        Get<ComboBox>(add, "cbPriceOption").SelectedIndex = 1;
-                        Get<Control>(add, "cePriceWithVat").Text = "100";
-                        Get<Button>(add, "btnOk").PerformClick();
+                        Field<ComboBox>(add, "cbPriceOption").SelectedIndex = 1;
+                        Field<Control>(add, "cePriceWithVat").Text = "100";
+                        Field<Button>(add, "btnOk").PerformClick();
                     });
-                    Get<ToolStripItem>(editor, "tsAddProduct").PerformClick();
+                    Field<ToolStripItem>(editor, "tsAddProduct").PerformClick();
                     WaitChecked(changes, 1);
                     Assert.Equal("1,100.00 Kč", Price(editor));
                 };
@@ -173,23 +168,23 @@ namespace Orders.Tests
                 bool invalidRefused = false;
                 OnDialog<FormConfigureProduct>(f => true, configure =>
                 {
-                    Button ok = Get<Button>(configure, "btnOk");
+                    Button ok = Field<Button>(configure, "btnOk");
                     ok.PerformClick();
                     invalidRefused = configure.Visible && configure.DialogResult == DialogResult.None;
-                    Control[] items = Get<Control>(configure, "pnlItems").Controls.Cast<Control>().ToArray();
-                    Get<ComboBox>(items[1], "cbComponent").SelectedIndex = 1;
-                    Get<Control>(items[2], "ceValue").Text = "180";
-                    Get<ComboBox>(items[3], "cbValues").SelectedIndex = 1;
+                    Control[] items = Field<Control>(configure, "pnlItems").Controls.Cast<Control>().ToArray();
+                    Field<ComboBox>(items[1], "cbComponent").SelectedIndex = 1;
+                    Field<Control>(items[2], "ceValue").Text = "180";
+                    Field<ComboBox>(items[3], "cbValues").SelectedIndex = 1;
                     ok.PerformClick();
                 });
                 OnDialog<FormAddProductToOrder>(f => true, add =>
                 {
                     SelectProduct(add, "ST-100");
-                    Assert.False(Get<Button>(add, "btnOk").Enabled);
-                    Get<Button>(add, "btnConfigure").PerformClick();
-                    Get<Button>(add, "btnOk").PerformClick();
+                    Assert.False(Field<Button>(add, "btnOk").Enabled);
+                    Field<Button>(add, "btnConfigure").PerformClick();
+                    Field<Button>(add, "btnOk").PerformClick();
                 });
-                Get<ToolStripItem>(editor, "tsAddProduct").PerformClick();
+                Field<ToolStripItem>(editor, "tsAddProduct").PerformClick();
                 WaitChecked(changes, 2);
                 Assert.True(invalidRefused);
                 Assert.True(changes.CanCommitChanges);
@@ -213,18 +208,18 @@ namespace Orders.Tests
             using (Host host = new Host())
             {
                 OrdersCodebookEdit editor = OpenEditor(host, "2026001");
-                OrderChangesControl changes = Get<OrderChangesControl>(editor, "orderChangesControl");
-                Get<Button>(editor, "btnChangeDelivery").PerformClick();
+                OrderChangesControl changes = Field<OrderChangesControl>(editor, "orderChangesControl");
+                Field<Button>(editor, "btnChangeDelivery").PerformClick();
                 WaitChecked(changes, 1);
                 Assert.False(changes.CanCommitChanges);
                 Answer(DialogResult.Yes, DialogResult.OK);
-                Get<Button>(editor.FindForm(), "btnSave").PerformClick();
+                Field<Button>(editor.FindForm(), "btnSave").PerformClick();
                 Assert.False(editor.IsDisposed);
 
                 ComboBox deliveries = (ComboBox)changes.Controls.Find("cbDelivery", true).Single();
                 deliveries.SelectedIndex = deliveries.Items.Cast<MethodNameID>().ToList().FindIndex(d => d.UniqueID == "DM_PPL");
                 WaitFor(() => changes.CanCommitChanges);
-                Assert.Equal("PPL kurýr", Get<Control>(editor, "leDeliveryMethod").Text);
+                Assert.Equal("PPL kurýr", Field<Control>(editor, "leDeliveryMethod").Text);
                 Save(editor);
                 foreach (BusinessCore core in new[] { new BusinessCore(host.Settings["ShopDatabase"]), host.Window.Infrastructure.BusinessCore })
                     Assert.Equal("DM_PPL", core.GetOrder("ORD_2026001").SelectedDeliveryMethod.DeliveryMethodUID);
@@ -247,10 +242,10 @@ namespace Orders.Tests
             Assert.Null(selections[0].SelectedValue);
             Assert.True(new NumberPropertySelectionControl { PropertySelection = selections[4] }.Validate());
 
-            Get<Control>(number, "ceValue").Text = "0";
-            Get<Control>(text, "tbValue").Text = "pro Evu";
-            Get<ComboBox>(list, "cbValues").SelectedIndex = 0;
-            Get<CheckBox>(logical, "chkValue").Checked = true;
+            Field<Control>(number, "ceValue").Text = "0";
+            Field<Control>(text, "tbValue").Text = "pro Evu";
+            Field<ComboBox>(list, "cbValues").SelectedIndex = 0;
+            Field<CheckBox>(logical, "chkValue").Checked = true;
             Assert.All(controls, c => Assert.True(c.Validate()));
             Assert.Equal(new object[] { 0.0, "pro Evu", 7, true }, selections.Take(4).Select(p => p.SelectedValue));
         }
@@ -265,7 +260,7 @@ namespace Orders.Tests
             };
             ComponentGroupControl single = new ComponentGroupControl { Group = new ComponentGroup { Required = true, DefaultAmount = 4, PossibleComponents = components } };
             Assert.False(single.Validate());
-            Get<ComboBox>(single, "cbComponent").SelectedIndex = 1;
+            Field<ComboBox>(single, "cbComponent").SelectedIndex = 1;
             Assert.True(single.Validate());
             Assert.Equal(new[] { 3 }, single.Group.SelectedComponents.Select(c => c.IDComponent));
             Assert.Equal(4, single.Group.SelectedComponents[0].Count);
@@ -277,10 +272,10 @@ namespace Orders.Tests
                 Group = new ComponentGroup { Required = true, CanChooseMoreParts = true, CanChooseDifferentAmountThanDefault = true, DefaultAmount = 2, PossibleComponents = components }
             };
             Assert.False(more.Validate());
-            CheckedListBox list = Get<CheckedListBox>(more, "chkListComponents");
+            CheckedListBox list = Field<CheckedListBox>(more, "chkListComponents");
             list.SetItemChecked(0, true);
             list.SetItemChecked(1, true);
-            Get<NumericUpDown>(more, "numAmount").Value = 6;
+            Field<NumericUpDown>(more, "numAmount").Value = 6;
             Assert.True(more.Validate());
             Assert.Equal(new[] { 6.0, 6.0 }, more.Group.SelectedComponents.Select(c => c.Count));
         }

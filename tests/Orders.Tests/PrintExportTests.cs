@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
@@ -109,7 +108,7 @@ namespace Orders.Tests
                 OrderDetail detail = orders.DetailClientArea.Controls.OfType<OrderDetail>().Single();
                 Assert.Contains("Exported payment", Texts(detail));
                 Assert.Contains("Exported delivery", Texts(detail));
-                Assert.Contains("EXPORTED-1", ((OrderedProductsHTMLRenderer)typeof(OrderDetail).GetField("renderer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(detail)).InnerHTML);
+                Assert.Contains("EXPORTED-1", Field<OrderedProductsHTMLRenderer>(detail, "renderer").InnerHTML);
             }
         }
     }

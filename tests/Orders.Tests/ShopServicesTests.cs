@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Quaretix.InShop.BusinessLayer;
@@ -46,16 +45,6 @@ namespace Orders.Tests
                 Field<Button>(editor, "btnFinishPayment").PerformClick();
                 Field<ToolStripMenuItem>(editor, item).PerformClick();
             });
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        static void Call(object o, string method, params object[] args)
-        {
-            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
         }
 
         static IEnumerable<Control> All(Control c)

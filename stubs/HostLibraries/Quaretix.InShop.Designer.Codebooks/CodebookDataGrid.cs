@@ -73,8 +73,9 @@ namespace Quaretix.InShop.Designer.Codebooks
         /// <summary>The first visible column in display order (Mono's Columns.GetFirstColumn finds none by its Visible state).</summary>
         internal int FirstDisplayedColumn()
         {
+            int first = FirstDisplayIndex();
             foreach (DataGridViewColumn c in Columns)
-                if (c.Visible && c.DisplayIndex == FirstDisplayIndex()) return c.Index;
+                if (c.Visible && c.DisplayIndex == first) return c.Index;
             return -1;
         }
     }

@@ -80,6 +80,11 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts {
         /// zda se právě používá popup
         /// </summary>
         bool _isPopup = false;
+
+        /// <summary>
+        /// výběr výrobců při otevření popupu
+        /// </summary>
+        List<BusinessLayer.Manufacturer> _savedManufacturers = new List<BusinessLayer.Manufacturer>();
         #endregion
 
         public event EventHandler OnDataChanged;
@@ -649,6 +654,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts {
                 return;
             var popup = new PKPopup(panelManufacturers);
             popup.Closed += Popup_Closed;
+            _savedManufacturers = new List<BusinessLayer.Manufacturer>(_selectedManufacturers);
             _isPopup = true;
             popup.Show(chkOnlyManufacturers, new System.Drawing.Point(24, 0));
         }
@@ -662,11 +668,22 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts {
             PKPopup popup = sender as PKPopup;
             if (!popup.Cancelled) {
                 acceptSelectedManufacturers();
-                if (_selectedManufacturers.Count > 0)
-                    chkOnlyManufacturers.Checked = true;
-                else
-                    chkOnlyManufacturers.Checked = false;
+                lockEvents();
+                try {
+                    if (_selectedManufacturers.Count > 0)
+                        chkOnlyManufacturers.Checked = true;
+                    else
+                        chkOnlyManufacturers.Checked = false;
+                }
+                finally {
+                    unlockEvents();
+                }
                 DataChanged();
+            }
+            else {
+                _selectedManufacturers = _savedManufacturers;
+                showManufacturersWithFirstChar();
+                acceptSelectedManufacturers();
             }
         }
 

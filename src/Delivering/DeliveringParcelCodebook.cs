@@ -90,11 +90,10 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
 
         protected override void Dispose(bool disposing)
         {
-            // This tests the Disposing property rather than the disposing argument, so the cleanup
-            // runs only while the control is being disposed; the handlers on the shared
-            // InstanceInfo events must be detached here or InstanceInfo keeps this codebook
-            // reachable.
-            if (Disposing)
+            // This tests the disposing argument, so the cleanup runs only on an explicit Dispose;
+            // the handlers on the shared InstanceInfo events must be detached here or InstanceInfo
+            // keeps this codebook reachable.
+            if (disposing)
             {
                 InstanceInfo.OnDeliveringParcelUpdated -= HandleDeliveringParcelUpdated;
                 InstanceInfo.OnDeliveringParcelStateUpdated -= HandleDeliveringParcelStateUpdated;
@@ -788,7 +787,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
                 // When an order has several last parcels, siblings sharing this parcel's Guid get
                 // the same receiver and service type before the upload, so the parcels of one
                 // consignment never differ in address.
-                if (parcel.Order.LastDeliveringParcels.Count > 1)
+                if (parcel.Order != null && parcel.Order.LastDeliveringParcels.Count > 1)
                 {
                     List<DeliveringParcel> deliveringParcels = parcel.DeliveringParcelSet.DeliveringParcels.FindAllByGuid(parcel.Guid);
 

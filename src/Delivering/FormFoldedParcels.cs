@@ -79,6 +79,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
                 ToolStripButton btn = tsParcels.Items[0] as ToolStripButton;
                 btn.PerformClick();
             }
+            else
+                SelectedParcel = null;
         }
 
         private void TsParcelButton_CheckedChanged(object sender, EventArgs e)

@@ -161,8 +161,9 @@ namespace Quaretix.InShop.Designer.Modules.Orders.Delivering
             {
                 // Zjišen pøistup na server s pomocí InShopWeb pøes spuštìný exchanger lmeníme varování
                 MessageBox.Show(ex.Message, InstanceInfo.Infrastructure.LanguageManager.GetString(ResultCode.errRemoteExchangeRunning), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // On this exception the running flag set by ExchangeInit stays true, because no
-                // completion handler runs; only the form is disposed.
+                // On this exception no completion handler runs, so the running flag set by
+                // ExchangeInit is cleared here and the form is disposed.
+                IsExchangeRunning = false;
                 DisposeExchangeForm();
             }
         }

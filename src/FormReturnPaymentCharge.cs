@@ -50,7 +50,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         else
           _fullPaidPrice = 0.0;
 
-        setupForm(false);
+        if (_Order != null)
+          setupForm(false);
       }
       get { return _Order; }
     }
@@ -221,6 +222,12 @@ namespace Quaretix.InShop.Designer.Modules.Orders
       showSelectedBox(sender as AVGradientPanel, true);
       // The field shows the full amount again and stays locked while the full refund is chosen.
       leAmount.Value = _fullPaidPrice;
+      leAmount.Enabled = false;
+    }
+
+    private void pnlLowerPrice_Click(object sender, EventArgs e)
+    {
+      showSelectedBox(sender as AVGradientPanel, true);
       leAmount.Enabled = false;
     }
 
@@ -442,6 +449,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
       this.pnlLowerPrice.ThemesEnabled = true;
       this.pnlLowerPrice.VerticalStringAlignment = System.Drawing.StringAlignment.Center;
       this.pnlLowerPrice.Visible = false;
+      this.pnlLowerPrice.Click += new System.EventHandler(this.pnlLowerPrice_Click);
       // 
       // lblLowerAmount
       // 

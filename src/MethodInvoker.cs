@@ -202,7 +202,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 
           UpdateOrdersDownloadDate(info);
 
-          InstanceInfo.Instance.ShowInfoOrdersDownloaded(info);
+          InstanceInfo.Instance?.ShowInfoOrdersDownloaded(info);
         }
       }
     }

@@ -111,6 +111,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                     this.avleContactZip.Text = address.ZipCode;
                     if ((address.Country != null) && (address.Country.DefaultLangAttrs != null))
                         this.avleContactCountry.Text = address.Country.DefaultLangAttrs.Name;
+                    else
+                        this.avleContactCountry.Text = null;
                     this.avleContactState.Text = address.State;
                     this.avleContactEmail.Text = address.Email;
                     this.avleContactPhone.Text = address.Phone;
@@ -617,6 +619,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             this.avleContactEmail.ReadOnly = value;
             this.avleContactCity.ReadOnly = value;
             this.avleContactZip.ReadOnly = value;
+            this.avleContactState.ReadOnly = value;
 
             this.btnContactCountry.Visible = !value;
             

@@ -141,13 +141,13 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
                 lblAmount.Top = chkListComponents.Bottom + 6;
                 numAmount.Top = chkListComponents.Bottom + 4;
 
-                fillComponents(chkListComponents, true);
+                fillComponents(chkListComponents, _Group.SelectedComponents == null);
 
                 // nastavit již vybrané komponenty
                 if (_Group.SelectedComponents != null)
                 {
-                    // This only adds checks. Items already checked as defaults, or the
-                    // placeholder, stay checked.
+                    // This only adds checks. With a stored selection, defaults and the
+                    // placeholder were not checked by fillComponents.
                     checkSelectedComponents(_Group.SelectedComponents);
                 }
             }
@@ -261,7 +261,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
 
             bool haveDefault = !string.IsNullOrEmpty(_Group.UIDDefaultComponent);
             // pokud není skupina povinná, přidám na začátek záznam nevybráno            
-            if (!_Group.Required) listBox.Items.Add("— nevybráno –", !haveDefault);
+            if (!_Group.Required) listBox.Items.Add("— nevybráno –", showDefault && !haveDefault);
             foreach (Designer.Modules.Orders.webadmin.AssemblyComponent comp in _Group.PossibleComponents)
             {
                 listBox.Items.Add(comp, showDefault && comp.IsDefault);

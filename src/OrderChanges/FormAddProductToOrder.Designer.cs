@@ -134,7 +134,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
                         return null;
                     case EnumItemPriceOption.GIVEN_UNIT:
                         // Need the price with decimal places
-                        if (this.OriginalProduct != null)
+                        if (this.OriginalProduct != null && cbPriceOption.SelectedIndex == 1)
                             return OriginalProduct.PiecePrice;
                         else
                             return Convert.ToDouble(cePrice.Value);
@@ -155,7 +155,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
                         return null;
                     case EnumItemPriceOption.GIVEN_UNIT:
                         // Need the price with decimal places
-                        if (this.OriginalProduct != null)
+                        if (this.OriginalProduct != null && cbPriceOption.SelectedIndex == 1)
                             return OriginalProduct.PiecePriceWithVAT;
                         else
                             return Convert.ToDouble(cePriceWithVat.Value);

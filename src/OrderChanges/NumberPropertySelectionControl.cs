@@ -24,9 +24,12 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
         {
             get
             {
-                // The getter copies ceValue.Value without checking IsNull. Validate is where an
-                // empty field becomes null.
-                _propertySelection.SelectedValue = ceValue.Value;
+                // The getter copies ceValue.Value only when the field is not empty. Like Validate,
+                // it stores null for an empty field.
+                if (!ceValue.IsNull())
+                    _propertySelection.SelectedValue = ceValue.Value;
+                else
+                    _propertySelection.SelectedValue = null;
                 return _propertySelection;
             }
             set

@@ -21,10 +21,13 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
         {
             get 
             {
-                // Reading this property writes the combo's displayed text back into the selection.
+                // Reading this property writes the selected item's refinement ID back into the selection.
                 // DefaultTextValue becomes null when nothing is selected, because the "as" cast
                 // yields null.
-                _propertySelection.SelectedValue = cbValues.Text;
+                if (cbValues.SelectedItem != null)
+                    _propertySelection.SelectedValue = (cbValues.SelectedItem as PropertyTextValue).IDProductPropertyTextValueRefinement;
+                else
+                    _propertySelection.SelectedValue = null;
                 _propertySelection.DefaultTextValue = (cbValues.SelectedItem as PropertyTextValue);
 
                 return _propertySelection;
@@ -69,8 +72,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
         /// </summary>
         public bool Validate()
         {
-            // Validate stores the selected item's refinement ID, while the getter stores the
-            // displayed text.
+            // Validate stores the selected item's refinement ID, as the getter does.
             if (cbValues.SelectedItem != null)
                 _propertySelection.SelectedValue = (cbValues.SelectedItem as PropertyTextValue).IDProductPropertyTextValueRefinement;
             else

@@ -196,6 +196,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         if ( string.IsNullOrEmpty( tbDeliveryAddress.Text ) )
             tbDeliveryAddress.Text = order.DeliveryAddress.GetFormatAddress( Address.FormatAddressType.TwoLines );
       }
+      else
+        tbDeliveryAddress.Text = string.Empty;
       // The email and phone line is appended even when there is no delivery address. A tab
       // separates the two values, and a missing one is left out.
       string emailphone = order.DeliveryAddress == null || string.IsNullOrEmpty( order.DeliveryAddress.Email ) ? string.Empty : InstanceInfo.Infrastructure.LanguageManager.GetString( 2536 ) + order.DeliveryAddress.Email + "\t" ;

@@ -245,7 +245,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
         private void ServiceFullRevokePayment_LoginCompleted(object sender, LoginCompletedEventArgs e) {
             string caption = getText("captionPaymentRevocation");
             string msg = string.Empty;
-            if (e.Result.Result) {
+            if (e.Error == null && !e.Cancelled && e.Result.Result) {
                 WebAdmin service = sender as WebAdmin;
                 bool fNavrat = false;
                 bool fChyba = false;
@@ -297,7 +297,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
             string caption, msg;
             msg = string.Empty;
             caption = getText("captionPaymentReturn");
-            if (e.Result.Result) {
+            if (e.Error == null && !e.Cancelled && e.Result.Result) {
                 WebAdmin service = sender as WebAdmin;
                 ReturnPaymentData userState = e.UserState as ReturnPaymentData;
                 OrderPaymentMethod payMethod = userState.SelectedPaymentMethod;
@@ -346,7 +346,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
         private void ServiceFinishPayment_LoginCompleted(object sender, LoginCompletedEventArgs e) {
             string caption = getText("captionFinishPayment");
             string msg;
-            if (e.Result.Result) {
+            if (e.Error == null && !e.Cancelled && e.Result.Result) {
                 FinishPaymentData userState = e.UserState as FinishPaymentData;
                 WebAdmin service = sender as WebAdmin;
                 bool fPrijato = false;
@@ -528,11 +528,11 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
                     return true;
                 }
                 if (!this._resizableLeft && bounds.BottomRight.Contains(clientCursor)) {
-                    m.Result = htTransparent;
+                    m.Result = contentControl ? htTransparent : new IntPtr(NativeMethods.HTBOTTOMRIGHT);
                     return true;
                 }
                 if (bounds.Bottom.Contains(clientCursor)) {
-                    m.Result = htTransparent;
+                    m.Result = contentControl ? htTransparent : new IntPtr(NativeMethods.HTBOTTOM);
                     return true;
                 }
             }
@@ -543,7 +543,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
             }
 
             if (!this._resizableLeft && bounds.Right.Contains(clientCursor)) {
-                m.Result = htTransparent;
+                m.Result = contentControl ? htTransparent : new IntPtr(NativeMethods.HTRIGHT);
                 return true;
             }
 

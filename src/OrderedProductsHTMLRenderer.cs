@@ -914,7 +914,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             if (!BuyedForPoints)
                 sb.Append(totalPriceVAT != string.Empty ? totalPriceVAT : "&nbsp;");
             else
-                sb.Append(string.Format(getText("PriceInPointsFormat", "# ##0.# bodů"), PriceInPoints));
+                sb.Append(string.Format(getText("PriceInPointsFormat", "{0:# ##0.#} bodů"), PriceInPoints));
             CreateEndTDElement();
 
             // This call also sets columnCount, which later property rows use as their colspan.

@@ -79,11 +79,11 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                     if (customOrderStates.Count > value.Count && (getSelectedStatesCount(_selectedStates) > 0 || getSelectedStatesCount(_tempSelectedStates) > 0))
                     {
                         // The loop starts at 1 because index 0 is the "all states" entry, not a
-                        // real state. The loop is bounded by _selectedStates, and
+                        // real state. The loop is bounded by _selectedStates when it exists, and
                         // _tempSelectedStates is assumed to be at least that long.
-                        for (int i = 1; i < _selectedStates.Length; i++)
+                        for (int i = 1; i < (_selectedStates ?? _tempSelectedStates).Length; i++)
                         {
-                            if (_selectedStates[i])
+                            if (_selectedStates != null && _selectedStates[i])
                             {
                                 CustomOrderState st = customOrderStates.GetInfo((short)i);
                                 if (!st.IsBuiltIn)
@@ -527,6 +527,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 
             DataGridView gridView = base.DataGrid;
 
+            gridView.KeyUp -= new KeyEventHandler(dataGridView_KeyUp);
+            gridView.KeyDown -= new KeyEventHandler(dataGridView_KeyDown);
             gridView.KeyUp += new KeyEventHandler(dataGridView_KeyUp);
             gridView.KeyDown += new KeyEventHandler(dataGridView_KeyDown);
 
@@ -813,8 +815,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                 itemm2.Image = imageList.Images[GetOrderStatusIconIndex(st)];
                 itemm2.ImageScaling = ToolStripItemImageScaling.None;
                 itemm2.Click += new EventHandler(this.btn_SelectOrderState);
-                // selStates is indexed by the state number. A state added after the array was
-                // created could be out of range.
+                // selStates is indexed by the state number. UpdateOrderStatesGUI resizes it to the
+                // highest state before this menu is rebuilt.
                 if (selStates != null && selStates[st.state]) itemm2.Checked = true;
                 statesButton.DropDownItems.Add(itemm2);
             }

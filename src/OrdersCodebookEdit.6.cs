@@ -480,9 +480,9 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         {
             string caption = getText("captionSendNewDownloadLinksForOrder");
             string msg;
-            // Reading e.Result rethrows if the async call faulted or was cancelled; only a
-            // completed call with a false result reaches the login-failed message.
-            if (e.Result.Result)
+            // e.Result is read only for a call that completed without error or cancellation; a
+            // faulted, cancelled or false-result call reaches the login-failed message.
+            if (e.Error == null && !e.Cancelled && e.Result.Result)
             {
                 webadmin.WebAdmin service = sender as webadmin.WebAdmin;
                 service.SendNewDownloadLinksForOrderCompleted += Service_SendNewDownloadLinksForOrderCompleted;
@@ -500,6 +500,11 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         private void Service_SendNewDownloadLinksForOrderCompleted(object sender, webadmin.SendNewDownloadLinksForOrderCompletedEventArgs e)
         {
             webadmin.WebAdmin service = sender as webadmin.WebAdmin;
+            if (e.Error != null || e.Cancelled)
+            {
+                StandardHTMLDialog.Show(getText("captionSendNewDownloadLinksForOrder"), getText("errSendNewDownloadLinksForOrderFailed"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             webadmin.RequestResult result = e.Result;
             string caption = getText("captionSendNewDownloadLinksForOrder");
             string msg;

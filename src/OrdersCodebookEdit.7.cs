@@ -97,7 +97,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             string msg = string.Empty;
             // e.Result.Result tells whether the login succeeded; no payment call is made when it
             // did not.
-            if (e.Result.Result)
+            if (e.Error == null && !e.Cancelled && e.Result.Result)
             {
                 WebAdmin service = (sender as WebAdmin);
 
@@ -192,7 +192,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             string caption;
             string msg = string.Empty;
             caption = getText("captionPaymentReturn");
-            if (e.Result.Result)
+            if (e.Error == null && !e.Cancelled && e.Result.Result)
             {
                 WebAdmin service = (sender as WebAdmin);
 
@@ -245,7 +245,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
                             // through floating-point rounding still be sent; once the requested
                             // total is used up, the loop stops without touching later additional
                             // payments.
-                            if ((returnedTotalSum + sumToReturn) <= (dataToReturn.PriceToReturn + 0.00000001))
+                            if (sumToReturn > 0 && (returnedTotalSum + sumToReturn) <= (dataToReturn.PriceToReturn + 0.00000001))
                             {
                                 paidAmount = ActualItemObject.Currency.FormatPrice(sumToReturn);
                                 result = service.ReturnPaymentCharge(oPaymentMethod.UniqueID, sumToReturn);
@@ -308,7 +308,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
         {
             string caption = getText("captionFinishPayment");
             string msg;
-            if (e.Result.Result)
+            if (e.Error == null && !e.Cancelled && e.Result.Result)
             {
                 FinishPaymentData finishData = e.UserState as FinishPaymentData;
                 WebAdmin service = (sender as WebAdmin);

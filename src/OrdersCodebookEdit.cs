@@ -77,6 +77,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders {
         // The changes panel is hidden when the order has no pending changes.
         if (orderChangesControl.ChangesList.Count == 0)
           orderChangesControl.Hide();
+        else
+          orderChangesControl.Show();
 
         UpdateGUIData();
         dataChanged = false;

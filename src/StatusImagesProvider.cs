@@ -34,7 +34,10 @@ namespace Quaretix.InShop.Designer.Modules.Orders
             {
                 if (stream != null)
                 {
-                    return Image.FromStream(stream);
+                    using (var image = Image.FromStream(stream))
+                    {
+                        return new Bitmap(image);
+                    }
                 }
 
                 return null;

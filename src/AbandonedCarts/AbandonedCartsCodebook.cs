@@ -1316,7 +1316,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders.AbandonedCarts
         void Service_CARTS_CreateSpSalesIncentiveCompleted(object sender, webadmin.CARTS_CreateSpSalesIncentiveCompletedEventArgs e)
         {
             AbandonedCart cart = (AbandonedCart)e.UserState;
-            if (e.Result != null)
+            if (e.Error == null && e.Result != null)
             {
                 if (e.Result.Result)
                 {

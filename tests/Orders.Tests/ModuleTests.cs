@@ -99,8 +99,11 @@ namespace Orders.Tests
                 Assert.Contains(selected.DocumentNumber, Texts(detail));
                 string html = Field<OrderedProductsHTMLRenderer>(detail, "renderer").InnerHTML;
                 Assert.All(selected.OrderedProducts.Cast<OrderedProduct>(), p => Assert.Contains(p.CatalogueNumber, html));
+                Order next = (Order)orders.GetItemFromCollection(3);
+                next.DeliveryAddress = null;
                 orders.DataGrid.CurrentCell = orders.DataGrid.Rows[3].Cells[0];
-                Assert.Contains(((Order)orders.GetItemFromCollection(3)).DocumentNumber, Texts(detail));
+                Assert.Contains(next.DocumentNumber, Texts(detail));
+                Assert.Empty(Field<TextBox>(detail, "tbDeliveryAddress").Text.Trim());
                 Assert.Single(orders.DetailClientArea.Controls.OfType<OrderDetail>());
             }
         }

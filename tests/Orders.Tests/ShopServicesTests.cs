@@ -70,9 +70,9 @@ namespace Orders.Tests
             return All(Application.OpenForms.OfType<MasterEditForm>().Last()).OfType<OrdersCodebookEdit>().Single();
         }
 
-        static void Shop(Host host, string sql)
+        static void Shop(Host host, string sql, string database = "ShopDatabase")
         {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + host.Settings["ShopDatabase"]))
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + host.Settings[database]))
             {
                 c.Open();
                 new SqliteCommand(sql, c).ExecuteNonQuery();
@@ -94,6 +94,13 @@ namespace Orders.Tests
         {
             using (Host host = new Host())
             {
+                // 2026002 also has a finished online additional payment, which a return the main payment covers leaves alone.
+                host.Close();
+                foreach (string database in new[] { "ShopDatabase", "DesignerDatabase" })
+                    Shop(host, "insert into ISObject (strUniqueID, strType, datCreatedOn, datChangedOn, intVersion, xmlData) select 'OPM_2026002_A1', strType, datCreatedOn, datChangedOn, 1, " +
+                        "replace(replace(replace(xmlData, 'OPM_2026003_A2', 'OPM_2026002_A1'), 'ORD_2026003', 'ORD_2026002'), '<IsPaymentAcceptedButNotFinished>true</IsPaymentAcceptedButNotFinished>', '') " +
+                        "from ISObject where strUniqueID = 'OPM_2026003_A2'", database);
+                host.Start();
                 OrdersCodebookEdit editor = Edit(host, "2026002");
                 PaymentMenu(editor, "tsFinishPayment", "msgFinishPaymentSuccess");
                 Assert.False(ShopPayment(host, "OPM_2026002").IsPaymentAcceptedButNotFinished);
@@ -113,6 +120,8 @@ namespace Orders.Tests
                 Assert.Equal(2145.2, returned.PaidAmount, 6);
                 Assert.Equal((short)EnumPaymentState.MoneyReturned, returned.PaymentState);
                 Assert.Equal(new[] { "PaymentFinished", "PaymentReturned" }, returned.ObjectLog.Select(r => r.Name));
+                Assert.Equal(60.5, ShopPayment(host, "OPM_2026002_A1").PaidAmount);
+                Assert.Empty(Payment(host, "OPM_2026002_A1").ObjectLog);
             }
         }
 
@@ -138,7 +147,7 @@ namespace Orders.Tests
         }
 
         [Fact]
-        public void AWrongExchangePasswordIsRefusedWithTheModulesMessage()
+        public void AWrongExchangePasswordOrAnUnreachableShopIsRefusedWithTheModulesMessage()
         {
             using (Host host = new Host())
             {
@@ -148,6 +157,8 @@ namespace Orders.Tests
                 OrdersCodebookEdit editor = Edit(host, "2026002");
                 PaymentMenu(editor, "tsFinishPayment", "errFinishPaymentLoginFailed");
                 Assert.True(ShopPayment(host, "OPM_2026002").IsPaymentAcceptedButNotFinished);
+                host.Server.Stop();
+                PaymentMenu(editor, "tsFinishPayment", "errFinishPaymentLoginFailed");
             }
         }
 

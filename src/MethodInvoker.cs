@@ -33,16 +33,16 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 		{
 			switch (treeItemInfo.ItemID)
 			{
-				case 700100:
+				case InstanceInfo.OrdersTreeItemID:
 					InstanceInfo.Instance.ShowOrdersCodebook(true);
 					break;
-				case 700101:
+				case InstanceInfo.DeliveringParcelsTreeItemID:
 					InstanceInfo.Instance.ShowDeliveringParcelCodebook(true);
 					break;
-				case 700102:
+				case InstanceInfo.DeliveringParcelSetsTreeItemID:
 					InstanceInfo.Instance.ShowDeliveringParcelSetCodebook(true);
 					break;
-				case 700103: 				
+				case InstanceInfo.AbandonedCartsTreeItemID: 				
 					InstanceInfo.Instance.ShowAbandonedCartsCodebook(true);
 					break;
 			}

@@ -85,7 +85,7 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 			treeItems.Items.Add(
 				new TreeItemInfo(
 					InstanceInfo.ModuleInstance.ModuleUniqueID,
-					700100,
+					InstanceInfo.OrdersTreeItemID,
 					-1,
 					200,
 					Name,
@@ -106,8 +106,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 			treeItems.Items.Add(
 				new TreeItemInfo(
 					InstanceInfo.ModuleInstance.ModuleUniqueID,
-					700101,
-					700100,
+					InstanceInfo.DeliveringParcelsTreeItemID,
+					InstanceInfo.OrdersTreeItemID,
 					200,
 					Name,
 					Tip,
@@ -125,8 +125,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 			treeItems.Items.Add(
 				new TreeItemInfo(
 					InstanceInfo.ModuleInstance.ModuleUniqueID,
-					700102,
-					700100,
+					InstanceInfo.DeliveringParcelSetsTreeItemID,
+					InstanceInfo.OrdersTreeItemID,
 					100,
 					Name,
 					Tip,
@@ -145,8 +145,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 			treeItems.Items.Add(
 				new TreeItemInfo(
 					InstanceInfo.ModuleInstance.ModuleUniqueID,
-					700103,
-					700100,
+					InstanceInfo.AbandonedCartsTreeItemID,
+					InstanceInfo.OrdersTreeItemID,
 					300,
 					Name,
 					Tip,

@@ -15,20 +15,20 @@ namespace Quaretix.InShop.Designer.Modules.Orders
 
         private void linkLblNewOrders_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            InstanceInfo.Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("ContentPanel", "ShowTreeItem", InstanceInfo.ModuleInstance.ModuleUniqueID, 700100, "starttempfilters:date,orderstates;settempdatefilter:today;settempstatefilter:ISSUED");
+            InstanceInfo.Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("ContentPanel", "ShowTreeItem", InstanceInfo.ModuleInstance.ModuleUniqueID, InstanceInfo.OrdersTreeItemID, "starttempfilters:date,orderstates;settempdatefilter:today;settempstatefilter:ISSUED");
         }
 
         
 
         private void linkLblMonthUnexecuted_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            InstanceInfo.Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("ContentPanel", "ShowTreeItem", InstanceInfo.ModuleInstance.ModuleUniqueID, 700100, "starttempfilters:date,orderstates;settempdatefilter:thismonth;settempinnerstatefilter:allunfinished");
+            InstanceInfo.Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("ContentPanel", "ShowTreeItem", InstanceInfo.ModuleInstance.ModuleUniqueID, InstanceInfo.OrdersTreeItemID, "starttempfilters:date,orderstates;settempdatefilter:thismonth;settempinnerstatefilter:allunfinished");
 
         }
 
         private void linkLblTodayUnexecuted_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            InstanceInfo.Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("ContentPanel", "ShowTreeItem", InstanceInfo.ModuleInstance.ModuleUniqueID, 700100, "starttempfilters:date,orderstates;settempdatefilter:today;settempinnerstatefilter:allunfinished");
+            InstanceInfo.Infrastructure.InterModuleMethodInvoker.InvokeModuleMethod("ContentPanel", "ShowTreeItem", InstanceInfo.ModuleInstance.ModuleUniqueID, InstanceInfo.OrdersTreeItemID, "starttempfilters:date,orderstates;settempdatefilter:today;settempinnerstatefilter:allunfinished");
         }
 
         

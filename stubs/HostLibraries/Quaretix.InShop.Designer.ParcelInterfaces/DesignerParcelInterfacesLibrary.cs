@@ -1,4 +1,4 @@
-// Stand-in for the designer's parcel interfaces library: OrdersCodebookEdit.6.cs imports its namespaces (.ParcelInterfaces, .Articles, .Parcels) but uses no type of them.
+// Stand-in for the designer's parcel interfaces library: OrdersCodebookEdit.ChangesAndActions.cs imports its namespaces (.ParcelInterfaces, .Articles, .Parcels) but uses no type of them.
 namespace Quaretix.InShop.Designer.ParcelInterfaces.Articles
 {
     public static class ParcelArticlesLibrary

@@ -1,4 +1,4 @@
-// Stand-in for the host's parcel interfaces library: OrdersCodebookEdit.8.cs imports its namespace but uses no type of it.
+// Stand-in for the host's parcel interfaces library: OrdersCodebookEdit.Layout.cs imports its namespace but uses no type of it.
 namespace Quaretix.InShop.ParcelInterfaces
 {
     public static class ParcelInterfacesLibrary

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Quaretix.InShop.BusinessLayer;
 using Quaretix.InShop.Designer.Codebooks;
@@ -57,11 +56,8 @@ namespace Orders.Tests
         /// <summary>Clicks the product table's edit link of the item, then the menu item.</summary>
         static void ItemMenu(OrdersCodebookEdit editor, string uid, string menuItem)
         {
-            typeof(OrdersCodebookEdit).GetMethod("wbOrderedProducts_Navigating", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(editor, new object[] { null, new WebBrowserNavigatingEventArgs(new Uri("editorderitem:" + uid), null) });
-            ContextMenuStrip menu = Field<ContextMenuStrip>(editor, "ctxMenuEditItem");
-            typeof(ToolStrip).GetMethod("OnItemClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(menu, new object[] { new ToolStripItemClickedEventArgs(Field<ToolStripItem>(editor, menuItem)) });
+            Call(editor, "wbOrderedProducts_Navigating", null, new WebBrowserNavigatingEventArgs(new Uri("editorderitem:" + uid), null));
+            Call(Field<ContextMenuStrip>(editor, "ctxMenuEditItem"), "OnItemClicked", new ToolStripItemClickedEventArgs(Field<ToolStripItem>(editor, menuItem)));
         }
 
         static void WaitChecked(OrderChangesControl changes, int count)

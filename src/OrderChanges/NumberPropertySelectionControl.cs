@@ -42,6 +42,9 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
         private void showPropertySelection()
         {
             lblName.Text = _propertySelection.PropertyName;
+            // A value chosen earlier is shown again.
+            if (_propertySelection.SelectedValue != null)
+                ceValue.Value = System.Convert.ToDouble(_propertySelection.SelectedValue);
 
             if (_propertySelection.Required)
                 lblRequired.Text = getText("IsRequired");

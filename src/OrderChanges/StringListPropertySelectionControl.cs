@@ -54,6 +54,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
             // The items are PropertyTextValue objects. cbValues_Format supplies the text that is
             // shown for each.
             cbValues.Items.AddRange(_propertySelection.PossibleTextValues);
+            // A value chosen earlier (its refinement ID in SelectedValue) is selected again.
+            cbValues.SelectedItem = System.Array.Find(_propertySelection.PossibleTextValues, v => Equals(v.IDProductPropertyTextValueRefinement, _propertySelection.SelectedValue));
             cbValues.EndUpdate();
         }
 

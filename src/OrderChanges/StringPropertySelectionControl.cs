@@ -37,6 +37,8 @@ namespace Quaretix.InShop.Designer.Modules.Orders.OrderChanges
         private void showPropertySelection()
         {
             lblName.Text = _propertySelection.PropertyName;
+            // A text entered earlier is shown again.
+            tbValue.Text = _propertySelection.SelectedValue as string;
 
             if (_propertySelection.Required)
                 lblRequired.Text = getText("IsRequired");

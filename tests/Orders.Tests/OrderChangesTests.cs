@@ -223,7 +223,7 @@ namespace Orders.Tests
         }
 
         [Fact]
-        public void PropertyControlsRefuseAnEmptyRequiredValueAndStoreTheEnteredOne()
+        public void PropertyControlsRefuseAnEmptyRequiredValueAndStoreTheEnteredOneShowingItWhenReopened()
         {
             PropertySelection[] selections = Enumerable.Range(0, 5).Select(i => new PropertySelection
             {
@@ -244,6 +244,12 @@ namespace Orders.Tests
             Field<CheckBox>(logical, "chkValue").Checked = true;
             Assert.All(controls, c => Assert.True(c.Validate()));
             Assert.Equal(new object[] { 0.0, "pro Evu", 7, true }, selections.Take(4).Select(p => p.SelectedValue));
+
+            // Reopened, as the configure dialog does on its second opening, each control shows the stored value and keeps it.
+            controls = new IPropertySelectionControl[] { new NumberPropertySelectionControl { PropertySelection = selections[0] },
+                new StringPropertySelectionControl { PropertySelection = selections[1] }, new StringListPropertySelectionControl { PropertySelection = selections[2] } };
+            Assert.All(controls, c => Assert.True(c.Validate()));
+            Assert.Equal(new object[] { 0.0, "pro Evu", 7 }, selections.Take(3).Select(p => p.SelectedValue));
         }
 
         [Fact]
